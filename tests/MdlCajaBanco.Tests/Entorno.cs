@@ -1,0 +1,96 @@
+using System;
+using System.Linq;
+using System.Windows.Forms;
+using MdlCajaBanco;
+using MySqlConnector;
+using Utilidad.Conexiones;
+using Utilidad_Vo;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace MdlCajaBanco.Tests
+{
+    /// <summary>The test database that scripts/test.sh loads, the session of App.config and the main window.</summary>
+    public static class Entorno
+    {
+        public static readonly string Conexion = Environment.GetEnvironmentVariable("MDL_CONEXION")
+            ?? "Server=127.0.0.1;Port=33061;Database=mdlcajabanco_test;User ID=mdl;Password=mdl;AllowUserVariables=true";
+
+        public static readonly Acceso Acceso = new Acceso("01", 1, 1, "ADMIN", "MATRIZ");
+
+        public static AccesoDatos Datos() { return new AccesoDatos(Conexion); }
+
+        public static object Escalar(string sql, params object[] valores)
+        {
+            using (var conexion = new MySqlConnection(Conexion))
+            using (var comando = new MySqlCommand(sql, conexion))
+            {
+                conexion.Open();
+                for (int i = 0; i < valores.Length; i++) comando.Parameters.AddWithValue("@p" + i, valores[i]);
+                return comando.ExecuteScalar();
+            }
+        }
+
+        public static void Ejecutar(string sql, params object[] valores)
+        {
+            using (var conexion = new MySqlConnection(Conexion))
+            using (var comando = new MySqlCommand(sql, conexion))
+            {
+                conexion.Open();
+                for (int i = 0; i < valores.Length; i++) comando.Parameters.AddWithValue("@p" + i, valores[i]);
+                comando.ExecuteNonQuery();
+            }
+        }
+
+        /// <summary>Opens a screen the way the user does: the main window's menu entry.</summary>
+        public static T Abrir<T>(string area, string opcion, out frmPrincipal principal) where T : Form
+        {
+            principal = new frmPrincipal(Acceso, Datos());
+            principal.Show();
+            var menu = principal.MainMenuStrip.Items.OfType<ToolStripMenuItem>().Single(m => m.Text == area);
+            menu.DropDownItems.OfType<ToolStripMenuItem>().Single(m => m.Text == opcion).PerformClick();
+            Application.DoEvents();
+            return (T)principal.MdiChildren.Last();
+        }
+
+        /// <summary>Presses a toolbar button of a screen.</summary>
+        public static void Boton(Form pantalla, string texto)
+        {
+            ToolStripItem boton = Todos(pantalla).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripItem>()).First(b => b.Text == texto);
+            Assert.True(boton.Enabled, texto + " is disabled");
+            boton.PerformClick();
+            Application.DoEvents();
+        }
+
+        public static System.Collections.Generic.IEnumerable<Control> Todos(Control raiz)
+        {
+            foreach (Control c in raiz.Controls)
+            {
+                yield return c;
+                foreach (Control h in Todos(c)) yield return h;
+            }
+        }
+
+        /// <summary>Answers the next message box with the button whose text is given, and returns its text.</summary>
+        public static Func<string> Responder(string boton)
+        {
+            string texto = null;
+            var reloj = new Timer { Interval = 50 };
+            reloj.Tick += (s, e) =>
+            {
+                foreach (Form f in Application.OpenForms.Cast<Form>().ToList())
+                {
+                    var b = Todos(f).OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == boton);
+                    if (b == null || !f.Modal && !f.GetType().Name.Contains("MessageBox")) continue;
+                    texto = string.Join(" ", Todos(f).Where(x => !(x is Button)).Select(x => x.Text).Where(t => !string.IsNullOrEmpty(t)));
+                    reloj.Stop();
+                    b.PerformClick();
+                    return;
+                }
+            };
+            reloj.Start();
+            return () => { reloj.Stop(); return texto; };
+        }
+    }
+}
