@@ -27,13 +27,20 @@ namespace DevExpress.XtraPrinting
     }
 
     /// <summary>The pages of a report's document. AddRange takes another report's pages, or the report
-    /// itself (its document is created first when it has none yet).</summary>
+    /// itself; either way that report's document is created first when it has no pages yet.</summary>
     public class PageList : IEnumerable<Page>
     {
         private readonly List<Page> _pages = new List<Page>();
+        private readonly DevExpress.XtraReports.UI.XtraReport _owner;
+        internal PageList(DevExpress.XtraReports.UI.XtraReport owner) { _owner = owner; }
         public int Count => _pages.Count;
         public Page this[int index] => _pages[index];
-        public void AddRange(PageList pages) { if (pages != null) _pages.AddRange(pages.ToList()); }
+        public void AddRange(PageList pages)
+        {
+            if (pages == null || pages == this) return;
+            if (pages.Count == 0 && pages._owner != null) pages._owner.CreateDocument();
+            _pages.AddRange(pages._pages.ToList());
+        }
         public void AddRange(DevExpress.XtraReports.UI.XtraReport report)
         {
             if (report == null) return;
@@ -186,7 +193,9 @@ namespace DevExpress.XtraReports.UI
         public object DataSource { get; set; }
         public string DataMember { get; set; }
         public BandCollection Bands { get; } = new BandCollection();
-        public PageList Pages { get; } = new PageList();
+        public PageList Pages { get; }
+
+        public XtraReport() { Pages = new PageList(this); }
 
         /// <summary>All laid-out lines of all pages, in order.</summary>
         public string[] Lines => Pages.SelectMany(p => p.Lines).ToArray();
@@ -243,6 +252,7 @@ namespace DevExpress.XtraReports.UI
                 Tag = Report
             };
             form.Controls.Add(box);
+            form.Shown += (s, e) => box.Select(0, 0);
             return form;
         }
     }

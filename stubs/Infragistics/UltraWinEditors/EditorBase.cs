@@ -100,7 +100,7 @@ namespace Infragistics.Win.UltraWinEditors
                 if (!eb.Visible) continue;
                 var editorButton = eb;
                 var text = (eb as EditorButton)?.Text;
-                var b = new Button { Dock = dock, Width = 22, TabStop = false, Enabled = eb.Enabled, FlatStyle = FlatStyle.System };
+                var b = new Button { Dock = dock, Width = 22, TabStop = false, Enabled = eb.Enabled, Padding = Padding.Empty, Margin = Padding.Empty, TextAlign = ContentAlignment.MiddleCenter, Font = new Font(FontFamily.GenericSansSerif, 7f) };
                 var img = eb.Appearance?.Image as Image;
                 if (img != null) b.Image = img; else b.Text = string.IsNullOrEmpty(text) ? "..." : text;
                 if (!string.IsNullOrEmpty(text) && img == null && text.Length > 2) b.Width = Math.Max(22, TextRenderer.MeasureText(text, Font).Width + 8);

@@ -54,6 +54,9 @@ namespace Infragistics.Win
             return base.Focus();
         }
 
+        /// <summary>Selects the inner control (the outer one is not selectable).</summary>
+        public new void Select() { Focus(); }
+
         protected override void OnGotFocus(EventArgs e)
         {
             base.OnGotFocus(e);
