@@ -1,0 +1,119 @@
+-- Clasificaciones: classification headers (BCO_Clasif) and their values (BCO_ValClasif).
+-- Uses BCO_A_BOOL / BCO_A_ENTERO from 30_parametros.sql.
+CREATE TABLE IF NOT EXISTS BCO_CLASIFICACIONES (
+  CIA VARCHAR(10) NOT NULL,
+  CODIGO VARCHAR(10) NOT NULL,
+  SUC INT NULL,
+  DESCRIPCION VARCHAR(150) NOT NULL,
+  ORDEN INT NOT NULL DEFAULT 0,
+  REQUERIDA TINYINT(1) NOT NULL DEFAULT 0,
+  PRIMARY KEY (CIA, CODIGO)
+);
+CREATE TABLE IF NOT EXISTS BCO_VALORES_CLASIFICACION (
+  CIA VARCHAR(10) NOT NULL,
+  CLASIFICACION VARCHAR(10) NOT NULL,
+  CODIGO VARCHAR(10) NOT NULL,
+  SUC INT NULL,
+  DESCRIPCION VARCHAR(150) NOT NULL,
+  PRIMARY KEY (CIA, CLASIFICACION, CODIGO)
+);
+
+DELIMITER //
+
+-- p_modo 2: grid, read by position: CODIGO, DESCRIPCION, ORDEN (int), REQUERIDA (bool).
+-- p_modo 1 (or anything else): combo, CODIGO, DESCRIPCION.
+CREATE OR REPLACE PROCEDURE BCO_TCLA_T(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_modo VARCHAR(10))
+BEGIN
+  IF TRIM(IFNULL(p_modo, '')) = '2' THEN
+    SELECT c.CODIGO, c.DESCRIPCION, c.ORDEN, c.REQUERIDA
+      FROM BCO_CLASIFICACIONES c
+     WHERE c.CIA = p_cia
+     ORDER BY c.ORDEN, c.CODIGO;
+  ELSE
+    SELECT c.CODIGO, c.DESCRIPCION
+      FROM BCO_CLASIFICACIONES c
+     WHERE c.CIA = p_cia
+     ORDER BY c.ORDEN, c.CODIGO;
+  END IF;
+END //
+
+-- Save/delete: CIA, SUC, COD, DES, ORD, REQ, DATO ("" for untouched rows: nothing changes).
+CREATE OR REPLACE PROCEDURE BCO_TCLA_AME(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_cod VARCHAR(10),
+  IN p_des VARCHAR(150), IN p_ord VARCHAR(20), IN p_req VARCHAR(10), IN p_dato VARCHAR(20))
+BEGIN
+  DECLARE v_cod VARCHAR(10) DEFAULT TRIM(IFNULL(p_cod, ''));
+  DECLARE v_accion VARCHAR(20) DEFAULT UPPER(TRIM(IFNULL(p_dato, '')));
+  DECLARE v_ord INT;
+  IF v_accion IN ('NUEVO', 'MODIFICAR') THEN
+    SET v_ord = IFNULL(BCO_A_ENTERO(p_ord), 0);
+  END IF;
+  CASE v_accion
+    WHEN 'NUEVO' THEN
+      IF v_cod = '' OR TRIM(IFNULL(p_des, '')) = '' THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Ingrese el código y la descripción de la clasificación';
+      END IF;
+      IF EXISTS (SELECT 1 FROM BCO_CLASIFICACIONES WHERE CIA = p_cia AND CODIGO = v_cod) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Ya existe una clasificación con ese código';
+      END IF;
+      INSERT INTO BCO_CLASIFICACIONES (CIA, CODIGO, SUC, DESCRIPCION, ORDEN, REQUERIDA)
+      VALUES (p_cia, v_cod, BCO_A_ENTERO(p_suc), TRIM(p_des), v_ord, BCO_A_BOOL(p_req));
+    WHEN 'MODIFICAR' THEN
+      IF NOT EXISTS (SELECT 1 FROM BCO_CLASIFICACIONES WHERE CIA = p_cia AND CODIGO = v_cod) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe la clasificación que se quiere modificar';
+      END IF;
+      UPDATE BCO_CLASIFICACIONES SET SUC = BCO_A_ENTERO(p_suc), DESCRIPCION = TRIM(p_des), ORDEN = v_ord,
+             REQUERIDA = BCO_A_BOOL(p_req)
+       WHERE CIA = p_cia AND CODIGO = v_cod;
+    WHEN 'ELIMINAR' THEN
+      IF EXISTS (SELECT 1 FROM BCO_VALORES_CLASIFICACION WHERE CIA = p_cia AND CLASIFICACION = v_cod) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No se puede eliminar la clasificación: tiene valores registrados';
+      END IF;
+      DELETE FROM BCO_CLASIFICACIONES WHERE CIA = p_cia AND CODIGO = v_cod;
+    ELSE DO 0;
+  END CASE;
+END //
+
+-- Values of one classification: CODIGO, DESCRIPCION. p_filtro (code or description), blank = all.
+CREATE OR REPLACE PROCEDURE BCO_VCLA_T(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_clas VARCHAR(10),
+  IN p_filtro VARCHAR(150), IN p_modo VARCHAR(20))
+BEGIN
+  SELECT v.CODIGO, v.DESCRIPCION
+    FROM BCO_VALORES_CLASIFICACION v
+   WHERE v.CIA = p_cia AND v.CLASIFICACION = TRIM(IFNULL(p_clas, ''))
+     AND (IFNULL(p_filtro, '') = '' OR v.CODIGO LIKE CONCAT('%', p_filtro, '%')
+          OR v.DESCRIPCION LIKE CONCAT('%', p_filtro, '%'))
+   ORDER BY v.CODIGO;
+END //
+
+-- Save/delete: CIA, SUC, DOC (classification code), COD, DES, DATO.
+CREATE OR REPLACE PROCEDURE BCO_VCLA_AME(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_clas VARCHAR(10),
+  IN p_cod VARCHAR(10), IN p_des VARCHAR(150), IN p_dato VARCHAR(20))
+BEGIN
+  DECLARE v_clas VARCHAR(10) DEFAULT TRIM(IFNULL(p_clas, ''));
+  DECLARE v_cod VARCHAR(10) DEFAULT TRIM(IFNULL(p_cod, ''));
+  CASE UPPER(TRIM(IFNULL(p_dato, '')))
+    WHEN 'NUEVO' THEN
+      IF v_cod = '' OR TRIM(IFNULL(p_des, '')) = '' THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Ingrese el código y la descripción del valor';
+      END IF;
+      IF NOT EXISTS (SELECT 1 FROM BCO_CLASIFICACIONES WHERE CIA = p_cia AND CODIGO = v_clas) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Seleccione una clasificación existente';
+      END IF;
+      IF EXISTS (SELECT 1 FROM BCO_VALORES_CLASIFICACION WHERE CIA = p_cia AND CLASIFICACION = v_clas AND CODIGO = v_cod) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Ya existe un valor con ese código en la clasificación';
+      END IF;
+      INSERT INTO BCO_VALORES_CLASIFICACION (CIA, CLASIFICACION, CODIGO, SUC, DESCRIPCION)
+      VALUES (p_cia, v_clas, v_cod, BCO_A_ENTERO(p_suc), TRIM(p_des));
+    WHEN 'MODIFICAR' THEN
+      IF NOT EXISTS (SELECT 1 FROM BCO_VALORES_CLASIFICACION WHERE CIA = p_cia AND CLASIFICACION = v_clas AND CODIGO = v_cod) THEN
+        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe el valor que se quiere modificar';
+      END IF;
+      UPDATE BCO_VALORES_CLASIFICACION SET SUC = BCO_A_ENTERO(p_suc), DESCRIPCION = TRIM(p_des)
+       WHERE CIA = p_cia AND CLASIFICACION = v_clas AND CODIGO = v_cod;
+    WHEN 'ELIMINAR' THEN
+      DELETE FROM BCO_VALORES_CLASIFICACION WHERE CIA = p_cia AND CLASIFICACION = v_clas AND CODIGO = v_cod;
+    ELSE DO 0;
+  END CASE;
+END //
+
+DELIMITER ;
