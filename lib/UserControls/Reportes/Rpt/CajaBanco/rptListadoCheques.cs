@@ -1,0 +1,56 @@
+using DevExpress.XtraPrinting;
+using DevExpress.XtraReports.UI;
+
+namespace UserControls.Reportes.Rpt.CajaBanco
+{
+    /// <summary>
+    /// Listado de cheques emitidos (documento 110001) de las cuentas y movimientos elegidos
+    /// (RPTListadoCheques): filas de CHEQUES_IMP, membrete de IMAGEN.
+    /// </summary>
+    public class rptListadoCheques : XtraReport
+    {
+        /// <summary>Usuario que imprime.</summary>
+        public XRLabel lblUsuario;
+        /// <summary>Rango de fechas del listado.</summary>
+        public XRLabel lblFechaCorte;
+
+        private static readonly DisenoReporte.Columna[] Columnas =
+        {
+            new DisenoReporte.Columna("Cuenta", "CHEQUES_IMP.CUENTA", 90f),
+            new DisenoReporte.Columna("Cheque", "CHEQUES_IMP.CODIGO", 70f),
+            new DisenoReporte.Columna("Fecha", "CHEQUES_IMP.FECHA", 90f, DisenoReporte.FormatoFecha),
+            new DisenoReporte.Columna("Beneficiario", "CHEQUES_IMP.BENEFICIARIO", 190f),
+            new DisenoReporte.Columna("Cobrador", "CHEQUES_IMP.COBRADOR", 120f),
+            new DisenoReporte.Columna("Movimiento", "CHEQUES_IMP.MOVIMIENTO", 100f),
+            new DisenoReporte.Columna("Estado", "CHEQUES_IMP.ESTADO", 70f),
+            new DisenoReporte.Columna("Monto", "CHEQUES_IMP.MONTO", 90f, DisenoReporte.FormatoMonto, true)
+        };
+
+        public rptListadoCheques()
+        {
+            DataMember = "CHEQUES_IMP";
+
+            var encabezado = new ReportHeaderBand { Name = "ReportHeader" };
+            DisenoReporte.Membrete(encabezado, "IMAGEN");
+            lblUsuario = DisenoReporte.Etiqueta("lblUsuario", "", 560f, 0f, 250f, TextAlignment.TopRight);
+            lblFechaCorte = DisenoReporte.Etiqueta("lblFechaCorte", "", 110f, 40f, 600f);
+            encabezado.Controls.AddRange(new XRControl[]
+            {
+                lblUsuario,
+                DisenoReporte.Etiqueta("lblTitulo", "LISTADO DE CHEQUES", 110f, 20f, 600f),
+                lblFechaCorte
+            });
+
+            var titulos = new PageHeaderBand { Name = "PageHeader" };
+            titulos.Controls.Add(DisenoReporte.Titulos("tblTitulos", 0f, Columnas));
+
+            var detalle = new DetailBand { Name = "Detail" };
+            detalle.Controls.Add(DisenoReporte.Fila("tblDetalle", 0f, Columnas));
+
+            var pie = new ReportFooterBand { Name = "ReportFooter" };
+            pie.Controls.Add(DisenoReporte.Totales("tblTotales", 0f, Columnas, SummaryRunning.Report, "Total"));
+
+            Bands.AddRange(new Band[] { encabezado, titulos, detalle, pie });
+        }
+    }
+}
