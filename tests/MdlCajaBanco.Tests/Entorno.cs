@@ -72,6 +72,36 @@ namespace MdlCajaBanco.Tests
             }
         }
 
+        /// <summary>The DataGridView the user sees inside a grid.</summary>
+        public static DataGridView Vista(Control grid)
+        {
+            return Todos(grid).OfType<DataGridView>().First();
+        }
+
+        /// <summary>Types a value into a cell as the user does: activate it, edit, leave it. Returns false if leaving was refused.</summary>
+        public static bool Escribir(Control grid, int fila, string columna, string texto)
+        {
+            DataGridView vista = Vista(grid);
+            vista.CurrentCell = vista[columna, fila];
+            vista.BeginEdit(true);
+            Assert.True(vista.IsCurrentCellInEditMode, "the cell " + columna + " can't be edited");
+            vista.EditingControl.Text = texto;
+            vista.NotifyCurrentCellDirty(true);
+            bool salio = vista.EndEdit();
+            Application.DoEvents();
+            return salio;
+        }
+
+        /// <summary>Clicks a cell's button.</summary>
+        public static void BotonDeCelda(Control grid, int fila, string columna)
+        {
+            DataGridView vista = Vista(grid);
+            vista.CurrentCell = vista[columna, fila];
+            typeof(DataGridView).GetMethod("OnCellContentClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(vista, new object[] { new DataGridViewCellEventArgs(vista.Columns[columna].Index, fila) });
+            Application.DoEvents();
+        }
+
         /// <summary>Answers the next message box with the button whose text is given, and returns its text.</summary>
         public static Func<string> Responder(string boton)
         {
@@ -83,7 +113,8 @@ namespace MdlCajaBanco.Tests
                 {
                     var b = Todos(f).OfType<Button>().FirstOrDefault(x => x.Text.Replace("&", "") == boton);
                     if (b == null || !f.Modal && !f.GetType().Name.Contains("MessageBox")) continue;
-                    texto = string.Join(" ", Todos(f).Where(x => !(x is Button)).Select(x => x.Text).Where(t => !string.IsNullOrEmpty(t)));
+                    var campo = f.GetType().GetField("msgbox_text", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance);
+                    texto = campo != null ? (string)campo.GetValue(f) : f.Text;
                     reloj.Stop();
                     b.PerformClick();
                     return;

@@ -14,6 +14,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             Grid = grid;
             Bands = new BandsCollection(this);
+            Override.Changed = grid.OnLayoutChanged;
         }
 
         public UltraGridBase Grid { get; private set; }
@@ -96,7 +97,7 @@ namespace Infragistics.Win.UltraWinGrid
         public string Key { get; set; }
         public int Index { get { return layout == null ? 0 : Math.Max(0, IndexIn()); } }
         private int IndexIn() { int i = 0; foreach (var b in layout.Bands) { if (b == this) return i; i++; } return -1; }
-        public UltraGridLayout Layout { get { return layout; } internal set { layout = value; } }
+        public UltraGridLayout Layout { get { return layout; } internal set { layout = value; Override.Changed = Changed; } }
         public ColumnsCollection Columns { get; private set; }
         public SummarySettingsCollection Summaries { get; private set; }
         public UltraGridOverride Override { get; } = new UltraGridOverride();
@@ -267,7 +268,16 @@ namespace Infragistics.Win.UltraWinGrid
         public Type DataType { get { return dataType ?? (BoundColumn != null ? BoundColumn.DataType : typeof(string)); } set { dataType = value; } }
         public object DefaultCellValue { get; set; }
         /// <summary>Simple arithmetic over [COLUMN] references; the cell value is computed from the row.</summary>
-        public string Formula { get { return formula; } set { formula = value; Changed(); } }
+        public string Formula
+        {
+            get { return formula; }
+            set
+            {
+                formula = value;
+                Changed();
+                if (IsBound && Band != null && Band.Grid != null) Band.Grid.RecomputeFormulas();
+            }
+        }
         public string MaskInput { get; set; }
         public char PromptChar { get; set; } = '_';
         public Infragistics.Win.UltraWinMaskedEdit.MaskMode MaskDataMode { get; set; }
@@ -346,14 +356,22 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class UltraGridOverride
     {
-        public DefaultableBoolean AllowUpdate { get; set; }
-        public DefaultableBoolean AllowDelete { get; set; }
-        public AllowAddNew AllowAddNew { get; set; }
-        public SelectType SelectTypeRow { get; set; }
+        private DefaultableBoolean allowUpdate, allowDelete, rowSelectors;
+        private AllowAddNew allowAddNew;
+        private SelectType selectTypeRow;
+        private CellClickAction cellClickAction;
+        /// <summary>Set by the owning layout/band: the settings the grid view uses are re-applied when they change.</summary>
+        internal Action Changed;
+
+        public DefaultableBoolean AllowUpdate { get { return allowUpdate; } set { allowUpdate = value; Changed?.Invoke(); } }
+        public DefaultableBoolean AllowDelete { get { return allowDelete; } set { allowDelete = value; Changed?.Invoke(); } }
+        public AllowAddNew AllowAddNew { get { return allowAddNew; } set { allowAddNew = value; Changed?.Invoke(); } }
+        public SelectType SelectTypeRow { get { return selectTypeRow; } set { selectTypeRow = value; Changed?.Invoke(); } }
+        public CellClickAction CellClickAction { get { return cellClickAction; } set { cellClickAction = value; Changed?.Invoke(); } }
+        public DefaultableBoolean RowSelectors { get { return rowSelectors; } set { rowSelectors = value; Changed?.Invoke(); } }
         public SelectType SelectTypeCell { get; set; }
         public SelectType SelectTypeCol { get; set; }
         public HeaderClickAction HeaderClickAction { get; set; }
-        public CellClickAction CellClickAction { get; set; }
         public DefaultableBoolean SummaryFooterCaptionVisible { get; set; }
 
         public Appearance HeaderAppearance { get; set; } = new Appearance();
@@ -373,7 +391,6 @@ namespace Infragistics.Win.UltraWinGrid
         public Appearance FixedHeaderAppearance { get; set; } = new Appearance();
         public int RowSelectorWidth { get; set; }
         public int RowSpacingBefore { get; set; }
-        public DefaultableBoolean RowSelectors { get; set; }
         public UIElementBorderStyle BorderStyleCell { get; set; }
         public UIElementBorderStyle BorderStyleRow { get; set; }
         public int CellPadding { get; set; }

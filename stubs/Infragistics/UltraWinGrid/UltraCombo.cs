@@ -105,6 +105,7 @@ namespace Infragistics.Win.UltraWinGrid
         private int syncing;
         private bool readOnly;
         private UltraComboStyle dropDownStyle;
+        private object pendingValue;
 
         public UltraCombo()
         {
@@ -158,6 +159,7 @@ namespace Infragistics.Win.UltraWinGrid
             set
             {
                 var row = RowWithValue(value);
+                pendingValue = row == null && value != null && !(value is DBNull) ? value : null;
                 if (row == null && value != null && !(value is DBNull) && dropDownStyle != UltraComboStyle.DropDownList)
                 {
                     var old = Value;
@@ -177,6 +179,7 @@ namespace Infragistics.Win.UltraWinGrid
             get { return selected != null ? TextOf(selected) : (box == null ? "" : box.Text); }
             set
             {
+                pendingValue = null;
                 var row = RowWithText(value);
                 if (row != null || string.IsNullOrEmpty(value) || dropDownStyle == UltraComboStyle.DropDownList) { SelectRow(row); return; }
                 var old = Value;
@@ -200,6 +203,7 @@ namespace Infragistics.Win.UltraWinGrid
             var oldRow = selected;
             selected = row;
             ActiveRowField = row;
+            if (row != null) pendingValue = null;
             syncing++;
             try
             {
@@ -221,7 +225,9 @@ namespace Infragistics.Win.UltraWinGrid
         private void FillBox()
         {
             var keep = selected != null && RowList.Contains(selected) ? selected : null;
-            var oldValue = selected != null ? ValueOf(selected) : null;
+            var oldValue = Value;
+            if (keep == null && pendingValue != null) keep = RowWithValue(pendingValue);
+            if (keep != null) pendingValue = null;
             syncing++;
             try
             {
@@ -234,7 +240,7 @@ namespace Infragistics.Win.UltraWinGrid
                 box.SelectedIndex = keep == null ? -1 : RowList.IndexOf(keep);
             }
             finally { syncing--; }
-            if (keep == null && oldValue != null) OnValueChanged(EventArgs.Empty);
+            if (!ValuesEqual(oldValue, Value)) OnValueChanged(EventArgs.Empty);
         }
 
         private void Box_SelectedIndexChanged(object sender, EventArgs e)

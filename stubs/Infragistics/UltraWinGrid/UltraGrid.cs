@@ -21,6 +21,9 @@ namespace Infragistics.Win.UltraWinGrid
         private int editingColumn = -1;
         private Control editorHooked;
         private UltraGridRow dirtyRow;
+        private bool templateRow;
+        /// <summary>Tag of the DataGridView's add row (AllowAddNew): editing it adds a row to the data source.</summary>
+        private static readonly object TemplateTag = new object();
 
         public UltraGrid()
         {
@@ -53,9 +56,9 @@ namespace Infragistics.Win.UltraWinGrid
             dgv.SelectionChanged += Dgv_SelectionChanged;
             dgv.RowValidating += Dgv_RowValidating;
             dgv.CellContentClick += Dgv_CellContentClick;
+            dgv.CellClick += Dgv_CellClick;
             dgv.CellDoubleClick += Dgv_CellDoubleClick;
             dgv.ColumnHeaderMouseClick += Dgv_ColumnHeaderMouseClick;
-            dgv.UserAddedRow += Dgv_UserAddedRow;
             dgv.KeyDown += Dgv_KeyDown;
             dgv.CellFormatting += Dgv_CellFormatting;
             dgv.DataError += (s, e) => { e.ThrowException = false; };
@@ -163,7 +166,7 @@ namespace Infragistics.Win.UltraWinGrid
             return true;
         }
 
-        internal override void OnRowsChanged() { RefreshAll(); }
+        internal override void OnRowsChanged() { if (userAdding) refreshPending = true; else RefreshAll(); }
         internal override void OnLayoutChanged() { ScheduleRefresh(); }
         internal override void OnSelectionChanged() { if (Ready && syncing == 0) SyncSelectionToView(); }
         internal override void OnActiveChanged() { if (Ready && syncing == 0 && !userAdding) MoveCurrentToActive(); }
@@ -237,14 +240,13 @@ namespace Infragistics.Win.UltraWinGrid
                 dgv.SelectionMode = selRow == SelectType.None ? DataGridViewSelectionMode.CellSelect
                     : click == CellClickAction.RowSelect ? DataGridViewSelectionMode.FullRowSelect : DataGridViewSelectionMode.RowHeaderSelect;
                 dgv.MultiSelect = selRow != SelectType.Single && selRow != SelectType.SingleAutoDrag;
-                dgv.EditMode = click == CellClickAction.Edit || click == CellClickAction.EditAndSelectText
-                    ? DataGridViewEditMode.EditOnEnter : DataGridViewEditMode.EditOnKeystrokeOrF2;
                 var add = band.EffectiveAllowAddNew();
-                dgv.AllowUserToAddRows = BoundTable != null && add != AllowAddNew.Default && add != AllowAddNew.No
+                templateRow = BoundTable != null && add != AllowAddNew.Default && add != AllowAddNew.No
                     && band.EffectiveAllowUpdate() == Activation.AllowEdit;
 
                 if (RowList.Count > 0) dgv.Rows.Add(RowList.Count);
                 for (int i = 0; i < RowList.Count; i++) FillRow(i, RowList[i]);
+                if (templateRow) AddTemplateRow();
                 MoveCurrentToActive();
                 SyncSelectionToView();
                 if (SortColumn != null && SortColumn.Index >= 0 && SortColumn.Index < dgv.Columns.Count)
@@ -274,6 +276,15 @@ namespace Infragistics.Win.UltraWinGrid
             if (col.CellAppearance != null && col.CellAppearance.TextHAlign == HAlign.Right) gc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
             else if (col.CellAppearance != null && col.CellAppearance.TextHAlign == HAlign.Center) gc.DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleCenter;
             return gc;
+        }
+
+        private void AddTemplateRow()
+        {
+            int i = dgv.Rows.Add();
+            var gr = dgv.Rows[i];
+            gr.Tag = TemplateTag;
+            gr.DefaultCellStyle.BackColor = Color.FromArgb(245, 245, 235);
+            foreach (DataGridViewColumn gc in dgv.Columns) gr.Cells[gc.Index].Value = gc is DataGridViewCheckBoxColumn ? (object)false : "";
         }
 
         private void FillRow(int i, UltraGridRow row)
@@ -401,7 +412,7 @@ namespace Infragistics.Win.UltraWinGrid
         private void Dgv_CellBeginEdit(object sender, DataGridViewCellCancelEventArgs e)
         {
             if (syncing > 0) return;
-            if (dgv.Rows[e.RowIndex].IsNewRow) { editingCell = null; editingColumn = e.ColumnIndex; return; }
+            if (dgv.Rows[e.RowIndex].Tag == TemplateTag && !AddFromTemplate(e.RowIndex)) { e.Cancel = true; return; }
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null || cell.EffectiveActivation != Activation.AllowEdit || !string.IsNullOrEmpty(cell.Column.Formula)) { e.Cancel = true; return; }
             SetActiveFromView(cell.Row, cell);
@@ -420,12 +431,20 @@ namespace Infragistics.Win.UltraWinGrid
             e.Control.TextChanged += Editor_TextChanged;
             e.Control.KeyDown += Editor_KeyDown;
             e.Control.KeyUp += Editor_KeyUp;
+            e.Control.KeyPress += Editor_KeyPress;
             var col = editingColumn >= 0 && editingColumn < dgv.Columns.Count ? dgv.Columns[editingColumn].Tag as UltraGridColumn : null;
+            maskDigitsOnly = false;
             if (e.Control is TextBox tb && col != null)
             {
                 tb.CharacterCasing = col.CharacterCasing;
                 tb.MaxLength = col.MaxLength > 0 ? col.MaxLength : 32767;
-                if (editingCell != null && !string.IsNullOrEmpty(col.MaskInput) && string.IsNullOrEmpty(tb.Text)) tb.Text = "";
+                var mask = col.MaskInput;
+                if (!string.IsNullOrEmpty(mask))
+                {
+                    var plain = System.Text.RegularExpressions.Regex.Replace(mask, "\\{[^}]*\\}", "");
+                    maskDigitsOnly = plain.Length > 0 && plain.All(ch => "#9n-.,".IndexOf(ch) >= 0);
+                    if (plain.Length > 0 && plain.All(ch => "#9naA&C".IndexOf(ch) >= 0)) tb.MaxLength = plain.Length;
+                }
             }
             if (e.Control is ComboBox cb) cb.DropDownStyle = ComboBoxStyle.DropDownList;
         }
@@ -436,12 +455,21 @@ namespace Infragistics.Win.UltraWinGrid
             editorHooked.TextChanged -= Editor_TextChanged;
             editorHooked.KeyDown -= Editor_KeyDown;
             editorHooked.KeyUp -= Editor_KeyUp;
+            editorHooked.KeyPress -= Editor_KeyPress;
             editorHooked = null;
         }
 
         private void Editor_TextChanged(object sender, EventArgs e)
         {
             if (syncing == 0 && editingCell != null) CellChange?.Invoke(this, new CellEventArgs(editingCell));
+        }
+
+        private bool maskDigitsOnly;
+
+        private void Editor_KeyPress(object sender, KeyPressEventArgs e)
+        {
+            OnKeyPress(e);
+            if (!e.Handled && maskDigitsOnly && !char.IsControl(e.KeyChar) && !char.IsDigit(e.KeyChar) && "-.,".IndexOf(e.KeyChar) < 0) e.Handled = true;
         }
 
         private void Editor_KeyDown(object sender, KeyEventArgs e) { OnKeyDown(e); }
@@ -554,6 +582,20 @@ namespace Infragistics.Win.UltraWinGrid
             ClickCellButton?.Invoke(this, new CellEventArgs(cell));
         }
 
+        /// <summary>A click on a cell enters edit mode (CellClickAction Edit/EditAndSelectText, the default).</summary>
+        private void Dgv_CellClick(object sender, DataGridViewCellEventArgs e)
+        {
+            if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0 || dgv.IsCurrentCellInEditMode) return;
+            var gc = dgv.Columns[e.ColumnIndex];
+            if (gc is DataGridViewButtonColumn || gc is DataGridViewCheckBoxColumn) return;
+            var col = gc.Tag as UltraGridColumn;
+            var click = col != null && col.CellClickAction != CellClickAction.Default ? col.CellClickAction
+                : DisplayLayout.Bands[0].Pick(x => x.CellClickAction, CellClickAction.Default);
+            if (click == CellClickAction.RowSelect || click == CellClickAction.CellSelect) return;
+            if (dgv.CurrentCell != null && dgv.CurrentCell.RowIndex == e.RowIndex && dgv.CurrentCell.ColumnIndex == e.ColumnIndex)
+                dgv.BeginEdit(click == CellClickAction.EditAndSelectText);
+        }
+
         private void Dgv_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
             var row = RowAt(e.RowIndex);
@@ -575,24 +617,23 @@ namespace Infragistics.Win.UltraWinGrid
             AfterSortChange?.Invoke(this, new BandEventArgs(band));
         }
 
-        private void Dgv_UserAddedRow(object sender, DataGridViewRowEventArgs e)
+        /// <summary>The user starts editing the add row: a row is added to the data source (AfterRowInsert) and a new add row follows it.</summary>
+        private bool AddFromTemplate(int index)
         {
-            if (syncing > 0) return;
-            int index = e.Row.Index - 1;
-            if (index < 0) return;
+            if (DisplayLayout.Bands[0].EffectiveAllowUpdate() != Activation.AllowEdit) return false;
             userAdding = true;
             UltraGridRow row;
             try { row = AddNewRow(); }
             finally { userAdding = false; }
-            if (row == null) return;
-            dgv.Rows[index].Tag = row;
+            if (row == null) return false;
+            var gr = dgv.Rows[index];
+            gr.DefaultCellStyle.BackColor = Color.Empty;
+            syncing++;
+            try { FillRow(index, row); }
+            finally { syncing--; }
             SetActiveFromView(row, null);
-            if (editingColumn >= 0 && editingColumn < dgv.Columns.Count && dgv.Columns[editingColumn].Tag is UltraGridColumn col)
-            {
-                editingCell = row.CellOf(col);
-                SetActiveFromView(row, editingCell);
-            }
-            refreshPending = true;
+            BeginInvoke((MethodInvoker)(() => { if (templateRow && !refreshPending && dgv.Rows.Count > 0 && dgv.Rows[dgv.Rows.Count - 1].Tag != TemplateTag) { syncing++; try { AddTemplateRow(); } finally { syncing--; } } }));
+            return true;
         }
 
         private void Dgv_KeyDown(object sender, KeyEventArgs e)

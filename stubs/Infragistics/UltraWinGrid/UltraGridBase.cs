@@ -102,7 +102,7 @@ namespace Infragistics.Win.UltraWinGrid
                 return true;
             }
             if (source is DataTable dt) { t = dt; v = new DataView(dt); return true; }
-            if (source is DataView dv) { t = dv.Table; v = dv; return t != null; }
+            if (source is DataView dv) { t = dv.Table; if (t == null) return false; v = new DataView(t, dv.RowFilter, dv.Sort, dv.RowStateFilter); return true; }
             if (source is UltraDataSource uds) { t = uds.GetTable(); v = new DataView(t); return true; }
             if (source is BindingSource bs)
             {
@@ -119,7 +119,11 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void Bind()
         {
-            if (view != null) view.ListChanged -= OnViewListChanged;
+            if (view != null)
+            {
+                view.ListChanged -= OnViewListChanged;
+                view.Dispose();
+            }
             var oldTable = table;
             DataTable t; DataView v;
             Resolve(dataSource, dataMember, out t, out v);
@@ -139,7 +143,8 @@ namespace Infragistics.Win.UltraWinGrid
             if (view != null) view.ListChanged += OnViewListChanged;
 
             OnInitializeLayout(new InitializeLayoutEventArgs(DisplayLayout));
-            foreach (var r in created) RaiseInitializeRow(r, false);
+            foreach (var r in RowList) UpdateBoundFormulas(r);
+            foreach (var r in created) { UpdateBoundFormulas(r); RaiseInitializeRow(r, false); }
             OnRowsChanged();
             lastSummaries = new Dictionary<string, object>();
             CheckSummaries();
@@ -245,7 +250,7 @@ namespace Infragistics.Win.UltraWinGrid
             sortColumn = column; sortDescending = descending;
             if (column != null) column.SortIndicator = descending ? SortIndicator.Descending : SortIndicator.Ascending;
             var created = Resync(true);
-            foreach (var r in created) RaiseInitializeRow(r, false);
+            foreach (var r in created) { UpdateBoundFormulas(r); RaiseInitializeRow(r, false); }
             OnRowsChanged();
         }
 
@@ -272,7 +277,7 @@ namespace Infragistics.Win.UltraWinGrid
                     return;
             }
             var created = Resync(e.ListChangedType == ListChangedType.Reset);
-            foreach (var r in created) RaiseInitializeRow(r, false);
+            foreach (var r in created) { UpdateBoundFormulas(r); RaiseInitializeRow(r, false); }
             OnRowsChanged();
             CheckSummaries();
         }
@@ -381,6 +386,7 @@ namespace Infragistics.Win.UltraWinGrid
             if (!rowMap.TryGetValue(dr, out row)) return null;
             foreach (var c in band.Columns)
                 if (!c.IsBound && string.IsNullOrEmpty(c.Formula) && c.DefaultCellValue != null) row.Unbound[c.Key] = c.DefaultCellValue;
+            UpdateBoundFormulas(row);
             RaiseInitializeRow(row, false);
             OnRowsChanged();
             ActiveRow = row;
@@ -429,7 +435,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var col = cell.Column;
             var row = cell.Row;
-            if (!string.IsNullOrEmpty(col.Formula)) return EvaluateRowFormula(row, col);
+            if (!string.IsNullOrEmpty(col.Formula) && !col.IsBound) return EvaluateRowFormula(row, col);
             var dr = row.DataRow;
             if (col.IsBound && dr != null)
             {
@@ -448,7 +454,7 @@ namespace Infragistics.Win.UltraWinGrid
         internal bool SetCellValue(UltraGridCell cell, object value, bool fireEvents)
         {
             var col = cell.Column;
-            if (!string.IsNullOrEmpty(col.Formula)) return false;
+            if (!string.IsNullOrEmpty(col.Formula) && !col.IsBound) return false;
             object v;
             if (col.IsBound)
                 v = (value == null || value is DBNull || (value is string s && s.Length == 0 && col.BoundColumn.DataType != typeof(string)))
@@ -475,8 +481,36 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void AfterValueChanged(UltraGridRow row)
         {
+            UpdateBoundFormulas(row);
             RaiseInitializeRow(row, true);
             OnRowChanged(row);
+            CheckSummaries();
+        }
+
+        /// <summary>A formula on a bound column writes its result into the DataRow (as the calc manager does).</summary>
+        private void UpdateBoundFormulas(UltraGridRow row)
+        {
+            var dr = row.DataRow;
+            if (dr == null || dr.RowState == DataRowState.Deleted || dr.RowState == DataRowState.Detached) return;
+            foreach (var col in DisplayLayout.Bands[0].Columns)
+            {
+                if (string.IsNullOrEmpty(col.Formula) || !col.IsBound || col.BoundColumn.Table != dr.Table) continue;
+                object v;
+                try { v = EvaluateRowFormula(row, col); v = v is DBNull ? v : ConvertTo(v, col.BoundColumn.DataType); }
+                catch (Exception) { continue; }
+                if (ValuesEqual(dr[col.BoundColumn], v) || (v is DBNull && !col.BoundColumn.AllowDBNull)) continue;
+                suppressList++;
+                try { dr[col.BoundColumn] = v; }
+                catch (Exception) { }
+                finally { suppressList--; }
+            }
+        }
+
+        internal void RecomputeFormulas()
+        {
+            if (table == null) return;
+            foreach (var r in RowList) UpdateBoundFormulas(r);
+            OnRowsChanged();
             CheckSummaries();
         }
 
