@@ -279,6 +279,9 @@ namespace UserControls
                     columnas[monto].CellAppearance.TextHAlign = HAlign.Right;
                     columnas[monto].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DoubleNonNegative;
                 }
+            int posicion = 0;
+            foreach (string clave in new[] { "MOV_SUC", "MOV_DOC", "MOV_COD", "MOV_CTA", "CuentaNombre", "MOV_GAS", "MOV_DEBITO", "MOV_CREDITO", "MOV_DES" })
+                if (columnas.Exists(clave)) columnas[clave].Header.VisiblePosition = posicion++;
             if (columnas.Exists("MOV_CTA")) columnas["MOV_CTA"].ValueList = Lista(_cuentas);
             if (columnas.Exists("MOV_GAS")) columnas["MOV_GAS"].ValueList = Lista(_centros);
         }

@@ -41,6 +41,8 @@ namespace Utilidad_Base
         protected UltraToolbarsDockArea _frm_Base_Toolbars_Dock_Area_Right;
         protected UltraToolbarsDockArea _frm_Base_Toolbars_Dock_Area_Top;
         protected UltraToolbarsDockArea _frm_Base_Toolbars_Dock_Area_Bottom;
+        /// <summary>Grilla oculta que las pantallas de reportes llenan para exportar a Excel.</summary>
+        protected DevExpress.XtraGrid.GridControl gridControl1;
 
         private bool _soloGrid;
 
@@ -64,6 +66,8 @@ namespace Utilidad_Base
             Controls.Add(stb_mensages);
             progressBar = new DevExpress.XtraEditors.ProgressBarControl { Visible = false };
             Controls.Add(progressBar);
+            gridControl1 = new DevExpress.XtraGrid.GridControl { Visible = false };
+            Controls.Add(gridControl1);
 
             utbm_menu = new UltraToolbarsManager(components);
             utbm_menu.DockWithinContainer = this;

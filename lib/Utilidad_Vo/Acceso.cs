@@ -13,7 +13,7 @@ namespace Utilidad_Vo
         }
 
         public string Empresa { get; private set; }
-        public int Metodo { get; private set; }
+        public int? Metodo { get; private set; }
         public int SucursalMatriz { get; private set; }
         public string Usuario { get; private set; }
         public string Nombresuc { get; private set; }

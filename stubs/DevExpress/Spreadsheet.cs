@@ -225,6 +225,8 @@ namespace DevExpress.XtraSpreadsheet
     /// <summary>Holds an IWorkbook (Document; a new one has one empty sheet "Hoja1"); nothing is drawn.</summary>
     public class SpreadsheetControl : Control
     {
+        public SpreadsheetControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         private readonly SpreadsheetDocument _document = new SpreadsheetDocument();
         public IWorkbook Document => _document;
         public void LoadDocument(Stream stream, DevExpress.Spreadsheet.DocumentFormat format) => _document.LoadDocument(stream, format);

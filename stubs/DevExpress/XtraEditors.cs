@@ -102,6 +102,7 @@ namespace DevExpress.XtraEditors
 
         public RadioGroup()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Properties.Items.Changed += (s, e) => RebuildButtons();
         }
 
@@ -177,6 +178,7 @@ namespace DevExpress.XtraEditors
 
         public ProgressBarControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Controls.Add(_bar);
             Properties.Changed += (s, e) => Apply();
             Apply();
@@ -212,6 +214,7 @@ namespace DevExpress.XtraWaitForm
 
         public ProgressPanel()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Size = new Size(246, 66);
             Controls.Add(_description);
             Controls.Add(_caption);

@@ -20,7 +20,7 @@ namespace DevExpress.XtraGrid
         };
         private object _dataSource;
 
-        public GridControl() { Controls.Add(_grid); }
+        public GridControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); Controls.Add(_grid); }
 
         public object DataSource
         {

@@ -1,6 +1,6 @@
+using Common;
 namespace MdlCajaBanco.Movimientos.CobrosPagos
 {
-    using Common;
     using Common_UI.Busqueda;
     using System;
     using System.ComponentModel;

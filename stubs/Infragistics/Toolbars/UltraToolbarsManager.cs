@@ -176,6 +176,8 @@ namespace Infragistics.Win.UltraWinToolbars
     /// <summary>An edge strip of the form; the top one hosts the toolbar and keeps the strip's height.</summary>
     public class UltraToolbarsDockArea : Control
     {
+        public UltraToolbarsDockArea() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         private DockedPosition? position;
         internal ToolStrip Strip;
         internal bool ShowStrip;

@@ -74,6 +74,7 @@ namespace Infragistics.Win.UltraWinStatusBar
 
         public UltraStatusBar()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Panels = new UltraStatusPanelsCollection(this);
             Size = new Size(200, 23);
             Controls.Add(strip);

@@ -76,6 +76,8 @@ namespace Infragistics.Win.UltraWinTabControl
     /// <summary>Holds one tab's controls.</summary>
     public class UltraTabPageControl : Panel
     {
+        public UltraTabPageControl() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
+
         public UltraTab Tab { get; internal set; }
     }
 
@@ -112,6 +114,7 @@ namespace Infragistics.Win.UltraWinTabControl
 
         public UltraTabControl()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             Tabs = new UltraTabsCollection(this);
             Size = new Size(200, 100);
             Controls.Add(header);

@@ -13,6 +13,7 @@ namespace Infragistics.Win
 
         protected UltraControlBase()
         {
+            SetStyle(ControlStyles.SupportsTransparentBackColor, true);
             // The outer control never takes focus itself: it hands focus to the inner control.
             SetStyle(ControlStyles.Selectable, false);
             base.TabStop = false;
@@ -66,7 +67,8 @@ namespace Infragistics.Win
         protected override void OnBackColorChanged(EventArgs e)
         {
             base.OnBackColorChanged(e);
-            if (inner != null) inner.BackColor = BackColor;
+            // Editors paint their own background, so a transparent one stays on this control only.
+            if (inner != null && BackColor.A == 255) inner.BackColor = BackColor;
         }
 
         protected override void OnForeColorChanged(EventArgs e)
