@@ -1,6 +1,7 @@
 using System;
 using System.Collections.Generic;
 using System.Data;
+using System.Linq;
 using MySqlConnector;
 
 namespace Utilidad.Conexiones
@@ -32,20 +33,51 @@ namespace Utilidad.Conexiones
         }
 
         /// <summary>Common.TransactionHandler: cada fila de cada tabla, en orden, es una llamada al procedimiento
-        /// que da nombre a la tabla, con los valores de la fila en el orden de sus columnas.</summary>
+        /// que da nombre a la tabla, con los valores de la fila en el orden de sus columnas. Un DataSet con
+        /// nombre propio es un documento: sus tablas van a DOC_{documento}_{tabla}, el servidor deja el
+        /// número asignado en @DOC_CODIGO, y se devuelven las tablas enviadas con ese número en su columna
+        /// Codigo (donde iba AUTOMATICO o nada) y una tabla MOVIMIENTO(CODIGO).</summary>
         public DataSet Transaccion(DataSet datos)
         {
+            bool documento = !string.IsNullOrEmpty(datos.DataSetName) && datos.DataSetName != "NewDataSet";
             var resultado = new DataSet();
+            object codigo = null;
             using (var conexion = Abrir())
             using (var transaccion = conexion.BeginTransaction())
             {
+                if (documento) new MySqlCommand("SET @DOC_CODIGO = NULL", conexion, transaccion).ExecuteNonQuery();
                 foreach (DataTable tabla in datos.Tables)
+                {
+                    string procedimiento = documento ? "DOC_" + datos.DataSetName.Replace(' ', '_') + "_" + tabla.TableName : tabla.TableName;
                     foreach (DataRow fila in tabla.Rows)
                         if (fila.RowState != DataRowState.Deleted)
-                            Ejecutar(conexion, transaccion, tabla.TableName, fila.ItemArray, resultado);
+                            Ejecutar(conexion, transaccion, procedimiento, fila.ItemArray, resultado);
+                }
+                if (documento) codigo = new MySqlCommand("SELECT @DOC_CODIGO", conexion, transaccion).ExecuteScalar();
                 transaccion.Commit();
             }
-            return resultado;
+            if (!documento) return resultado;
+
+            DataSet enviado = datos.Copy();
+            if (codigo != null && !(codigo is DBNull))
+            {
+                foreach (DataTable tabla in enviado.Tables)
+                    if (tabla.Columns.Contains("Codigo"))
+                        foreach (DataRow fila in tabla.Rows)
+                        {
+                            string actual = Convert.ToString(fila["Codigo"]).Trim();
+                            if (actual.Length == 0 || actual.Equals("AUTOMATICO", StringComparison.OrdinalIgnoreCase))
+                                fila["Codigo"] = Convert.ChangeType(codigo, tabla.Columns["Codigo"].DataType);
+                        }
+                enviado.Tables.Add("MOVIMIENTO").Columns.Add("CODIGO", typeof(string));
+                enviado.Tables["MOVIMIENTO"].Rows.Add(Convert.ToString(codigo));
+            }
+            foreach (DataTable tabla in resultado.Tables.Cast<DataTable>().ToList())
+            {
+                resultado.Tables.Remove(tabla);
+                enviado.Tables.Add(tabla);
+            }
+            return enviado;
         }
 
         /// <summary>Common.p_guardar_tranzaccion_muchos: filas de la tabla 0 a procedimiento1, de la tabla 1 a procedimiento2.</summary>
