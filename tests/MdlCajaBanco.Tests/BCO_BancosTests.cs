@@ -42,6 +42,10 @@ namespace MdlCajaBanco.Tests
                 Assert.False(Entorno.Escribir(grid, nueva, "NOMBRE", ""));
                 Assert.Equal("INGRESE EL NOMBRE DEL BANCO POR FAVOR", Entorno.Todos(pantalla).OfType<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>().Single().Text);
                 Assert.True(Entorno.Escribir(grid, nueva, "NOMBRE", "BANCO NUEVO"));
+                var falta = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Contains("FORMATO CTA.", falta());
+                Assert.Null(Banco("DES", 71));
                 Assert.True(Entorno.Escribir(grid, nueva, "FORMATO CTA.", "###-######"));
                 Entorno.Boton(pantalla, "Guardar");
                 Assert.Equal("BANCO NUEVO", Banco("DES", 71));
@@ -64,6 +68,11 @@ namespace MdlCajaBanco.Tests
                 Entorno.BotonDeCelda(grid, Fila(grid, 71), "GRUPO");
                 busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed);
                 Application.DoEvents();
+                // The typed value filters the column chosen in the window.
+                Entorno.Todos(busqueda).OfType<ComboBox>().Single().SelectedItem = "DESCRIPCION";
+                Entorno.Todos(busqueda).OfType<TextBox>().Single().Text = "bancos";
+                Entorno.Todos(busqueda).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+                Assert.Equal(new[] { "1.1.01" }, busqueda.sp_bus.Rows.Cast<UltraGridRow>().Select(r => r.Cells["CODIGO"].Value.ToString()));
                 busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.Cast<UltraGridRow>().First(r => r.Cells["CODIGO"].Value.ToString() == "1.1.01");
                 busqueda.Devolver();
                 Assert.Equal("CAJA Y BANCOS", grid.Rows[Fila(grid, 71)].Cells["GRUPO"].Value);
