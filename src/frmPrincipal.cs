@@ -43,6 +43,7 @@ namespace MdlCajaBanco
                 Opcion("Informe bancario automático", () => new Movimientos.BCO_InfBancAut(_acceso, traer, leer, grabar)),
                 Opcion("Notas de débito", () => new Movimientos.BCO_NotaDebito_Cxp(_acceso, traer, leer, grabar)),
                 Opcion("Atención de O/P", () => new Movimientos.BCO_AtencionOP(_acceso, traer, leer, grabar)),
+                Opcion("Transferencias", () => new Movimientos.BCO_Transferencias(_acceso, traer, leer, grabar)),
                 Opcion("Exoneración de mora", () => new Movimientos.Exoneracion_mora(_acceso, traer, grabar)));
             Area("Cajas",
                 Opcion("Cajas", () => new Movimientos.CAJAS.SOL_CAJA(_acceso, traer, leer, grabar, "")),

@@ -64,6 +64,7 @@ namespace MdlCajaBanco.Movimientos
             _traerFiltrado = traerFiltrado;
             _leer = leer;
             _grabar = grabar;
+            _context = new ModeloDeDatos.scEntities();
             ucbancosAsientos.MostrarUtcValoresPorCobrar = false;
             ucbancosAsientos.MostrarUtcValoresPorPagar = false;
             ucbancosAsientos.MostrarResumenValoresPorCobrar = false;
@@ -356,7 +357,7 @@ namespace MdlCajaBanco.Movimientos
 
         private void ugTrans_AfterCellUpdate(object sender, CellEventArgs e)
         {
-            if (AccionVar != AccionEnum.Adicionar) return;
+            if (AccionVar != AccionEnum.ADICIONAR) return;
             ugTrans.Update();
 
             _cancelarEliminar = false;
@@ -452,7 +453,7 @@ namespace MdlCajaBanco.Movimientos
 
                 Inicializar();
                 _codigoMovBanco = "";
-                AccionesBloqueo(Controls, AccionEnum.Adicionar);
+                AccionesBloqueo(Controls, AccionEnum.ADICIONAR);
                 chk_afectsald.Enabled = false;
                 chkReverzado.Enabled = false;
                 chk_consil.Enabled = false;
@@ -530,11 +531,10 @@ namespace MdlCajaBanco.Movimientos
                 dtSaldo.Columns.Add("MONT", typeof(double)).DefaultValue = _acceso.Metodo;
                 dtSaldo.Columns.Add("EST", typeof(bool)).DefaultValue = _acceso.Metodo;
 
-                var monto = Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2) +
-                            Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2);
+                var monto = Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2);
 
                 var filaSaldo = dtSaldo.NewRow();
-                filaSaldo["CIA"] = "POR";
+                filaSaldo["CIA"] = _acceso.Empresa;
                 filaSaldo["SUC"] = 1;
                 filaSaldo["COD"] = ucbCtaDebe.Text;
                 filaSaldo["MONT"] = monto;

@@ -178,6 +178,7 @@ namespace MdlCajaBanco.Movimientos
                 {
                     ucbancosAsientos.LimpiarControl();
                     Datos.LimpiarUltraGrid(ugTrans);
+                    DsCombos.Tables.Clear();
                 }
                 // Only adding and consulting load rows; any other action leaves the grid as it is.
                 // When adding, the grid and entry are cleared first, so each load replaces the
@@ -320,9 +321,6 @@ namespace MdlCajaBanco.Movimientos
             var filtrado = dsbanco.Tables[0].DefaultView.ToTable().Copy();
             string number = "tabla" + ugTrans.Rows.Count;
             filtrado.TableName = number;
-            // DsCombos is cleared on every call, so it only ever holds the accounts of the last
-            // beneficiary processed.
-            DsCombos.Tables.Clear();
             DsCombos.Tables.Add(filtrado);
             if (filtrado.Rows.Count <= 0) return newRow;
             newRow["ctaB"] = filtrado.Rows[0]["Numero Cta"];

@@ -35,6 +35,7 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnAfterCloseUp(EventArgs e) { AfterCloseUp?.Invoke(this, e); }
         protected virtual void OnAfterDropDown(EventArgs e) { AfterDropDown?.Invoke(this, e); }
         protected virtual bool OnBeforeDropDown() { var e = new System.ComponentModel.CancelEventArgs(); BeforeDropDown?.Invoke(this, e); return !e.Cancel; }
+        internal bool RaiseBeforeDropDown() { return OnBeforeDropDown(); }
 
         internal virtual void OnMembersChanged() { }
 
@@ -95,6 +96,14 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UltraDropDown() { Visible = false; }
         public override UltraGridRow ActiveRow { get { return ActiveRowField; } set { ActiveRowField = value; } }
+
+        /// <summary>A grid cell took this value from the list: its row becomes the active one and RowSelected is raised.</summary>
+        internal void SelectValue(object value)
+        {
+            var row = RowWithValue(value);
+            ActiveRowField = row;
+            if (row != null) OnRowSelected(new RowSelectedEventArgs(row));
+        }
     }
 
     public class UltraCombo : UltraDropDownBase

@@ -87,6 +87,8 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event BandEventHandler AfterSortChange;
         public event SummaryValueChangedEventHandler SummaryValueChanged;
+        /// <summary>Raised after a value is chosen in a cell's list (value list, drop-down or combo editor).</summary>
+        public event CellEventHandler AfterCellListCloseUp;
 
         /// <summary>Raises BeforeRowsDeleted, then deletes the selected rows from the data source (DataRow.Delete) and raises AfterRowsDeleted.</summary>
         public void DeleteSelectedRows() { DeleteSelectedRows(true); }
@@ -421,7 +423,19 @@ namespace Infragistics.Win.UltraWinGrid
             if (be.Cancel) { e.Cancel = true; return; }
             editingCell = cell;
             editingColumn = e.ColumnIndex;
+            OpenList(e.RowIndex, cell);
             AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>A list cell offers the current rows of its list: a combo editor is told it drops down (it may load them).</summary>
+        private void OpenList(int rowIndex, UltraGridCell cell)
+        {
+            var dropDown = (cell.EditorControl ?? cell.Column.EditorControl ?? cell.Column.EditorComponent) as UltraDropDownBase;
+            if (dropDown != null) dropDown.RaiseBeforeDropDown();
+            if (ListItems(cell) == null) return;
+            syncing++;
+            try { FillRow(rowIndex, cell.Row); }
+            finally { syncing--; }
         }
 
         private void Dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -498,6 +512,7 @@ namespace Infragistics.Win.UltraWinGrid
                 {
                     dirtyRow = cell.Row;
                     SyncEditorCombo(cell, value);
+                    if (ListItems(cell) != null) AfterCellListCloseUp?.Invoke(this, new CellEventArgs(cell));
                 }
             }
             catch (Exception ex)
@@ -511,6 +526,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var combo = (cell.EditorControl ?? cell.Column.EditorControl ?? cell.Column.EditorComponent) as UltraCombo;
             if (combo != null) combo.Value = value is DBNull ? null : value;
+            var dropDown = (cell.ValueList ?? cell.Column.ValueList) as UltraDropDown;
+            if (dropDown != null) dropDown.SelectValue(value);
         }
 
         private void Dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
