@@ -211,7 +211,6 @@ namespace MdlCajaBanco.Movimientos
             // 
             // ucbTmov
             // 
-            editorButton1.Text = "Documentos";
             this.ucbTmov.ButtonsRight.Add(editorButton1);
             this.ucbTmov.DropDownStyle = Infragistics.Win.UltraWinGrid.UltraComboStyle.DropDownList;
             this.ucbTmov.Location = new System.Drawing.Point(535, 20);

@@ -179,5 +179,73 @@ namespace MdlCajaBanco.Tests
                 principal.Close();
             }
         }
+
+        /// <summary>Presses a bank-file button, answers where to save and the "generated" message, and returns the file.</summary>
+        private static string Archivo(Form pantalla, string boton, string extension)
+        {
+            string ruta = Path.Combine(Path.GetTempPath(), "transferencia_" + Guid.NewGuid().ToString("N") + extension);
+            var dialogo = GuardarComo(ruta);
+            var generado = Entorno.Responder("OK");
+            Control<Infragistics.Win.Misc.UltraButton>(pantalla, boton).PerformClick();
+            Application.DoEvents();
+            Assert.NotNull(dialogo());
+            Assert.Equal("Archivo generado: " + ruta, generado());
+            Assert.True(File.Exists(ruta), ruta);
+            return ruta;
+        }
+
+        [Fact]
+        public void The_bank_files_carry_each_payment_to_its_account_with_the_totals_for_the_paying_banks_layout()
+        {
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_Transferencias>("Movimientos", "Transferencias", out principal);
+            var archivos = new List<string>();
+            try
+            {
+                Entorno.Boton(pantalla, "Nuevo");
+                Control<UltraCombo>(pantalla, "ucbCtaDebe").Value = Cuenta;
+                Control<UltraCombo>(pantalla, "ucbTmov").Value = "000001";
+                ElegirDocumentos(principal, pantalla, "9301", "9302");
+
+                // Paying bank with institution code 4: a control line with the count and the total, then fixed-width lines.
+                archivos.Add(Archivo(pantalla, "TXT", ".txt"));
+                Assert.Equal(new[]
+                {
+                    "C" + Cuenta + DateTime.Today.ToString("yyyyMMdd") + "000002" + "000000000075050",
+                    "DA" + "000000002200112233" + "000000000030000" + "0017" + "C" + "0912345678   " + "PAPELERIA NUNEZ".PadRight(40)
+                    + "PROVEEDOR, FACT: 0000457".PadRight(30),
+                    "DC" + "000000003300445566" + "000000000045050" + "0017" + "R" + "0990012345001" + "SERVICIOS ANDINOS SA".PadRight(40)
+                    + "PROVEEDOR, FACT: 0000981".PadRight(30)
+                }, File.ReadAllLines(archivos[0]));
+
+                // Paying bank with institution code 3: one tab-separated line per payment.
+                Control<UltraCombo>(pantalla, "ucbCtaDebe").Value = CuentaTres;
+                archivos.Add(Archivo(pantalla, "TXT", ".txt"));
+                Assert.Equal(new[]
+                {
+                    string.Join("\t", "PA", CuentaTres, "1", "001-001-0000457", "0912345678", "USD", "0000000030000", "CTA", "17", "AHO",
+                        "2200112233", "C", "0912345678", "PAPELERIA NUNEZ", "PROVEEDOR, FACT: 0000457"),
+                    string.Join("\t", "PA", CuentaTres, "2", "001-002-0000981", "0990012345001", "USD", "0000000045050", "CTA", "17", "CTE",
+                        "3300445566", "R", "0990012345001", "SERVICIOS ANDINOS SA", "PROVEEDOR, FACT: 0000981")
+                }, File.ReadAllLines(archivos[1]));
+
+                // The bank's Excel template, filled from row 9 with each beneficiary's identification.
+                archivos.Add(Archivo(pantalla, "EXCEL", ".xlsx"));
+                var libro = new DevExpress.XtraSpreadsheet.SpreadsheetControl();
+                libro.LoadDocument(archivos[2]);
+                var hoja = libro.Document.Worksheets[0];
+                Assert.Equal("Listado de Transferencias", hoja.Cells["C3"].Value.ToString());
+                Assert.Equal("ESTE PAGO", hoja.Cells["F8"].Value.ToString());
+                Assert.Equal(new[] { "0912345678", "PAPELERIA NUÑEZ", "BANCO DESTINO  AHORROS  2200112233", "300", "001-001-0000457" },
+                    new[] { "A9", "B9", "D9", "F9", "G9" }.Select(c => hoja.Cells[c].Value.ToString()));
+                Assert.Equal("0990012345001", hoja.Cells["A10"].Value.ToString());
+                Assert.Equal(450.50, hoja.Cells["F10"].Value.NumericValue);
+            }
+            finally
+            {
+                principal.Close();
+                foreach (string archivo in archivos) File.Delete(archivo);
+            }
+        }
     }
 }
