@@ -30,8 +30,8 @@ namespace UserControls
         public UltraTextEditor txt_cuenta = new UltraTextEditor { Location = new Point(85, 74), Size = new Size(160, 21) };
         public UltraLabel lblTipoCuenta = new UltraLabel { Text = "Tipo cuenta", Location = new Point(250, 77), Size = new Size(50, 18) };
         public UltraTextEditor txt_tipoCta = new UltraTextEditor { Location = new Point(300, 74), Size = new Size(190, 21) };
-        public UltraOptionSet uos_grupo = new UltraOptionSet { Location = new Point(8, 18), Size = new Size(260, 38) };
-        public UltraOptionSet uos_estado = new UltraOptionSet { Location = new Point(275, 18), Size = new Size(215, 38) };
+        public UltraOptionSet uos_grupo = new UltraOptionSet { Location = new Point(8, 18), Size = new Size(225, 38) };
+        public UltraOptionSet uos_estado = new UltraOptionSet { Location = new Point(235, 18), Size = new Size(258, 38) };
         public UltraGrid ug_cuenta = new UltraGrid { Location = new Point(6, 18), Size = new Size(240, 274) };
         public UltraGrid ug_tipoMov = new UltraGrid { Location = new Point(251, 18), Size = new Size(240, 274) };
 
@@ -92,10 +92,12 @@ namespace UserControls
         {
             e.Layout.AutoFitStyle = AutoFitStyle.ResizeAllColumns;
             foreach (UltraGridColumn columna in e.Layout.Bands[0].Columns)
+            {
                 columna.CellActivation = columna.Key == Marca ? Activation.AllowEdit : Activation.NoEdit;
+                columna.Header.VisiblePosition = columna.Key == Marca ? 0 : columna.Index + 1;
+            }
             if (!e.Layout.Bands[0].Columns.Exists(Marca)) return;
             e.Layout.Bands[0].Columns[Marca].Header.Caption = "";
-            e.Layout.Bands[0].Columns[Marca].Header.VisiblePosition = 0;
             e.Layout.Bands[0].Columns[Marca].Width = 25;
         }
 

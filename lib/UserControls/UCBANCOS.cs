@@ -10,6 +10,7 @@ using Infragistics.Win;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using Infragistics.Win.UltraWinTabs;
+using MdlCajaBanco.Movimientos.PagosCXP;
 using UserControls.Interfaz;
 using Utilidad_Vo;
 
@@ -305,9 +306,9 @@ namespace UserControls
         public bool ExisteDetalleContable { get { return _asiento.Tabla.Rows.Cast<DataRow>().Any(f => f.RowState != DataRowState.Deleted); } }
         public bool ExisteSaldoFavorDevoluciones { get { return ValorSobranteDevolucion > 0; } }
 
-        /// <summary>Facturas con pago (tabla CXPFACTURAS, columnas como se cargaron, "Este Pago" el valor aplicado).</summary>
+        /// <summary>Facturas con pago (tabla CXPFACTURAS; columnas MOV_Suc, MOV_Doc, MOV_Cod, Mov_CtaContable, MOV_Prov, Documento, Factura, Cliente, Fecha, Monto, Saldo, Este Pago, Nuevo Saldo).</summary>
         public DataTable TablaCxpFacturas { get { return _cxpFacturas.Aplicados(); } }
-        /// <summary>Órdenes administrativas con pago (tabla CXPADMINISTRATIVAS).</summary>
+        /// <summary>Órdenes administrativas con pago (tabla CXPADMINISTRATIVAS, mismas columnas).</summary>
         public DataTable TablaCxpAdministrativas { get { return _cxpAdministrativas.Aplicados(); } }
         /// <summary>Lo mismo que <see cref="TablaCxpAdministrativas"/>.</summary>
         public DataTable TablaCxpAdministra { get { return _cxpAdministrativas.Aplicados(); } }
@@ -329,21 +330,28 @@ namespace UserControls
 
         /// <summary>
         /// Saldo a favor de la entidad por el sobrante por devolver (tabla SALDOFAVORDEVOLUCIONES, una fila si hay
-        /// sobrante): las columnas de SetearSobranteCiaDno con su primera fila, más CIA, SUC, ENTIDAD, MONTO y CTA_CONTABLE.
+        /// sobrante): CIA, SUC, ENTIDAD, MONTO, CTA_CONTABLE y después las columnas de SetearSobranteCiaDno con los
+        /// valores de su primera fila.
         /// </summary>
         public DataTable TablaSaldoFavorDevoluciones
         {
             get
             {
-                DataTable tabla = _sobranteCiaDno != null ? _sobranteCiaDno.Clone() : new DataTable();
-                tabla.TableName = "SALDOFAVORDEVOLUCIONES";
-                foreach (string columna in new[] { "CIA", "SUC", "ENTIDAD", "MONTO", "CTA_CONTABLE" })
-                    if (!tabla.Columns.Contains(columna)) tabla.Columns.Add(columna, columna == "MONTO" ? typeof(double) : columna == "SUC" ? typeof(int) : typeof(string));
+                var tabla = new DataTable("SALDOFAVORDEVOLUCIONES");
+                tabla.Columns.Add("CIA", typeof(string));
+                tabla.Columns.Add("SUC", typeof(int));
+                tabla.Columns.Add("ENTIDAD", typeof(string));
+                tabla.Columns.Add("MONTO", typeof(double));
+                tabla.Columns.Add("CTA_CONTABLE", typeof(string));
+                if (_sobranteCiaDno != null)
+                    foreach (DataColumn columna in _sobranteCiaDno.Columns)
+                        if (!tabla.Columns.Contains(columna.ColumnName)) tabla.Columns.Add(columna.ColumnName, columna.DataType);
                 double sobrante = ValorSobranteDevolucion;
                 if (sobrante <= 0) return tabla;
                 DataRow fila = tabla.NewRow();
                 if (_sobranteCiaDno != null && _sobranteCiaDno.Rows.Count > 0)
-                    foreach (DataColumn columna in _sobranteCiaDno.Columns) fila[columna.ColumnName] = _sobranteCiaDno.Rows[0][columna];
+                    foreach (DataColumn columna in _sobranteCiaDno.Columns)
+                        if (tabla.Columns[columna.ColumnName].Ordinal >= 5) fila[columna.ColumnName] = _sobranteCiaDno.Rows[0][columna];
                 fila["CIA"] = (object)_ciaId ?? DBNull.Value;
                 fila["SUC"] = _sucursal;
                 fila["ENTIDAD"] = (object)_entidadId ?? DBNull.Value;
@@ -514,19 +522,14 @@ namespace UserControls
             else AbrirBusqueda(documentos);
         }
 
-        /// <summary>
-        /// BCO_Documentos_CXP es una pantalla del programa: se busca por su nombre para que el control no dependa
-        /// de ella al compilar. Recibe movimiento, entidad, beneficiario, opción, título y documento.
-        /// </summary>
+        /// <summary>Lista de facturas u órdenes administrativas pendientes (movimiento, entidad, beneficiario, opción, título, documento).</summary>
         private void AbrirDocumentosCxp(Documentos documentos)
         {
-            Type tipo = Type.GetType("MdlCajaBanco.Movimientos.PagosCXP.BCO_Documentos_CXP");
-            if (tipo == null) { AbrirBusqueda(documentos); return; }
             var acceso = new Acceso(_ciaId, _sucursal, _sucursalContable, "", "");
             Traer_FiltradoHandler traer = _traerFiltrado ?? Consulta.ComoTraerFiltrado(_leer);
             object[] datos = { TipoMovimientoId ?? "%", Entidad(), _nombreEntidad ?? _entidadId ?? "", documentos.Opcion, documentos.Titulo, "" };
-            var lista = (Form)Activator.CreateInstance(tipo, Forma, acceso, traer, datos);
-            tipo.GetEvent("Exportar").AddEventHandler(lista, new ExportarHandler(ds => Cargar(documentos, ds)));
+            var lista = new BCO_Documentos_CXP(Forma, acceso, traer, datos);
+            lista.Exportar += ds => Cargar(documentos, ds);
             if (Forma != null && Forma.MdiParent != null) lista.MdiParent = Forma.MdiParent;
             lista.Show();
         }
@@ -757,12 +760,29 @@ namespace UserControls
             internal double TotalPagado() { return FilasConPago().Sum(f => Pagado(f)); }
             internal bool HayPagos() { return FilasConPago().Any(); }
 
-            /// <summary>Copia con las filas que tienen pago.</summary>
+            /// <summary>
+            /// Las filas con pago en columnas fijas, en este orden: MOV_Suc, MOV_Doc, MOV_Cod, Mov_CtaContable, MOV_Prov,
+            /// Documento, Factura, Cliente, Fecha, Monto, Saldo, Este Pago, Nuevo Saldo (nulas si el documento no las trae).
+            /// </summary>
             internal DataTable Aplicados()
             {
-                DataTable copia = Tabla != null ? Tabla.Clone() : new DataTable();
-                copia.TableName = Nombre;
-                foreach (DataRow fila in FilasConPago()) copia.ImportRow(fila);
+                var copia = new DataTable(Nombre);
+                copia.Columns.Add("MOV_Suc", typeof(int));
+                foreach (string columna in new[] { "MOV_Doc", "MOV_Cod", "Mov_CtaContable", "MOV_Prov", "Documento", "Factura", "Cliente" })
+                    copia.Columns.Add(columna, typeof(string));
+                copia.Columns.Add("Fecha", typeof(DateTime));
+                foreach (string columna in new[] { "Monto", "Saldo", Pago, "Nuevo Saldo" })
+                    copia.Columns.Add(columna, typeof(double));
+                foreach (DataRow fila in FilasConPago())
+                {
+                    DataRow nueva = copia.NewRow();
+                    foreach (DataColumn columna in copia.Columns)
+                        if (fila.Table.Columns.Contains(columna.ColumnName) && !(fila[columna.ColumnName] is DBNull))
+                            nueva[columna] = columna.DataType == typeof(string) ? Convert.ToString(fila[columna.ColumnName]).Trim() : fila[columna.ColumnName];
+                    nueva[Pago] = Pagado(fila);
+                    if (!(nueva["Saldo"] is DBNull)) nueva["Nuevo Saldo"] = Math.Round(Convert.ToDouble(nueva["Saldo"]) - Pagado(fila), 2);
+                    copia.Rows.Add(nueva);
+                }
                 copia.AcceptChanges();
                 return copia;
             }
