@@ -123,7 +123,7 @@ namespace MdlCajaBanco.Movimientos
         //cargar parametros del modulo
         private void cargar_parametros()
         {
-            object[] parametros = { _acceso.SucursalMatriz, _acceso.Metodo, "TODOS" };
+            object[] parametros = { _acceso.Empresa, _acceso.Metodo, "TODOS" };
             _ds = new DataSet();
             _ds = _traerFiltrado("BCO_PARAMETROS_T", parametros);
             foreach (DataRow dr in _ds.Tables[0].Rows)
@@ -987,6 +987,7 @@ namespace MdlCajaBanco.Movimientos
                 Focus();
                 BloquearElBoton(AccionEnum.Actualizar, true);
                 BloquearElBoton(AccionEnum.Imprime, false);
+                BloquearElBoton(AccionEnum.Eliminar, false);
                 ucAsiento.AccionVarUltima = AccionEnum.ModificarAccion.ToString().ToUpper();
             }
             catch (Exception ex)
