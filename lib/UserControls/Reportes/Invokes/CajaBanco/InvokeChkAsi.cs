@@ -70,13 +70,10 @@ namespace UserControls.Reportes.Invokes.CajaBanco
             }
         }
 
-        /// <summary>
-        /// Valor del cheque en letras. Punto de enlace con el conversor Numero_Letras, que aún no existe:
-        /// mientras tanto devuelve el valor en cifras.
-        /// </summary>
+        /// <summary>Valor del cheque en letras.</summary>
         private static string MontoEnLetras(decimal monto)
         {
-            return monto.ToString("N2");
+            return new Utilidad.Numero_Letras().Convertir(monto.ToString(System.Globalization.CultureInfo.InvariantCulture), true);
         }
     }
 }
