@@ -1,23 +1,15 @@
 -- Transferencias bancarias (BCO_Transferencias, documento 110005): la transferencia es un movimiento
 -- bancario (BCO_MOV) con las líneas de su asiento (BCO_DECO); paga documentos por pagar (CXP_MOV, su saldo
--- baja por lo pagado y vuelve al anularla), cada uno a una cuenta bancaria de su beneficiario
--- (SOL_SEGURO_REFERENCIAS_BANCARIAS); lo pagado a cada documento queda en BCO_MOV_CXP.
--- Usa BCO_A_BOOL / BCO_A_ENTERO de 30_parametros.sql.
+-- baja por lo pagado), cada uno a una cuenta bancaria de su beneficiario (SOL_SEGURO_REFERENCIAS_BANCARIAS);
+-- lo pagado a cada documento queda en BCO_MOV_PAGOS con la cuenta destino. Usa de 42_notadebito.sql los
+-- parámetros del módulo (BCO_PARAMETROS_T), el saldo de la cuenta (BCO_CTASALDO_ACT) y la anulación de un
+-- pago bancario (BCO_MOV_ANULACIONPAGOS), y BCO_A_ENTERO de 30_parametros.sql.
 
 -- ---------------------------------------------------------------------------------------------------
 -- Tablas
 -- ---------------------------------------------------------------------------------------------------
--- Si el movimiento afecta el saldo de la cuenta y el número del asiento de su anulación.
-ALTER TABLE BCO_MOV
-  ADD COLUMN IF NOT EXISTS MOV_APLIC TINYINT(1) NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS MOV_CODASIANU VARCHAR(30) NULL;
-
--- Cada línea del asiento recuerda su sucursal contable, el documento de donde salió (el que paga o la
--- propia transferencia) y la entidad, para mostrarla igual al buscar la transferencia.
+-- Cada línea del asiento recuerda también la entidad del documento que paga.
 ALTER TABLE BCO_DECO
-  ADD COLUMN IF NOT EXISTS DECO_SUC INT NULL,
-  ADD COLUMN IF NOT EXISTS DECO_TDOC VARCHAR(10) NULL,
-  ADD COLUMN IF NOT EXISTS DECO_TDOCNO VARCHAR(20) NULL,
   ADD COLUMN IF NOT EXISTS DECO_CLIENTE VARCHAR(20) NULL;
 
 -- Cuentas bancarias de las entidades (referencias bancarias de la pantalla Proveedor): tipoCuenta 001
@@ -33,45 +25,20 @@ CREATE TABLE IF NOT EXISTS SOL_SEGURO_REFERENCIAS_BANCARIAS (
   KEY IX_SOL_SEGURO_REFBAN_ENT (codigoEntidad)
 );
 
--- Parámetros del módulo de bancos (nombres que firman los movimientos); la misma definición que la de
--- notas de débito.
-CREATE TABLE IF NOT EXISTS BCO_PARAMETROS (
-  PAR_CIA VARCHAR(10) NOT NULL,
-  PAR_SUC INT NOT NULL,
-  PAR_HEC VARCHAR(100) NULL,
-  PAR_REV VARCHAR(100) NULL,
-  PAR_DEP VARCHAR(100) NULL,
-  PRIMARY KEY (PAR_CIA, PAR_SUC)
-);
-INSERT IGNORE INTO BCO_PARAMETROS (PAR_CIA, PAR_SUC, PAR_HEC, PAR_REV, PAR_DEP) VALUES
-  ('01', 1, 'ASISTENTE DE TESORERIA', 'CONTADOR GENERAL', 'TESORERO');
-
--- Documentos por pagar que paga una transferencia, uno por línea: lo pagado, el saldo que tenía, el
--- beneficiario y su cuenta destino (número, banco, tipo y el texto que se mostró), y el tipo de
--- transferencia (TRANS_BCO 1 = a una cuenta del mismo banco, 2 = a otro banco). MCX_NULO = 1 cuando la
--- transferencia se anuló y lo pagado volvió al saldo del documento.
-CREATE TABLE IF NOT EXISTS BCO_MOV_CXP (
-  MCX_CIA VARCHAR(10) NOT NULL,
-  MCX_CTA VARCHAR(30) NOT NULL,
-  MCX_DOC VARCHAR(10) NOT NULL,
-  MCX_COD VARCHAR(20) NOT NULL,
-  MCX_LIN INT NOT NULL,
-  MCX_CXPSUC INT NOT NULL,
-  MCX_CXPDOC VARCHAR(10) NOT NULL,
-  MCX_CXPCOD VARCHAR(20) NOT NULL,
-  MCX_BENEF VARCHAR(20) NULL,
-  MCX_SALDO DECIMAL(18,2) NOT NULL DEFAULT 0,
-  MCX_PAGO DECIMAL(18,2) NOT NULL,
-  MCX_TRANS_BCO TINYINT NOT NULL DEFAULT 2,
-  MCX_CTABENEF VARCHAR(30) NULL,
-  MCX_BANCO INT NULL,
-  MCX_TIPOCTA VARCHAR(10) NULL,
-  MCX_CUENTA VARCHAR(150) NULL,
-  MCX_OBS VARCHAR(250) NULL,
-  MCX_NULO TINYINT(1) NOT NULL DEFAULT 0,
-  PRIMARY KEY (MCX_CIA, MCX_CTA, MCX_DOC, MCX_COD, MCX_LIN),
-  KEY IX_BCO_MOV_CXP_CXP (MCX_CIA, MCX_CXPSUC, MCX_CXPDOC, MCX_CXPCOD)
-);
+-- Lo que una transferencia guarda de cada documento que paga (BCO_MOV_PAGOS, 42_notadebito.sql): su
+-- posición en la transferencia, el saldo que tenía, el beneficiario y su cuenta destino (número, banco, tipo
+-- y el texto que se mostró), la observación y el tipo de transferencia (1 = a una cuenta del mismo banco,
+-- 2 = a otro banco).
+ALTER TABLE BCO_MOV_PAGOS
+  ADD COLUMN IF NOT EXISTS PAG_LIN INT NULL,
+  ADD COLUMN IF NOT EXISTS PAG_BENEF VARCHAR(20) NULL,
+  ADD COLUMN IF NOT EXISTS PAG_SALDO DECIMAL(18,2) NULL,
+  ADD COLUMN IF NOT EXISTS PAG_TRANS_BCO TINYINT NULL,
+  ADD COLUMN IF NOT EXISTS PAG_CTABENEF VARCHAR(30) NULL,
+  ADD COLUMN IF NOT EXISTS PAG_BANCO INT NULL,
+  ADD COLUMN IF NOT EXISTS PAG_TIPOCTA VARCHAR(10) NULL,
+  ADD COLUMN IF NOT EXISTS PAG_CUENTA VARCHAR(150) NULL,
+  ADD COLUMN IF NOT EXISTS PAG_OBS VARCHAR(250) NULL;
 
 -- Fecha elegida para el pago por transferencia de cada beneficiario (la última que se grabó).
 CREATE TABLE IF NOT EXISTS BCOCAJ_TRANSFERENCIAMASIVA_FECHA (
@@ -112,17 +79,6 @@ BEGIN
     FROM BCO_TIPOS_MOVIMIENTO t
    WHERE t.CIA = p_cia AND t.DOC = TRIM(IFNULL(p_doc, '')) AND t.ESTADO = 1
    ORDER BY t.CODIGO;
-END //
-
--- Parámetros del módulo (p_modo TODOS): la fila de la sucursal o, sin ella, la primera de la empresa.
--- La misma definición que la de notas de débito.
-CREATE OR REPLACE PROCEDURE BCO_PARAMETROS_T(IN p_cia VARCHAR(10), IN p_suc INT, IN p_modo VARCHAR(20))
-BEGIN
-  SELECT p.PAR_CIA, p.PAR_SUC, p.PAR_HEC, p.PAR_REV, p.PAR_DEP
-    FROM BCO_PARAMETROS p
-   WHERE p.PAR_CIA = p_cia
-   ORDER BY (p.PAR_SUC = p_suc) DESC, p.PAR_SUC
-   LIMIT 1;
 END //
 
 -- Documentos por pagar con saldo que se pagan por transferencia (brokers, proveedores, siniestros: todas
@@ -264,7 +220,8 @@ BEGIN
 END //
 
 -- Un documento que paga la transferencia (columnas de la tabla BCO_MOV_CXP de la pantalla en orden), solo al
--- agregar: el pago baja el saldo del documento, no puede pasar de él, y queda con la cuenta destino. Un pago
+-- agregar: el pago baja el saldo del documento, no puede pasar de él, y queda en BCO_MOV_PAGOS con la cuenta
+-- destino. Un pago
 -- en 0 no aplica nada. El beneficiario del movimiento es el de sus documentos (VARIOS si son más de uno).
 CREATE OR REPLACE PROCEDURE DOC_Transferencia_BCO_MOV_CXP(IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(10),
   IN p_cod VARCHAR(20), IN p_benef VARCHAR(20), IN p_pago DECIMAL(18,2), IN p_trans_bco INT, IN p_ctabenef VARCHAR(30),
@@ -293,12 +250,12 @@ BEGIN
     END IF;
     UPDATE CXP_MOV SET MOV_SALDO = MOV_SALDO - v_pago
      WHERE MOV_CIA = IFNULL(p_cia, @TRF_CIA) AND MOV_SUC = p_suc AND MOV_DOC = p_doc AND MOV_COD = p_cod;
-    INSERT INTO BCO_MOV_CXP (MCX_CIA, MCX_CTA, MCX_DOC, MCX_COD, MCX_LIN, MCX_CXPSUC, MCX_CXPDOC, MCX_CXPCOD, MCX_BENEF,
-                             MCX_SALDO, MCX_PAGO, MCX_TRANS_BCO, MCX_CTABENEF, MCX_BANCO, MCX_TIPOCTA, MCX_CUENTA, MCX_OBS)
-    SELECT @TRF_CIA, @TRF_CTA, '110005', @DOC_CODIGO, IFNULL(MAX(x.MCX_LIN), 0) + 1, p_suc, p_doc, p_cod, p_benef,
-           v_saldo, v_pago, IFNULL(p_trans_bco, 2), p_ctabenef, BCO_A_ENTERO(p_banco), p_tipocta, p_cuenta, p_obs
-      FROM BCO_MOV_CXP x
-     WHERE x.MCX_CIA = @TRF_CIA AND x.MCX_CTA = @TRF_CTA AND x.MCX_DOC = '110005' AND x.MCX_COD = @DOC_CODIGO;
+    INSERT INTO BCO_MOV_PAGOS (PAG_CIA, PAG_CTA, PAG_DOC, PAG_COD, PAG_CXPSUC, PAG_CXPDOC, PAG_CXPCOD, PAG_MONTO, PAG_LIN,
+                               PAG_BENEF, PAG_SALDO, PAG_TRANS_BCO, PAG_CTABENEF, PAG_BANCO, PAG_TIPOCTA, PAG_CUENTA, PAG_OBS)
+    SELECT @TRF_CIA, @TRF_CTA, '110005', @DOC_CODIGO, p_suc, p_doc, p_cod, v_pago, IFNULL(MAX(x.PAG_LIN), 0) + 1,
+           p_benef, v_saldo, IFNULL(p_trans_bco, 2), p_ctabenef, BCO_A_ENTERO(p_banco), p_tipocta, p_cuenta, p_obs
+      FROM BCO_MOV_PAGOS x
+     WHERE x.PAG_CIA = @TRF_CIA AND x.PAG_CTA = @TRF_CTA AND x.PAG_DOC = '110005' AND x.PAG_COD = @DOC_CODIGO;
     UPDATE BCO_MOV
        SET MOV_BENEF = CASE WHEN MOV_BENEF IS NULL OR MOV_BENEF = p_benef THEN p_benef ELSE 'VARIOS' END
      WHERE MOV_CIA = @TRF_CIA AND MOV_CTA = @TRF_CTA AND MOV_DOC = '110005' AND MOV_COD = @DOC_CODIGO;
@@ -346,18 +303,6 @@ END //
 -- ---------------------------------------------------------------------------------------------------
 -- Después de grabar
 -- ---------------------------------------------------------------------------------------------------
--- Saldo actual de la cuenta p_cta: sube por p_monto con p_est 1 (ingreso) y baja con p_est 0 (egreso).
-CREATE OR REPLACE PROCEDURE BCO_CTASALDO_ACT(IN p_cia VARCHAR(10), IN p_suc INT, IN p_cta VARCHAR(30), IN p_monto DOUBLE,
-  IN p_est TINYINT(1))
-BEGIN
-  IF NOT EXISTS (SELECT 1 FROM BCO_CTAS WHERE CTA_CIA = p_cia AND CTA_COD = TRIM(IFNULL(p_cta, ''))) THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe la cuenta bancaria cuyo saldo se quiere actualizar';
-  END IF;
-  UPDATE BCO_CTAS
-     SET CTA_SALACT = CTA_SALACT + IF(IFNULL(p_est, 0) = 1, 1, -1) * ROUND(IFNULL(p_monto, 0), 2)
-   WHERE CTA_CIA = p_cia AND CTA_COD = TRIM(IFNULL(p_cta, ''));
-END //
-
 -- Fecha elegida para el pago de un beneficiario: OPCION 1 la guarda (reemplaza la anterior); otra no hace nada.
 CREATE OR REPLACE PROCEDURE BCOCAJ_TRANSFERENCIAMASIVA_FECHA_ELEGIDA(IN p_cia VARCHAR(10), IN p_suc INT,
   IN p_cliente VARCHAR(20), IN p_fecha DATETIME, IN p_opcion VARCHAR(10))
@@ -415,14 +360,15 @@ BEGIN
 END //
 
 -- Una transferencia grabada (p_modo ESPECIFICO): T0 el movimiento (Mov_APLIC, MOV_NULO, MOV_Concil,
--- Mov_CODASI, Mov_CODASIANU y sus datos), T1 la cabecera de su asiento (CODIGO, TOTDEBE, TOTHABER), T2 las
+-- Mov_CODASI, Mov_CODASIANU = el asiento anulado con ella y sus datos), T1 la cabecera de su asiento (CODIGO,
+-- TOTDEBE, TOTHABER), T2 las
 -- líneas del asiento (columnas de DETALLEASIENTO), T3 los documentos que pagó (columnas de
 -- SOL_CXP_BROKPROVSIN_TRANSF: Saldo el que tenían, Este pago lo pagado).
 CREATE OR REPLACE PROCEDURE BCO_CXP_MOVASI_C(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_cta VARCHAR(30),
   IN p_doc VARCHAR(10), IN p_cod VARCHAR(20), IN p_modo VARCHAR(20))
 BEGIN
   SELECT m.MOV_APLIC AS Mov_APLIC, m.MOV_NULO, m.MOV_CONCIL AS MOV_Concil, m.MOV_CODASI AS Mov_CODASI,
-         m.MOV_CODASIANU AS Mov_CODASIANU, m.MOV_CTA, m.MOV_COD, m.MOV_FEC, m.MOV_TMOV, m.MOV_OBS, m.MOV_MONTOT
+         IF(m.MOV_NULO = 1, m.MOV_CODASI, NULL) AS Mov_CODASIANU, m.MOV_CTA, m.MOV_COD, m.MOV_FEC, m.MOV_TMOV, m.MOV_OBS, m.MOV_MONTOT
     FROM BCO_MOV m
    WHERE m.MOV_CIA = p_cia AND m.MOV_CTA = p_cta AND m.MOV_DOC = p_doc AND m.MOV_COD = p_cod;
 
@@ -444,56 +390,19 @@ BEGIN
 
   SELECT COALESCE((SELECT COALESCE(NULLIF(TRIM(e.razonSocial), ''),
                                    TRIM(CONCAT_WS(' ', e.nombres, e.apellidoPaterno, e.apellidoMaterno)))
-                     FROM SOL_SEGURO_ENTIDAD e WHERE CAST(e.codigo AS CHAR(20)) = x.MCX_BENEF LIMIT 1),
-                  x.MCX_BENEF) AS Cliente,
+                     FROM SOL_SEGURO_ENTIDAD e WHERE CAST(e.codigo AS CHAR(20)) = x.PAG_BENEF LIMIT 1),
+                  x.PAG_BENEF) AS Cliente,
          c.MOV_NUMFACT AS Factura,
          COALESCE((SELECT t.DESCRIPCION FROM BCO_TIPOS_MOVIMIENTO t
                     WHERE t.CIA = c.MOV_CIA AND t.CODIGO = c.MOV_TIPMOV LIMIT 1), c.MOV_OBS, c.MOV_CLASE) AS Movimiento,
-         c.MOV_ORDEN AS Orden, c.MOV_RAMO AS Ramo, x.MCX_SALDO AS Saldo, x.MCX_PAGO AS `Este pago`,
-         c.MOV_CTACONTABLE AS Mov_CtaContable, x.MCX_BENEF AS MOV_Prov, c.MOV_CIA AS Mov_Cia, x.MCX_CXPSUC AS Mov_Suc,
-         x.MCX_CXPDOC AS Mov_doc, x.MCX_CXPCOD AS Mov_Cod, c.MOV_TIPMOV AS Mov_TipMov
-    FROM BCO_MOV_CXP x
-    LEFT JOIN CXP_MOV c ON c.MOV_CIA = x.MCX_CIA AND c.MOV_SUC = x.MCX_CXPSUC AND c.MOV_DOC = x.MCX_CXPDOC
-                       AND c.MOV_COD = x.MCX_CXPCOD
-   WHERE x.MCX_CIA = p_cia AND x.MCX_CTA = p_cta AND x.MCX_DOC = p_doc AND x.MCX_COD = p_cod
-   ORDER BY x.MCX_LIN;
-END //
-
--- Anula una transferencia (CIA, SUC, SUCCONTABLE, DOCBCO, DOCBCOCOD, DOCBCOCTA): lo pagado vuelve al saldo
--- de cada documento, el movimiento queda anulado con el número del asiento de la anulación y el valor
--- vuelve al saldo de la cuenta. Una anulada o conciliada no se anula.
-CREATE OR REPLACE PROCEDURE BCO_MOV_ANULACIONTRANSF(IN p_cia VARCHAR(10), IN p_suc INT, IN p_succontable INT,
-  IN p_docbco VARCHAR(10), IN p_docbcocod VARCHAR(20), IN p_docbcocta VARCHAR(30))
-BEGIN
-  DECLARE v_monto DECIMAL(18,2);
-  DECLARE v_nulo TINYINT(1);
-  DECLARE v_concil TINYINT(1);
-  SELECT m.MOV_MONTOT, m.MOV_NULO, m.MOV_CONCIL INTO v_monto, v_nulo, v_concil
-    FROM BCO_MOV m
-   WHERE m.MOV_CIA = p_cia AND m.MOV_CTA = p_docbcocta AND m.MOV_DOC = p_docbco AND m.MOV_COD = p_docbcocod
-     FOR UPDATE;
-  IF v_monto IS NULL THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe la transferencia que se quiere anular';
-  END IF;
-  IF v_nulo = 1 THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'La transferencia ya fue anulada';
-  END IF;
-  IF v_concil = 1 THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'La transferencia está conciliada: no se puede anular';
-  END IF;
-  UPDATE CXP_MOV c
-    JOIN (SELECT x.MCX_CXPSUC, x.MCX_CXPDOC, x.MCX_CXPCOD, SUM(x.MCX_PAGO) AS PAGO
-            FROM BCO_MOV_CXP x
-           WHERE x.MCX_CIA = p_cia AND x.MCX_CTA = p_docbcocta AND x.MCX_DOC = p_docbco AND x.MCX_COD = p_docbcocod
-             AND x.MCX_NULO = 0
-           GROUP BY x.MCX_CXPSUC, x.MCX_CXPDOC, x.MCX_CXPCOD) p
-      ON c.MOV_CIA = p_cia AND c.MOV_SUC = p.MCX_CXPSUC AND c.MOV_DOC = p.MCX_CXPDOC AND c.MOV_COD = p.MCX_CXPCOD
-     SET c.MOV_SALDO = c.MOV_SALDO + p.PAGO;
-  UPDATE BCO_MOV_CXP SET MCX_NULO = 1
-   WHERE MCX_CIA = p_cia AND MCX_CTA = p_docbcocta AND MCX_DOC = p_docbco AND MCX_COD = p_docbcocod;
-  UPDATE BCO_MOV SET MOV_NULO = 1, MOV_CODASIANU = CONCAT(MOV_CODASI, '-ANU')
-   WHERE MOV_CIA = p_cia AND MOV_CTA = p_docbcocta AND MOV_DOC = p_docbco AND MOV_COD = p_docbcocod;
-  CALL BCO_CTASALDO_ACT(p_cia, p_suc, p_docbcocta, v_monto, 1);
+         c.MOV_ORDEN AS Orden, c.MOV_RAMO AS Ramo, x.PAG_SALDO AS Saldo, x.PAG_MONTO AS `Este pago`,
+         c.MOV_CTACONTABLE AS Mov_CtaContable, x.PAG_BENEF AS MOV_Prov, x.PAG_CIA AS Mov_Cia, x.PAG_CXPSUC AS Mov_Suc,
+         x.PAG_CXPDOC AS Mov_doc, x.PAG_CXPCOD AS Mov_Cod, c.MOV_TIPMOV AS Mov_TipMov
+    FROM BCO_MOV_PAGOS x
+    LEFT JOIN CXP_MOV c ON c.MOV_CIA = x.PAG_CIA AND c.MOV_SUC = x.PAG_CXPSUC AND c.MOV_DOC = x.PAG_CXPDOC
+                       AND c.MOV_COD = x.PAG_CXPCOD
+   WHERE x.PAG_CIA = p_cia AND x.PAG_CTA = p_cta AND x.PAG_DOC = p_doc AND x.PAG_COD = p_cod
+   ORDER BY x.PAG_LIN;
 END //
 
 DELIMITER ;

@@ -531,7 +531,8 @@ namespace MdlCajaBanco.Movimientos
                 dtSaldo.Columns.Add("MONT", typeof(double)).DefaultValue = _acceso.Metodo;
                 dtSaldo.Columns.Add("EST", typeof(bool)).DefaultValue = _acceso.Metodo;
 
-                var monto = Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2);
+                var monto = Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2) +
+                            Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2);
 
                 var filaSaldo = dtSaldo.NewRow();
                 filaSaldo["CIA"] = _acceso.Empresa;

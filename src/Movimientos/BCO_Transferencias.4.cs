@@ -273,10 +273,10 @@ namespace MdlCajaBanco.Movimientos
             }
         }
 
-        /// <summary>La anulación de la transferencia mostrada: vuelve lo pagado a los documentos y el valor a la cuenta.</summary>
+        /// <summary>La anulación de la transferencia mostrada (la de un pago bancario): lo pagado vuelve a los documentos y el valor a la cuenta.</summary>
         private DataTable Anulacion()
         {
-            var tabla = new DataTable("BCO_MOV_ANULACIONTRANSF");
+            var tabla = new DataTable("BCO_MOV_ANULACIONPAGOS");
             tabla.Columns.Add("CIA", typeof(string));
             tabla.Columns.Add("SUC", typeof(int));
             tabla.Columns.Add("SUCCONTABLE", typeof(int));

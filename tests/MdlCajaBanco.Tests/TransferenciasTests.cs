@@ -28,7 +28,7 @@ namespace MdlCajaBanco.Tests
             Entorno.Ejecutar("INSERT INTO BCO_BANCOS (CIA, COD, SUC, DES, CODBANC, FORMCTA, EST) VALUES " +
                              "('01', 91, 1, 'BANCO PAGADOR', '4', '##########', 1), ('01', 92, 1, 'BANCO DESTINO', '17', '##########', 1), " +
                              "('01', 93, 1, 'BANCO PAGADOR TRES', '3', '##########', 1)");
-            foreach (string tabla in new[] { "BCO_DECO WHERE DECO_CIA='01' AND DECO_CTB", "BCO_MOV_CXP WHERE MCX_CIA='01' AND MCX_CTA",
+            foreach (string tabla in new[] { "BCO_DECO WHERE DECO_CIA='01' AND DECO_CTB", "BCO_MOV_PAGOS WHERE PAG_CIA='01' AND PAG_CTA",
                                              "BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA", "BCO_CTAS WHERE CTA_CIA='01' AND CTA_COD" })
                 Entorno.Ejecutar("DELETE FROM " + tabla + " IN (@p0, @p1)", Cuenta, CuentaTres);
             Entorno.Ejecutar("INSERT INTO BCO_CTAS (CTA_CIA, CTA_SUC, CTA_COD, CTA_BCO, CTA_CTACONTABLE, CTA_SALINI, CTA_SALACT, CTA_EST) VALUES " +
@@ -144,7 +144,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(3L, Escalar("SELECT COUNT(*) FROM BCO_DECO WHERE DECO_CIA='01' AND DECO_CTB=@p0 AND DECO_COD='701'", Cuenta));
                 Assert.Equal(750.50m, Escalar("SELECT DECO_HABER FROM BCO_DECO WHERE DECO_CIA='01' AND DECO_CTB=@p0 AND DECO_COD='701' AND DECO_CTA='1.1.01.002'", Cuenta));
                 Assert.Equal(0m, Escalar("SELECT SUM(MOV_SALDO) FROM CXP_MOV WHERE MOV_CIA='01' AND MOV_COD IN ('TRF-9301', 'TRF-9302')"));
-                Assert.Equal("2200998877", Escalar("SELECT MCX_CTABENEF FROM BCO_MOV_CXP WHERE MCX_CTA=@p0 AND MCX_COD='701' AND MCX_BENEF='9301'", Cuenta));
+                Assert.Equal("2200998877", Escalar("SELECT PAG_CTABENEF FROM BCO_MOV_PAGOS WHERE PAG_CTA=@p0 AND PAG_COD='701' AND PAG_BENEF='9301'", Cuenta));
                 // The balance goes down by the transfer, once.
                 Assert.Equal(9249.50m, Escalar("SELECT CTA_SALACT FROM BCO_CTAS WHERE CTA_CIA='01' AND CTA_COD=@p0", Cuenta));
                 Assert.Equal(0, grid.Rows.Count);
@@ -172,6 +172,64 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(true, Escalar("SELECT MOV_NULO FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0 AND MOV_DOC='110005' AND MOV_COD='701'", Cuenta));
                 Assert.Equal(750.50m, Escalar("SELECT SUM(MOV_SALDO) FROM CXP_MOV WHERE MOV_CIA='01' AND MOV_COD IN ('TRF-9301', 'TRF-9302')"));
                 Assert.Equal(10000m, Escalar("SELECT CTA_SALACT FROM BCO_CTAS WHERE CTA_CIA='01' AND CTA_COD=@p0", Cuenta));
+            }
+            finally
+            {
+                CerrarVistasPrevias();
+                principal.Close();
+            }
+        }
+
+        [Fact]
+        public void A_transfer_is_refused_while_a_payee_has_no_account_or_no_number_is_given_and_the_entry_follows_a_removed_row()
+        {
+            Entorno.Ejecutar("DELETE FROM SOL_SEGURO_ENTIDAD WHERE codigo = 9303");
+            Entorno.Ejecutar("INSERT INTO SOL_SEGURO_ENTIDAD (codigo, cia, num_Id, razonSocial, status, tipoEntidadDefault) VALUES " +
+                             "(9303, '01', '1712345678', 'TALLER SIN CUENTA', 'A', 105)");
+            Entorno.Ejecutar("DELETE FROM CXP_MOV WHERE MOV_CIA='01' AND MOV_COD = 'TRF-9303'");
+            Entorno.Ejecutar("INSERT INTO CXP_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_COD, MOV_CLASE, MOV_TIPMOV, MOV_PROV, MOV_NUMFACT, MOV_FECHA, " +
+                             "MOV_MONTO, MOV_SALDO, MOV_CTACONTABLE) VALUES " +
+                             "('01', 1, 'FACT', 'TRF-9303', 'FACTURA', '000001', '9303', '001-003-0000012', NOW(), 80, 80, '2.1.01.001')");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_Transferencias>("Movimientos", "Transferencias", out principal);
+            try
+            {
+                var grid = Control<UltraGrid>(pantalla, "ugTrans");
+                Entorno.Boton(pantalla, "Nuevo");
+                Control<UltraCombo>(pantalla, "ucbCtaDebe").Value = Cuenta;
+                Control<UltraCombo>(pantalla, "ucbTmov").Value = "000001";
+                ElegirDocumentos(principal, pantalla, "9301", "9303");
+                Assert.Equal(380.0, Convert.ToDouble(Control<UltraNumericEditor>(pantalla, "txt_monto").Value));
+
+                var sinCuenta = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.StartsWith("El Beneficiario TALLER SIN CUENTA no tiene cuenta bancaria asignada", sinCuenta());
+
+                // The payee without an account is taken out with the Delete key: the entry keeps the other payable only.
+                var fila = grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToString(r.Cells["codBeneficiario"].Value) == "9303");
+                fila.Selected = true;
+                var quitar = Entorno.Responder("Yes");
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Entorno.Vista(grid), new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.Equal("Desea Eliminar el(los) detalle(s) seleccionados", quitar());
+                Assert.Equal(1, grid.Rows.Count);
+                Assert.Equal(300.0, Convert.ToDouble(Control<UltraNumericEditor>(pantalla, "txt_monto").Value));
+
+                // Without an active consecutive the server asks for the number, and nothing is written.
+                Entorno.Ejecutar("UPDATE BCO_CONSECUTIVOS SET ACTIVO = 0 WHERE CIA='01' AND SUC=1 AND DOC='110005'");
+                var sinNumero = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Contains("escriba el número", sinNumero());
+                Assert.Equal(0L, Escalar("SELECT COUNT(*) FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0", Cuenta));
+                Assert.Equal(300m, Escalar("SELECT MOV_SALDO FROM CXP_MOV WHERE MOV_CIA='01' AND MOV_COD='TRF-9301'"));
+
+                Control<UltraTextEditor>(pantalla, "uteCodigo").Text = "9001";
+                var guardado = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Movimiento guardado con éxito", guardado());
+                Assert.Equal(300m, Escalar("SELECT MOV_MONTOT FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0 AND MOV_DOC='110005' AND MOV_COD='9001'", Cuenta));
+                Assert.Equal(300m, Escalar("SELECT SUM(DECO_DEBE) FROM BCO_DECO WHERE DECO_CIA='01' AND DECO_CTB=@p0 AND DECO_COD='9001'", Cuenta));
+                Assert.Equal(80m, Escalar("SELECT MOV_SALDO FROM CXP_MOV WHERE MOV_CIA='01' AND MOV_COD='TRF-9303'"));
             }
             finally
             {

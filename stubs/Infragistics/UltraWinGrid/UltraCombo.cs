@@ -35,7 +35,6 @@ namespace Infragistics.Win.UltraWinGrid
         protected virtual void OnAfterCloseUp(EventArgs e) { AfterCloseUp?.Invoke(this, e); }
         protected virtual void OnAfterDropDown(EventArgs e) { AfterDropDown?.Invoke(this, e); }
         protected virtual bool OnBeforeDropDown() { var e = new System.ComponentModel.CancelEventArgs(); BeforeDropDown?.Invoke(this, e); return !e.Cancel; }
-        internal bool RaiseBeforeDropDown() { return OnBeforeDropDown(); }
 
         internal virtual void OnMembersChanged() { }
 

@@ -427,11 +427,9 @@ namespace Infragistics.Win.UltraWinGrid
             AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
         }
 
-        /// <summary>A list cell offers the current rows of its list: a combo editor is told it drops down (it may load them).</summary>
+        /// <summary>A list cell offers the rows its list has now (a drop-down may be rebound for each row).</summary>
         private void OpenList(int rowIndex, UltraGridCell cell)
         {
-            var dropDown = (cell.EditorControl ?? cell.Column.EditorControl ?? cell.Column.EditorComponent) as UltraDropDownBase;
-            if (dropDown != null) dropDown.RaiseBeforeDropDown();
             if (ListItems(cell) == null) return;
             syncing++;
             try { FillRow(rowIndex, cell.Row); }
