@@ -9,7 +9,7 @@ CREATE TABLE IF NOT EXISTS Archivos_BCO (
   id BIGINT NOT NULL AUTO_INCREMENT PRIMARY KEY,
   cia VARCHAR(10) NULL,
   suc BIGINT NULL,
-  doc VARCHAR(10) NULL,
+  doc VARCHAR(20) NULL,
   cod VARCHAR(20) NULL,
   nombre VARCHAR(255) NOT NULL,
   extension VARCHAR(20) NULL,
@@ -80,7 +80,7 @@ DELIMITER //
 -- Guarda un archivo adjunto (tabla InsertaDocumentosAdjuntos de las pantallas, columnas de
 -- ucArchivosDigitales.Dt en orden): sin id se inserta; con id se actualizan sus datos; accion E lo borra.
 CREATE OR REPLACE PROCEDURE InsertaDocumentosAdjuntos(IN p_id BIGINT, IN p_cia VARCHAR(10), IN p_suc BIGINT,
-  IN p_doc VARCHAR(10), IN p_cod VARCHAR(20), IN p_nombre VARCHAR(255), IN p_extension VARCHAR(20),
+  IN p_doc VARCHAR(20), IN p_cod VARCHAR(20), IN p_nombre VARCHAR(255), IN p_extension VARCHAR(20),
   IN p_archivo LONGBLOB, IN p_modulo VARCHAR(10), IN p_accion VARCHAR(10))
 BEGIN
   IF UPPER(IFNULL(p_accion, '')) = 'E' THEN
