@@ -46,11 +46,12 @@ namespace Utilidad
             grid.DisplayLayout.Bands[banda].Columns[columna].CellActivation = bloquear ? Activation.NoEdit : Activation.AllowEdit;
         }
 
-        /// <summary>Quita las filas de la tabla que muestra la grilla.</summary>
+        /// <summary>Quita las filas de la tabla que muestra la grilla (atada a un UltraDataSource: vuelve a atarla, vacía).</summary>
         public static void LimpiarUltraGrid(UltraGrid grid)
         {
             DataTable tabla = grid.DataSource is DataSet ds ? (ds.Tables.Count > 0 ? ds.Tables[0] : null) : grid.DataSource as DataTable;
             if (tabla != null) tabla.Rows.Clear();
+            else if (grid.DataSource is Infragistics.Win.UltraWinDataSource.UltraDataSource) grid.DataSource = grid.DataSource;
         }
 
         public static void CargarCombo(Traer_FiltradoHandler traer, UltraCombo combo, string procedimiento, object[] parametros, int tabla, string mostrar, string valor)

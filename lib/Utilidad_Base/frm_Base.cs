@@ -171,7 +171,8 @@ namespace Utilidad_Base
         /// <summary>
         /// Deja los botones y los controles editables como corresponde a la acción: al editar
         /// (nuevo, modificar) se habilita Guardar y se desbloquean los controles; en reposo o
-        /// consultando se puede crear, buscar, modificar o eliminar y los controles quedan bloqueados.
+        /// consultando se puede crear, buscar, modificar o eliminar y los controles quedan bloqueados;
+        /// imprimir, siempre que no se esté editando (las pantallas de reportes no cambian de estado).
         /// </summary>
         public virtual void AccionesBloqueo(Control.ControlCollection controls, AccionEnum accion)
         {
@@ -184,7 +185,7 @@ namespace Utilidad_Base
             Habilitar("Modificar", !editando && (consultando || _soloGrid));
             Habilitar("Eliminar", (consultando && !editando) || _soloGrid);
             Habilitar("Buscar", !editando);
-            Habilitar("Imprimir", consultando && !editando);
+            Habilitar("Imprimir", !editando);
             if (controls != null && !_soloGrid) BloquearEditables(controls, !editando);
         }
 
@@ -192,7 +193,7 @@ namespace Utilidad_Base
         {
             switch (accion)
             {
-                case AccionEnum.NUEVO: case AccionEnum.nuevo: case AccionEnum._Nuevo:
+                case AccionEnum.NUEVO: case AccionEnum.nuevo:
                 case AccionEnum.Adicionar: case AccionEnum.ADICIONAR: case AccionEnum._Adicionar:
                 case AccionEnum.Agregar: case AccionEnum.Incrementar: case AccionEnum.Desbloquear:
                 case AccionEnum.Guardar: case AccionEnum.GUARDAR: case AccionEnum.Grabar: case AccionEnum.ParaGuardar:

@@ -132,6 +132,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override string EditingText(UltraGridCell cell)
         {
+            if (cell != null && cell == toggledCell) return toggledText;
             if (!IsEditing(cell)) return null;
             var ec = dgv.EditingControl;
             return ec != null ? ec.Text : null;
@@ -531,6 +532,9 @@ namespace Infragistics.Win.UltraWinGrid
                 dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
+        private UltraGridCell toggledCell;
+        private string toggledText;
+
         private void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0) return;
@@ -540,7 +544,10 @@ namespace Infragistics.Win.UltraWinGrid
             var v = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             bool b = v is bool vb ? vb : (v is CheckState cs && cs == CheckState.Checked);
             if (cell.EffectiveActivation != Activation.AllowEdit) { OnRowChanged(cell.Row); return; }
-            CellChange?.Invoke(this, new CellEventArgs(cell));
+            // While CellChange runs, the cell's Text is the new state and its Value the old one.
+            toggledCell = cell; toggledText = b.ToString();
+            try { CellChange?.Invoke(this, new CellEventArgs(cell)); }
+            finally { toggledCell = null; }
             if (!ValuesEqual(GetCellValue(cell), b) && SetCellValue(cell, b, true)) dirtyRow = cell.Row;
         }
 
