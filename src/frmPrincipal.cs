@@ -41,6 +41,7 @@ namespace MdlCajaBanco
             Area("Movimientos",
                 Opcion("Definición de cuentas", () => new Movimientos.BCO_DefCtas(_acceso, traer, leer, grabar)),
                 Opcion("Informe bancario automático", () => new Movimientos.BCO_InfBancAut(_acceso, traer, leer, grabar)),
+                Opcion("Conciliación", () => new Movimientos.BCO_Concil(_acceso, traer, leer, _datos.GuardarMuchos)),
                 Opcion("Notas de débito", () => new Movimientos.BCO_NotaDebito_Cxp(_acceso, traer, leer, grabar)),
                 Opcion("Atención de O/P", () => new Movimientos.BCO_AtencionOP(_acceso, traer, leer, grabar)),
                 Opcion("Exoneración de mora", () => new Movimientos.Exoneracion_mora(_acceso, traer, grabar)));

@@ -146,11 +146,14 @@ namespace MdlCajaBanco.Movimientos
             label7.Text = "";
             label8.Text = "";
             txt_codcta.Text = "";
+            // CargarCtabanco deja la cuenta deshabilitada; se vuelve a elegir al limpiar.
+            txt_codcta.Enabled = true;
             txt_codbanco.Text = "";
             txt_descbanco.Text = "";
             txt_montocia.Value = 0;
             txt_montobco.Value = 0;
             txt_montodist.Value = 0;
+            ucArchivos.CargarTabla();
         }
 
         /// <summary>
@@ -229,6 +232,40 @@ namespace MdlCajaBanco.Movimientos
         /// <param name="e"></param>     
         private void uwgGenInfBco_Click(object sender, System.EventArgs e)
         {
+        }
+
+        /// <summary>
+        /// Evento CellChange uwgGenInfBco: marcar o desmarcar un documento del banco marca igual el
+        /// movimiento de la compañía del mismo tipo y número (buscar_sp).
+        /// </summary>
+        private void uwgGenInfBco_CellChange(object sender, CellEventArgs e)
+        {
+            try
+            {
+                if (e.Cell.Column.Key != "CHECK") return;
+                buscar_sp(uwgGenMovInt, uwgGenInfBco, e.Cell.Row.Index, Convert.ToBoolean(e.Cell.Text));
+            }
+            catch (Exception ex)
+            {
+                mensaje(ex.Message);
+            }
+        }
+
+        /// <summary>
+        /// Evento CellChange uwgGenMovInt: marcar o desmarcar un movimiento de la compañía marca igual el
+        /// documento del banco del mismo tipo y número (buscar_sp).
+        /// </summary>
+        private void uwgGenMovInt_CellChange(object sender, CellEventArgs e)
+        {
+            try
+            {
+                if (e.Cell.Column.Key != "CHECK") return;
+                buscar_sp(uwgGenInfBco, uwgGenMovInt, e.Cell.Row.Index, Convert.ToBoolean(e.Cell.Text));
+            }
+            catch (Exception ex)
+            {
+                mensaje(ex.Message);
+            }
         }
 
         /// <summary>
@@ -450,7 +487,8 @@ namespace MdlCajaBanco.Movimientos
         }
 
         /// <summary>
-        /// Builds the same data as Simulacion_Click but neither shows nor returns it.
+        /// Builds the same data as Simulacion_Click and shows it before the definitive save is
+        /// confirmed.
         /// </summary>
         private void Simulacion_Guardado()
         {
@@ -501,6 +539,12 @@ namespace MdlCajaBanco.Movimientos
             }
             ds.Tables.Add(cabecera);
             ds.Tables.Add(DETALLE);          
+            var rpt = new rptConciliacion();
+            rpt.DataSource = new InvokeSimulaConsil(ds, _traerFiltrado, _acceso.Empresa.ToString(), int.Parse(_acceso.SucursalMatriz.ToString())).GetDataSet();
+            rpt.lblConciliado.Text = string.Format("Simulación de Conciliacion a : {0:dd/MM/yyyy}", dtp_fecreg.DateTime);
+            rpt.lblUsuario.Text = _acceso.Usuario.ToString();
+            rpt.CreateDocument();
+            new ReportPrintTool(rpt) { AutoShowParametersPanel = false }.ShowPreviewDialog();
         }
 
         #endregion Public Methods
@@ -589,6 +633,7 @@ namespace MdlCajaBanco.Movimientos
             Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn14 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("COBRADOR");
             Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn15 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("OBS");
             Infragistics.Win.ValueListItem valueListItem5 = new Infragistics.Win.ValueListItem();
+            Infragistics.Win.ValueListItem valueListItem6 = new Infragistics.Win.ValueListItem();
             Infragistics.Win.Appearance appearance26 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance27 = new Infragistics.Win.Appearance();
             Infragistics.Win.Appearance appearance28 = new Infragistics.Win.Appearance();
@@ -1217,8 +1262,11 @@ namespace MdlCajaBanco.Movimientos
             this.checoncilacion.CheckedIndex = 0;
             valueListItem5.DataValue = "D";
             valueListItem5.DisplayText = "Definitivo";
+            valueListItem6.DataValue = "P";
+            valueListItem6.DisplayText = "Parcial";
             this.checoncilacion.Items.AddRange(new Infragistics.Win.ValueListItem[] {
-            valueListItem5});
+            valueListItem5,
+            valueListItem6});
             this.checoncilacion.Location = new System.Drawing.Point(14, 37);
             this.checoncilacion.Name = "checoncilacion";
             this.checoncilacion.Size = new System.Drawing.Size(83, 21);
@@ -2260,8 +2308,8 @@ namespace MdlCajaBanco.Movimientos
         }
 
         /// <summary>
-        /// Saves the reconciliation. "D" asks for confirmation twice around a simulation step. The
-        /// option set only offers "D", so the "P" branch cannot be chosen from this form.
+        /// Saves the reconciliation. "D" asks for confirmation twice around a simulation step; "P"
+        /// (partial) asks once and closes nothing.
         /// </summary>
         public override void metGuardarFormaBase()
         {

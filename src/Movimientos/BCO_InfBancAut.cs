@@ -2354,6 +2354,8 @@ namespace MdlCajaBanco.Movimientos
         {
             try
             {
+                // Buscando: la cuenta elegida abre la búsqueda de sus informes (CargarCtabanco).
+                AccionesBloqueo(Controls, AccionEnum.Buscando);
                 var busqueda = new Common_UI.Busqueda.SegurosBusqueda(this)
                 {
                     MdiParent = MdiParent,

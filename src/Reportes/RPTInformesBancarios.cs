@@ -155,8 +155,7 @@ namespace MdlCajaBanco.Reportes
         {
             try
             {
-                // The splash is hidden only in the catch, never on the normal or empty-result
-                // paths shown here.
+                // The splash shows while the data is read.
                 MostrarSplash(this);
 
                 // An empty account box becomes "%", which the query receives in place of a single
@@ -164,6 +163,7 @@ namespace MdlCajaBanco.Reportes
                 string codAux = txt_codcta.Text != "" ? txt_codcta.Text : "%";
                 object[] parametros = new object[] { this._acceso.Empresa, this._acceso.Metodo, dtp_desde.Value, dtp_hasta.Value, codAux };
                 DataSet resultado = Consultar(parametros);
+                OcultarSplash();
 
                 // Only the header table is checked, so a period with headers but no documents
                 // still opens a preview.
