@@ -196,7 +196,8 @@ END //
 -- Informe bancario automático (BCO_InfBancAut)
 -- ---------------------------------------------------------------------------------------------------
 
--- Cabecera del informe. NUEVO lo crea (el código lo escribe el usuario); MODIFICAR cambia sus datos y
+-- Cabecera del informe. NUEVO lo crea (el código lo escribe el usuario); MODIFICAR cambia fecha y
+-- observación (el saldo no: la pantalla no lo deja editar al modificar y muestra el de la cuenta) y
 -- quita sus documentos no conciliados, que BCO_INFD_AME vuelve a grabar (MODIFICANDO).
 CREATE OR REPLACE PROCEDURE BCO_INF_AME(IN p_cia VARCHAR(10), IN p_suc INT, IN p_cta VARCHAR(30),
   IN p_cod VARCHAR(20), IN p_fec DATETIME, IN p_salini DOUBLE, IN p_obs VARCHAR(250), IN p_concil TINYINT,
@@ -210,7 +211,7 @@ BEGIN
       INSERT INTO BCO_INF (INF_CIA, INF_CTA, INF_COD, INF_FEC, INF_SALINI, INF_OBS, INF_CONCIL)
       VALUES (p_cia, p_cta, p_cod, p_fec, IFNULL(p_salini, 0), p_obs, IFNULL(p_concil, 0));
     WHEN 'MODIFICAR' THEN
-      UPDATE BCO_INF SET INF_FEC = IFNULL(p_fec, INF_FEC), INF_SALINI = IFNULL(p_salini, INF_SALINI), INF_OBS = p_obs
+      UPDATE BCO_INF SET INF_FEC = IFNULL(p_fec, INF_FEC), INF_OBS = p_obs
        WHERE INF_CIA = p_cia AND INF_CTA = p_cta AND INF_COD = p_cod;
       DELETE FROM BCO_INFD
        WHERE INFD_CIA = p_cia AND INFD_CTA = p_cta AND INFD_COD = p_cod AND INFD_CONCIL = 0;

@@ -1269,7 +1269,7 @@ namespace MdlCajaBanco.Movimientos
             valueListItem6});
             this.checoncilacion.Location = new System.Drawing.Point(14, 37);
             this.checoncilacion.Name = "checoncilacion";
-            this.checoncilacion.Size = new System.Drawing.Size(83, 21);
+            this.checoncilacion.Size = new System.Drawing.Size(83, 42);
             this.checoncilacion.TabIndex = 0;
             this.checoncilacion.Text = "Definitivo";
             // 

@@ -2393,7 +2393,7 @@ namespace MdlCajaBanco.Movimientos
             // remark.
             _txtCod.Text = Convert.ToString(ds.Tables[0].Rows[0][0]);
             _txtObs.Text = Convert.ToString(ds.Tables[0].Rows[0][2]);
-            _txtFecha.Value = Convert.ToDateTime(ds.Tables[0].Rows[0][1]);
+            _dtpFecreg.Value = Convert.ToDateTime(ds.Tables[0].Rows[0][1]);
 
             object[] objArgs = {_acceso.Empresa, _acceso.Metodo, Convert.ToString(ds.Tables[0].Rows[0][0]), "" };
             _tabSolicitud.SelectedTab = _tabSolicitud.Tabs[1];

@@ -241,6 +241,7 @@ namespace MdlCajaBanco.Tests
                 Elegir(principal, "CODIGO", "EC-NOV");
                 Assert.Equal("EC-NOV", Campo<UltraTextEditor>(pantalla, "_txtCod").Text);
                 Assert.Equal("ESTADO DE NOVIEMBRE", Campo<UltraTextEditor>(pantalla, "_txtObs").Text);
+                Assert.Equal(new DateTime(2026, 11, 30), Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "_dtpFecreg").Value);
                 Assert.Equal(3, Campo<UltraGrid>(pantalla, "_spGenWg").Rows.Count);
 
                 using (var dialogos = new Dialogos("OK"))
