@@ -34,16 +34,18 @@ BEGIN
 END //
 
 -- Ledger-account search: p_campo is the column the user searches by (0 code, 1 description),
--- p_valor the typed value (% for all).
+-- p_valor the typed value (% for all), p_filas the row limit (blank = no limit).
 CREATE OR REPLACE PROCEDURE CON_CXA_CS(IN p_cia VARCHAR(10), IN p_suc INT, IN p_anio INT, IN p_campo VARCHAR(30),
-  IN p_valor VARCHAR(150), IN p_parecido VARCHAR(10))
+  IN p_valor VARCHAR(150), IN p_parecido VARCHAR(10), IN p_filas INT)
 BEGIN
+  DECLARE v_filas INT DEFAULT IF(IFNULL(p_filas, 0) <= 0, 1000000, p_filas);
   SELECT CODIGO, DESCRIPCION, MOVIMIENTO, NIVEL, COSTO, TIPO
     FROM CON_CUENTAS
    WHERE CIA = p_cia AND ANIO = p_anio
      AND (CASE IFNULL(p_campo, '0')
             WHEN '1' THEN DESCRIPCION WHEN 'DESCRIPCION' THEN DESCRIPCION ELSE CODIGO END)
          LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
-   ORDER BY CODIGO;
+   ORDER BY CODIGO
+   LIMIT v_filas;
 END //
 DELIMITER ;

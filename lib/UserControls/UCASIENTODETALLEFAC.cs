@@ -62,10 +62,11 @@ namespace UserControls
         }
 
         /// <summary>
-        /// Las líneas que muestra la grilla (la tabla misma): MOV_SUC, MOV_DOC, MOV_COD, CuentaNombre, MOV_CTA,
-        /// MOV_GAS, MOV_DEBITO, MOV_CREDITO, MOV_DES, MOV_CLIENTE, MOV, MOV_CTABCO, Comodin y las que agregue la pantalla.
+        /// Copia de las líneas que muestra la grilla: MOV_SUC, MOV_DOC, MOV_COD, CuentaNombre, MOV_CTA, MOV_GAS,
+        /// MOV_DEBITO, MOV_CREDITO, MOV_DES, MOV_CLIENTE, MOV, MOV_CTABCO, Comodin y las que agregue la pantalla.
+        /// La pantalla la cambia (y le pone filtros a su vista) y la devuelve con SetContabilidadDataSource.
         /// </summary>
-        public DataTable tablaContabilidadDataSource { get { return _asiento.Tabla; } }
+        public DataTable tablaContabilidadDataSource { get { return _asiento.Tabla.Copy(); } }
 
         /// <summary>Pone la tabla de líneas que arma la pantalla.</summary>
         public DataTable SetContabilidadDataSource { set { _asiento.Tabla = value; } }

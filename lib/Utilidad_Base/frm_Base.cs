@@ -28,7 +28,7 @@ namespace Utilidad_Base
         }
 
         // Toolbar buttons, in the order BloquearBotones receives them (true = locked).
-        private static readonly string[] OrdenBotones = { "Nuevo", "Guardar", "Limpiar", "Eliminar", "Modificar", "Buscar", "Imprimir", "Indice" };
+        private static readonly string[] OrdenBotones = { "Nuevo", "Guardar", "Limpiar", "Buscar", "Modificar", "Eliminar", "Imprimir", "Indice" };
         private static readonly string[] Botones = { "Nuevo", "Guardar", "Modificar", "Eliminar", "Buscar", "Limpiar", "Imprimir", "Indice", "Exportar", "Ayuda", "Salir" };
 
         private IContainer components;
@@ -236,7 +236,7 @@ namespace Utilidad_Base
             return true;
         }
 
-        /// <summary>Estado de cada botón por posición: Nuevo, Guardar, Limpiar, Eliminar, Modificar, Buscar, Imprimir[, Indice]; true lo bloquea.</summary>
+        /// <summary>Estado de cada botón por posición: Nuevo, Guardar, Limpiar, Buscar, Modificar, Eliminar, Imprimir[, Indice]; true lo bloquea.</summary>
         public void BloquearBotones(params bool[] bloqueados)
         {
             for (int i = 0; i < bloqueados.Length && i < OrdenBotones.Length; i++)

@@ -317,6 +317,9 @@ namespace MdlCajaBanco.Parametros
             this.ugParametrosGenerales.Name = "ugParametrosGenerales";
             this.ugParametrosGenerales.Size = new System.Drawing.Size(1249, 308);
             this.ugParametrosGenerales.TabIndex = 473;
+            this.ugParametrosGenerales.InitializeLayout += new Infragistics.Win.UltraWinGrid.InitializeLayoutEventHandler(this.ugParametrosGenerales_InitializeLayout);
+            this.ugParametrosGenerales.AfterCellUpdate += new Infragistics.Win.UltraWinGrid.CellEventHandler(this.ugEstadoSituacion_AfterCellUpdate);
+            this.ugParametrosGenerales.BeforeRowsDeleted += new Infragistics.Win.UltraWinGrid.BeforeRowsDeletedEventHandler(this.ugEstadoSituacion_BeforeRowsDeleted);
             // 
             // FACT_Parametros_Cajas
             // 

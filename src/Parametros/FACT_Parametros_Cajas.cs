@@ -145,6 +145,8 @@ namespace MdlCajaBanco.Parametros
         {
             try
             {
+                // Guardar sends this action with every selected row.
+                AccionVar = AccionEnum.Nuevo;
                 BloquearBotones(true, false, false, false, true, true, true, false);
 
                 // A new row gets empty text in its text fields and status "A". CODIGO is left
@@ -268,6 +270,7 @@ namespace MdlCajaBanco.Parametros
                 // value does not equal true, so such a row is treated as editable.
                 if (ugParametrosGenerales.DisplayLayout.Bands[0].Layout.ActiveRow.Cells["IDENTIFICADOR"].Value.Equals(true) == false)
                 {
+                    AccionVar = AccionEnum.Modificar;
                     BloquearBotones(true, false, false, true, true, true, true, false);
                     ugParametrosGenerales.DisplayLayout.Bands[0].Layout.ActiveRow.Activation = Infragistics.Win.UltraWinGrid.Activation.AllowEdit;
                     ugParametrosGenerales.DisplayLayout.Bands[0].Layout.ActiveRow.Selected = true;
@@ -360,10 +363,10 @@ namespace MdlCajaBanco.Parametros
         {
             try
             {
-                // This checks CAT_COD on the edited row against every other row. A matching
+                // This checks CODIGO on the edited row against every other row. A matching
                 // non-empty value removes the edited row, and the first match ends the scan.
-                if (e.Cell.Column.ToString().Equals("CAT_COD")) {
-                    if(!ugParametrosGenerales.Rows[ugParametrosGenerales.ActiveRow.Index].Cells["CAT_COD"].Value.Equals("")) {
+                if (e.Cell.Column.ToString().Equals("CODIGO")) {
+                    if(!ugParametrosGenerales.Rows[ugParametrosGenerales.ActiveRow.Index].Cells["CODIGO"].Value.Equals("")) {
                         // With a single row there is nothing to compare against, so the check is
                         // skipped.
                         if (ugParametrosGenerales.Rows.Count > 1)
@@ -371,7 +374,7 @@ namespace MdlCajaBanco.Parametros
                             for (int i = 0; i < ugParametrosGenerales.Rows.Count; i++)
                             {
                                 if (i != ugParametrosGenerales.ActiveRow.Index) {
-                                    if (ugParametrosGenerales.Rows[i].Cells["CAT_COD"].Value.Equals(ugParametrosGenerales.Rows[ugParametrosGenerales.ActiveRow.Index].Cells["CAT_COD"].Value))
+                                    if (ugParametrosGenerales.Rows[i].Cells["CODIGO"].Value.Equals(ugParametrosGenerales.Rows[ugParametrosGenerales.ActiveRow.Index].Cells["CODIGO"].Value))
                                     {
                                         MessageBox.Show("El codigo del interes ya existe", "Mensaje del sistema", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
                                         ugParametrosGenerales.Rows[ugParametrosGenerales.ActiveRow.Index].Delete();

@@ -557,8 +557,6 @@ namespace MdlCajaBanco.Movimientos.CAJAS {
                 // gives 9. That range passes when diasPermitidos is 9, so the report can cover one
                 // day more than the allowed number.
                 int dias = (DiasHasta - HastaDia).Days;
-                // Reaching this point only means the range passed. Nothing after the check
-                // produces output in this handler.
                 if (dias > diasPermitidos) {
                     MessageBox.Show("Rangos de Fechas no permitidos para el reporte", "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // On rejection the button and cursor are restored here, because the early
@@ -567,6 +565,17 @@ namespace MdlCajaBanco.Movimientos.CAJAS {
                     this.Cursor = Cursors.Default;
                     return;
                 }
+                // The till movements of the range with the chosen document, movement type and state
+                // (an empty choice takes them all), shown in the listing's preview.
+                ds = Traer_Filtrado("SOL_RETAIL_CAJAMOV_LISTADO", acceso.Empresa, acceso.Metodo, fechaInicio, fechaFin,
+                    cbo_doc.Value, cbo_tmov.Value, cbo_estado.Value);
+                ds.Tables[0].TableName = "MOV_CAJA";
+                ds.Tables[1].TableName = "IMAGEN";
+                var rpt = new UserControls.Reportes.Rpt.CajaBanco.rptListadoMovCaja { DataSource = ds };
+                rpt.lblRango.Text = string.Format("Desde: {0:dd/MM/yyyy}   Hasta: {1:dd/MM/yyyy}", HastaDia, DiasHasta);
+                rpt.lblFiltro.Text = "Documento: " + (cbo_doc.Text == "" ? "TODOS" : cbo_doc.Text) + "   Tipo: "
+                    + (cbo_tmov.Text == "" ? "TODOS" : cbo_tmov.Text) + "   Estado: " + (cbo_estado.Text == "" ? "TODOS" : cbo_estado.Text);
+                new DevExpress.XtraReports.UI.ReportPrintTool(rpt).ShowPreview();
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message);
             }

@@ -220,14 +220,16 @@ namespace MdlCajaBanco.Movimientos.CAJAS
         public override void metModificarFormaBase()
         {
             acction = "MODIFICAR";
-            // Only the first two column names are used for editing. DESCRIPCION and CODIGO become
-            // editable and every other column is disabled.
+            // gridCajas_AfterCellUpdate marks the rows edited in this state.
+            AccionVar = AccionEnum.Editar;
+            // DESCRIPCION, CODIGO and CTA_CONT become editable and every other column is disabled.
             bloqColumGrid(false, "DESCRIPCION", "CODIGO", "CTA_CONT");
             BloquearBotones(true, false, false, true, true, true, true, false);
         }
 
         public override void metLimpiarFormaBase()
         {
+            AccionVar = AccionEnum.Inicio;
             BloquearBotones(false, true, true, true, false, false, true, false);
             ConsultarCajas();
             BloqRowGrid();
@@ -450,7 +452,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                 gridCajas.DisplayLayout.Bands[0].Columns["CODIGO"].CellActivation = Activation.AllowEdit;
                 gridCajas.DisplayLayout.Bands[0].Columns["F_CIERRE"].CellActivation = Activation.Disabled;
                 gridCajas.DisplayLayout.Bands[0].Columns["ESTADO"].CellActivation = Activation.Disabled;
-                gridCajas.DisplayLayout.Bands[0].Columns["CTA_CONT"].CellActivation = Activation.Disabled;
+                gridCajas.DisplayLayout.Bands[0].Columns["CTA_CONT"].CellActivation = Activation.ActivateOnly;
 
                 mensaje("Listo para agregar");
 
@@ -466,16 +468,13 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             for (int i = 0; i < gridCajas.Rows.Count; i++)
                 gridCajas.DisplayLayout.Bands[0].Layout.Rows[i].Activation = Activation.Disabled;
         }
-        /// <summary>
-        /// cell3 is never read. Only cell1 and cell2 end up editable.
-        /// </summary>
         private void bloqColumGrid(bool blo, string cell1, string cell2, string cell3)
         {
             for (int i = 0; i < gridCajas.Rows.Count; i++)
             {
                 gridCajas.DisplayLayout.Bands[0].Layout.Rows[i].Activation = Activation.AllowEdit;
                 foreach (System.Data.DataColumn item in (gridCajas.DataSource as System.Data.DataTable).Columns)
-                    if (item.ToString().Equals(cell1) || item.ToString().Equals(cell2))
+                    if (item.ToString().Equals(cell1) || item.ToString().Equals(cell2) || item.ToString().Equals(cell3))
                         gridCajas.DisplayLayout.Bands[0].Columns[item.ToString()].CellActivation = Activation.AllowEdit;
                     else
                         gridCajas.DisplayLayout.Bands[0].Columns[item.ToString()].CellActivation = Activation.Disabled;

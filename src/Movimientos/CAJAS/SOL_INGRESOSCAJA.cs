@@ -367,9 +367,9 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         private string XmlGuardar()
         {
-            // The save payload always uses document 350004 and module 35. Both the date and the
-            // insert stamp come from the client clock in yyyyMMdd H:mm:ss format, not from
-            // date_Fecha.
+            // The save payload always uses document 350004 and module 35. The date is the one in
+            // date_Fecha (an earlier one only where parameter "4" allows it) and the insert stamp
+            // comes from the client clock, both in yyyyMMdd H:mm:ss format.
             var TReg = new XDocument(
                 new XElement("INSTRUCCION",
                     new XElement("FILTROS",
@@ -379,7 +379,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                         new XElement("DOC", "350004")
                     ),
                     new XElement("CAJA_MOV",
-                        new XElement("FECHA", string.Format("{0:yyyyMMdd H:mm:ss}", DateTime.Now)),
+                        new XElement("FECHA", string.Format("{0:yyyyMMdd H:mm:ss}", date_Fecha.Value)),
                         new XElement("CODCAJ", NumCaja),
                         new XElement("CODMOV", cbo_TipoMov.Value),
                         new XElement("CODCLI", o_CodCliente.Text),
@@ -417,8 +417,8 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             // Sec numbers the detail lines from 0 in the order the rows come back from the journal
             // grid's default view.
             var i = 0;
-            // The rows are read through DefaultView.ToTable(), so any RowFilter left on the view
-            // by the posting methods also limits which lines are saved.
+            // The control hands out a fresh copy of its lines, so the RowFilter the posting methods
+            // leave on their own copies does not limit which lines are saved.
             foreach (DataRow fila in ucAsientos.tablaContabilidadDataSource.DefaultView.ToTable().Rows)
             {
                 var DETALLEASIENTO = new XElement("DETALLEASIENTO",
@@ -547,8 +547,23 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             }
         }
 
+        /// <summary>
+        /// Shows the journal lines of the loaded voucher's entry (asiento) in the journal control.
+        /// </summary>
         public void mostrarasientoconsulta()
         {
+            var lineas = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsultaAsiento(5, asiento, anoFiscal)});
+            var tabla = ucAsientos.tablaContabilidadDataSource;
+            tabla.Rows.Clear();
+            foreach (DataRow linea in lineas.Tables[0].Rows)
+            {
+                var fila = tabla.NewRow();
+                foreach (DataColumn columna in lineas.Tables[0].Columns)
+                    if (tabla.Columns.Contains(columna.ColumnName)) fila[columna.ColumnName] = linea[columna];
+                tabla.Rows.Add(fila);
+            }
+            tabla.AcceptChanges();
+            ucAsientos.SetContabilidadDataSource = tabla;
         }
 
         private void genAsientoCont()
@@ -880,6 +895,8 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                 cbo_TipoMov.Value = -1;
                 txt_Comentario.Text = "";
                 txt_ValorIngreso.Value = 0;
+                // genAsientoCont posts the entry lines only in this state.
+                AccionVar = AccionEnum.ADICIONAR;
                 BloquearBotones(true, false, false, true, true, true, true, false);
             }
             catch (Exception ex)
@@ -890,6 +907,9 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         public override void metLimpiarFormaBase()
         {
+            AccionVar = AccionEnum.Inicio;
+            // A voucher printed later is the one loaded by the search, not the last one saved.
+            ds = null;
             txtEstado.Text = "";
             // Clearing reloads the screen, which queries the till and parameters again and resets
             // the journal table.
@@ -1005,6 +1025,8 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                 date_Fecha.Text,
                 txtEstado.Text
             };
+            var comprobante = new UserControls.Reportes.Rpt.CajaBanco.rptComprobanteIngresoCaja(paramWs, paramNumCols);
+            new DevExpress.XtraReports.UI.ReportPrintTool(comprobante).ShowPreview();
         }
 
         public override void metBuscarFormaBase()

@@ -178,6 +178,8 @@ namespace MdlCajaBanco.Movimientos.CAJAS
         {
             try
             {
+                // gridRelacion_AfterCellUpdate marks the rows edited in this state.
+                AccionVar = AccionEnum.Modificar;
                 bloqColumGrid(false, "CODIGO_USU", "COD_CAJA");
                 BloquearBotones(true, false, false, true, true, true, true);
             }
@@ -191,6 +193,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
         {
             try
             {
+                AccionVar = AccionEnum.Leer;
                 BloquearBotones(false, true, true, true, false, false, true);
                 ConsultarRelacion();
                 BloqRowGrid();
