@@ -127,11 +127,11 @@ namespace Infragistics.Win.UltraWinGrid
         public UltraGridColumn Column { get; private set; }
         public UltraGridBand Band { get { return Row.Band; } }
 
-        /// <summary>The bound DataRow's value (DBNull stays DBNull); writing it goes to the DataRow and raises Before/AfterCellUpdate.</summary>
+        /// <summary>The bound DataRow's value (DBNull stays DBNull); writing a different one goes to the DataRow and raises Before/AfterCellUpdate.</summary>
         public object Value
         {
             get { return Row.Grid.GetCellValue(this); }
-            set { Row.Grid.SetCellValue(this, value, true); }
+            set { if (!UltraGridBase.ValuesEqual(Row.Grid.GetCellValue(this), value)) Row.Grid.SetCellValue(this, value, true); }
         }
 
         /// <summary>The display text (the editor text while the cell is being edited; the mask prompt for an empty masked cell).</summary>

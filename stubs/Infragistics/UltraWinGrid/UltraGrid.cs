@@ -18,6 +18,8 @@ namespace Infragistics.Win.UltraWinGrid
         private bool refreshPending;
         private bool userAdding;
         private UltraGridCell editingCell;
+        /// <summary>A typed value is being written: the handlers of its update may read and rewrite the cell.</summary>
+        private bool committing;
         private int editingColumn = -1;
         private Control editorHooked;
         private UltraGridRow dirtyRow;
@@ -146,7 +148,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override bool EndCurrentEdit()
         {
-            if (!dgv.IsCurrentCellInEditMode) return true;
+            if (!dgv.IsCurrentCellInEditMode || committing) return true;
             var cell = editingCell;
             var ec = dgv.EditingControl;
             if (cell != null && ec != null)
@@ -492,6 +494,7 @@ namespace Infragistics.Win.UltraWinGrid
             try { value = ParseUserValue(cell, typed); }
             catch (Exception) { return; }
             if (ValuesEqual(GetCellValue(cell), value)) return;
+            committing = true;
             try
             {
                 if (SetCellValue(cell, value, true))
@@ -504,6 +507,7 @@ namespace Infragistics.Win.UltraWinGrid
             {
                 MessageBox.Show(FindForm(), "No se pudo actualizar el valor: " + ex.Message, "Datos", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+            finally { committing = false; }
         }
 
         /// <summary>An UltraCombo used as the column's editor takes the chosen value, so its ValueChanged/RowSelected run.</summary>
