@@ -58,7 +58,7 @@ namespace MdlCajaBanco.Tests
             t.Rows.Add("01", 1, DateTime.Now.Year, "1", "BANCOS", "True");
             DataSet ds = Entorno.Datos().Transaccion(busqueda);
             Assert.Equal("1.1.01", ds.Tables[0].Rows[0]["CODIGO"]);
-            Assert.Throws<ArgumentException>(() => Entorno.Datos().Traer_Filtrado("CON_CXA_CS", "01", 1, 2026, "0", "%", "True", 7));
+            Assert.Throws<ArgumentException>(() => Entorno.Datos().Traer_Filtrado("CON_CXA_CS", "01", 1, 2026, "0", "%", "True", 9999, 7));
         }
     }
 }
