@@ -250,7 +250,21 @@ namespace MdlCajaBanco.Proveedores
                 int cont = 0;
 
                 DataSet dsDatos = new DataSet("Detalle");
-                DataSet ds1 = new DataSet();
+
+                // La cabecera con los datos de la persona va antes de sus tipos de entidad.
+                DataTable dtCabecera = EstructurasTablas.EntidadSolicitud;
+                DataRow cabecera = dtCabecera.NewRow();
+                cabecera["TipoId"] = ucb_TipoId.Value;
+                cabecera["NumeroId"] = ute_NumeroId.Text;
+                cabecera["ApellidoPaterno"] = ValTex(ute_ApePaterno.Text);
+                cabecera["ApellidoMaterno"] = ValTex(ute_ApeMaterno.Text);
+                cabecera["Nombres"] = ValTex(ute_Nombres.Text);
+                cabecera["RazonSocial"] = ValTex(ute_RazonSocial.Text);
+                cabecera["Empresa"] = acceso.Empresa;
+                cabecera["Usuario"] = acceso.Usuario;
+                cabecera["Accion"] = "NUEVO";
+                dtCabecera.Rows.Add(cabecera);
+                dsDatos.Tables.Add(dtCabecera);
 
                 DataTable dtDatos = EstructurasTablas.TipoEntidadesEntidad;
                 dsDatos.Tables.Add(dtDatos);
@@ -277,7 +291,7 @@ namespace MdlCajaBanco.Proveedores
                     dtDatos.Rows.Add(row);
                 }
 
-                DataSet dsresultado = Transaction(ds1);
+                DataSet dsresultado = Transaction(dsDatos);
 
                 MessageBox.Show("Entidad regitrada con exito", "Ingreso de Entidad", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                 // Limpiar runs only after the transaction call returns without throwing, so a
