@@ -28,7 +28,7 @@ namespace Utilidad_Base
         }
 
         // Toolbar buttons, in the order BloquearBotones receives them (true = locked).
-        private static readonly string[] OrdenBotones = { "Nuevo", "Guardar", "Limpiar", "Eliminar", "Modificar", "Buscar", "Imprimir", "Indice" };
+        private static readonly string[] OrdenBotones = { "Nuevo", "Guardar", "Limpiar", "Buscar", "Modificar", "Eliminar", "Imprimir", "Indice" };
         private static readonly string[] Botones = { "Nuevo", "Guardar", "Modificar", "Eliminar", "Buscar", "Limpiar", "Imprimir", "Indice", "Exportar", "Ayuda", "Salir" };
 
         private IContainer components;
@@ -184,8 +184,10 @@ namespace Utilidad_Base
             Habilitar("Modificar", !editando && (consultando || _soloGrid));
             Habilitar("Eliminar", (consultando && !editando) || _soloGrid);
             Habilitar("Buscar", !editando);
-            Habilitar("Imprimir", consultando && !editando);
-            if (controls != null && !_soloGrid) BloquearEditables(controls, !editando);
+            // Al abrir (Inicio) se puede imprimir: las pantallas de reportes no cambian de estado.
+            Habilitar("Imprimir", (consultando || accion == AccionEnum.Inicio) && !editando);
+            // Cargar deja la forma lista para escribir sin pasar a edición (Ingreso rápido de personas).
+            if (controls != null && !_soloGrid) BloquearEditables(controls, !editando && accion != AccionEnum.Cargar);
         }
 
         private static bool Editando(AccionEnum accion)
@@ -236,7 +238,7 @@ namespace Utilidad_Base
             return true;
         }
 
-        /// <summary>Estado de cada botón por posición: Nuevo, Guardar, Limpiar, Eliminar, Modificar, Buscar, Imprimir[, Indice]; true lo bloquea.</summary>
+        /// <summary>Estado de cada botón por posición: Nuevo, Guardar, Limpiar, Buscar, Modificar, Eliminar, Imprimir[, Indice]; true lo bloquea.</summary>
         public void BloquearBotones(params bool[] bloqueados)
         {
             for (int i = 0; i < bloqueados.Length && i < OrdenBotones.Length; i++)
