@@ -203,14 +203,14 @@ namespace MdlCajaBanco.Movimientos.CobrosPagos
             dtLocal.Columns.Add("codigo", Type.GetType("System.String"));
             dtLocal.Columns.Add("tipo_documento", Type.GetType("System.Int64"));
             dtLocal.Columns.Add("valor", Type.GetType("System.Double"));
-            // Every receivable row is sent, including those whose "Este Pago" is still 0. The
-            // "valor" column copied is the receivable's value, not "Este Pago".
+            // Every receivable row is sent, including those whose "Este Pago" is still 0; "valor"
+            // is what this order pays of the receivable.
             foreach (DataRow row in ((DataSet)uwgCXC.DataSource).Tables[0].Rows)
             {
                 DataRow Row = dtLocal.NewRow();
                 Row["codigo"] = row["codigo"];
                 Row["tipo_documento"] = row["Tipo Doc."];
-                Row["valor"] = row["valor"];
+                Row["valor"] = row["Este Pago"];
                 dtLocal.Rows.Add(Row);
             }
             dsLocal.Tables.Add(dtLocal);
@@ -1057,7 +1057,7 @@ namespace MdlCajaBanco.Movimientos.CobrosPagos
             // 
             // utbm_menu
             // 
-            this.utbm_menu.HideToolbars = true;
+            this.utbm_menu.HideToolbars = false;
             this.utbm_menu.MenuSettings.ForceSerialization = true;
             this.utbm_menu.ToolbarSettings.ForceSerialization = true;
             // 
