@@ -112,7 +112,10 @@ namespace MdlCajaBanco.Reportes
 
                 var ds = Consultar();
                 if (ds == null)
+                {
+                    OcultarSplash();
                     return;
+                }
                 var reporte = new rptListadoAnticipos { DataSource = ds };                
                 reporte.lblTitulo.Text = vientidad;
                 reporte.lblFechaCorte.Text = string.Format("Fecha de Corte --> Desde : {0:dd/MM/yyyy} Hasta : {1:dd/MM/yyyy}", UCC_DESDE.DateTime, UCC_HASTA.DateTime);
@@ -144,7 +147,10 @@ namespace MdlCajaBanco.Reportes
                 else vientidad += "Proveedores";
                 var ds = Consultar();
                 if (ds == null)
+                {
+                    OcultarSplash();
                     return;
+                }
                 // The grid serves as the export source; ExportExcel writes whatever the grid shows
                 // after the refresh.
                 gridControl1.DataSource = ds.Tables[0];

@@ -110,6 +110,7 @@ namespace MdlCajaBanco.Reportes
                 pt.AutoShowParametersPanel = false;
 
                 pt.ShowPreview();
+                OcultarSplash();
 
             }
             catch (Exception e)
