@@ -186,7 +186,8 @@ namespace Utilidad_Base
             Habilitar("Eliminar", (consultando && !editando) || _soloGrid);
             Habilitar("Buscar", !editando);
             Habilitar("Imprimir", !editando);
-            if (controls != null && !_soloGrid) BloquearEditables(controls, !editando);
+            // Cargar deja la forma lista para escribir sin pasar a edición (Ingreso rápido de personas).
+            if (controls != null && !_soloGrid) BloquearEditables(controls, !editando && accion != AccionEnum.Cargar);
         }
 
         private static bool Editando(AccionEnum accion)
