@@ -221,12 +221,16 @@ namespace Utilidad_Base
         private static void BloquearEditables(Control.ControlCollection controls, bool bloquear)
         {
             foreach (Control control in controls)
-                if (!SoloLectura(control, bloquear) && !(control is UltraGrid)) BloquearEditables(control.Controls, bloquear);
+            {
+                // Al editar se habilitan también los editores que el diseñador deja deshabilitados.
+                if (SoloLectura(control, bloquear)) { if (!bloquear) control.Enabled = true; }
+                else if (!(control is UltraGrid)) BloquearEditables(control.Controls, bloquear);
+            }
         }
 
         private static bool SoloLectura(Control control, bool bloquear)
         {
-            if (control is UltraTextEditor texto) texto.ReadOnly = bloquear;
+            if (control is TextEditorControlBase texto) texto.ReadOnly = bloquear;
             else if (control is UltraNumericEditor numero) numero.ReadOnly = bloquear;
             else if (control is UltraComboEditor comboEditor) comboEditor.ReadOnly = bloquear;
             else if (control is UltraCombo combo) combo.ReadOnly = bloquear;

@@ -295,6 +295,8 @@ namespace MdlCajaBanco.Clasificaciones
 
             foreach (DataRow row in t.Tables[0].Rows)
             {
+                // Rows deleted on screen were already sent by eliminar; their values can't be read.
+                if (row.RowState == DataRowState.Deleted) continue;
                 // ImportRow keeps the row state. The lines below then fill the named columns from
                 // grid positions 0–3 (CODIGO, DESCRIPCION, ORDEN, REQUERIDA), so the band column
                 // order must not change.

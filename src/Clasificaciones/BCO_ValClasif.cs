@@ -476,8 +476,8 @@ namespace MdlCajaBanco.Clasificaciones
                     if (Datos.ValidarUltraGrid(uwg_gen, 0, new int[] { 0, 1 }))
                     {
                         AccionesBloqueo(Controls, frm_Base.AccionEnum.NUEVO);
-                        if (!BotonHabilitado(AccionEnum.GUARDAR))
-                            Datos.BloquearUltraWinGrid(uwg_gen, 0, !BotonHabilitado(AccionEnum.GUARDAR));
+                        if (!BotonHabilitado(AccionEnum.MODIFICAR))
+                            Datos.BloquearUltraWinGrid(uwg_gen, 0, !BotonHabilitado(AccionEnum.MODIFICAR));
                         // AddNew appends at the end, so the last row in the layout is taken as the
                         // new one. It gets empty cells and the NUEVO tag so guardar sends it as an
                         // insert.
@@ -493,8 +493,8 @@ namespace MdlCajaBanco.Clasificaciones
 
                     }
                 // This runs even when the combo is empty or the grid check fails, so the grid lock
-                // always follows the current state of the save button.
-                Datos.BloquearUltraWinGrid(uwg_gen, 0, BotonHabilitado(AccionEnum.GUARDAR));
+                // always follows the current state of the modify button.
+                Datos.BloquearUltraWinGrid(uwg_gen, 0, BotonHabilitado(AccionEnum.MODIFICAR));
             }
             catch (Exception es)
             {

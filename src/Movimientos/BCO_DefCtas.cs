@@ -1744,7 +1744,7 @@ namespace MdlCajaBanco.Movimientos
 
                 if (band)
                 {
-                    AccionesBloqueo(Controls, AccionEnum.Nuevo);
+                    AccionesBloqueo(Controls, AccionEnum.NUEVO);
                     cboCia.Focus();
                     BloquearControl(utcFechaConcil, true, false);
                 }
@@ -1838,10 +1838,9 @@ namespace MdlCajaBanco.Movimientos
             {
                 if (Datos.ValidarDecision(this, "Desea Eliminar la Cuenta"))
                 {
-                    // This builds 13 header columns, but recogerdatos always supplies 14 values
-                    // (company through reconciliation date). The row insert therefore depends on
-                    // how Datos.InsertarDataRow handles the extra value.
-                    crear_dataset(13, 8, 8, 7);
+                    // The header gets the 14 values recogerdatos supplies (company through
+                    // reconciliation date), as in metGuardarFormaBase.
+                    crear_dataset(14, 8, 8, 7);
                     recogerdatos("ELIMINAR", 0);
                     recogerdatosconsec("ELIMINAR", 1);
                     recogerdatoslabel("ELIMINAR", 2);
