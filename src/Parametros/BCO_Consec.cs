@@ -228,6 +228,8 @@ namespace MdlCajaBanco.Parametros
                 ds = new DataSet();
 
                 ds = Traer_Filtrado("BCO_CONSECUTIVOS_T", Parametros1);
+                // The rows of the previous load go first, so a reload lists each consecutive once.
+                Datos.LimpiarUltraGrid(uwg_Documentos);
 
                 // Rows are appended to the grid one by one; the index is read before AddNew so it
                 // points at the row just added.

@@ -185,6 +185,7 @@ namespace MdlCajaBanco.Parametros
                 ds = new System.Data.DataSet();
 
                 ds = Traer_Filtrado("BCO_CONSECUTIVOSDOC_T", param);
+                Utilidad.Datos.LimpiarUltraGrid(uwg_Documentos);
 
                 foreach (System.Data.DataRow dr in ds.Tables[0].Rows)
                 {

@@ -121,13 +121,14 @@ namespace MdlCajaBanco.Parametros
 
 		/// <summary>
 		/// An empty search result leaves the row untouched. Otherwise the picked code and
-		/// description go into CUENTA and NOMBRE CUENTA, and the row is tagged so Guardar sends it.
+		/// description go into CUENTA and NOMBRE CUENTA, and the row is tagged so Guardar sends it
+		/// (a row tagged "NUEVO" stays an insert, as in CellChange).
 		/// </summary>
 		private void SetCuenta(DataSet cuenta)
 		{
 			var t = cuenta.Tables[0];
 			if(t.Rows.Count <= 0) return;
-			uwg_Documentos.DisplayLayout.Bands[0].Layout.Rows[uwg_Documentos.ActiveRow.Index].Tag = "MODIFICAR";
+			if (uwg_Documentos.DisplayLayout.Bands[0].Layout.Rows[uwg_Documentos.ActiveRow.Index].Tag == null) uwg_Documentos.DisplayLayout.Bands[0].Layout.Rows[uwg_Documentos.ActiveRow.Index].Tag = "MODIFICAR";
 			uwg_Documentos.Rows[uwg_Documentos.ActiveRow.Index].Cells["CUENTA"].Value = t.Rows[0]["CODIGO"];
 			uwg_Documentos.Rows[uwg_Documentos.ActiveRow.Index].Cells["NOMBRE CUENTA"].Value = t.Rows[0]["DESCRIPCION"];
 		}

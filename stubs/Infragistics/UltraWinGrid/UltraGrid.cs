@@ -27,7 +27,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGrid()
         {
-            dgv = new DataGridView
+            dgv = new Vista
             {
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
@@ -62,6 +62,20 @@ namespace Infragistics.Win.UltraWinGrid
             dgv.KeyDown += Dgv_KeyDown;
             dgv.CellFormatting += Dgv_CellFormatting;
             dgv.DataError += (s, e) => { e.ThrowException = false; };
+            ((Vista)dgv).Reenlazando = activo => { syncing += activo ? 1 : -1; if (!activo && Ready) MoveCurrentToActive(); };
+        }
+
+        /// <summary>Mono's DataGridView moves its current cell to the first row when a BindingContext appears (another
+        /// window shown): that move is not the user's, so the active row stays.</summary>
+        private sealed class Vista : DataGridView
+        {
+            internal Action<bool> Reenlazando;
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                Reenlazando?.Invoke(true);
+                try { base.OnBindingContextChanged(e); }
+                finally { Reenlazando?.Invoke(false); }
+            }
         }
 
         public Selected Selected { get; private set; }
@@ -311,7 +325,9 @@ namespace Infragistics.Win.UltraWinGrid
                 else
                 {
                     string text = value == null || value is DBNull || (value is string s && s.Length == 0) ? (col.NullText ?? "") : FormatValue(cell, value);
-                    var items = gc is DataGridViewButtonColumn ? null : ListItems(cell);
+                    // A cell given the button style shows a button even in a text column.
+                    bool boton = gc is DataGridViewButtonColumn || cell.EffectiveStyle == ColumnStyle.Button || cell.EffectiveStyle == ColumnStyle.EditButton;
+                    var items = boton ? null : ListItems(cell);
                     if (items != null)
                     {
                         var combo = dcell as DataGridViewComboBoxCell;
@@ -324,7 +340,11 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     else
                     {
-                        if (dcell is DataGridViewComboBoxCell) { dcell = new DataGridViewTextBoxCell(); ReplaceCell(gr, gc.Index, dcell); }
+                        if (dcell is DataGridViewComboBoxCell || dcell is DataGridViewButtonCell != boton)
+                        {
+                            dcell = boton ? new DataGridViewButtonCell() : (DataGridViewCell)new DataGridViewTextBoxCell();
+                            ReplaceCell(gr, gc.Index, dcell);
+                        }
                         dcell.Value = text;
                     }
                 }
@@ -575,7 +595,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void Dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0 || !(dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+            if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0 || !(dgv[e.ColumnIndex, e.RowIndex] is DataGridViewButtonCell)) return;
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null || cell.EffectiveActivation == Activation.Disabled) return;
             SetActiveFromView(cell.Row, cell);
@@ -587,7 +607,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0 || dgv.IsCurrentCellInEditMode) return;
             var gc = dgv.Columns[e.ColumnIndex];
-            if (gc is DataGridViewButtonColumn || gc is DataGridViewCheckBoxColumn) return;
+            if (dgv[e.ColumnIndex, e.RowIndex] is DataGridViewButtonCell || gc is DataGridViewCheckBoxColumn) return;
             var col = gc.Tag as UltraGridColumn;
             var click = col != null && col.CellClickAction != CellClickAction.Default ? col.CellClickAction
                 : DisplayLayout.Bands[0].Pick(x => x.CellClickAction, CellClickAction.Default);
