@@ -576,16 +576,13 @@ BEGIN
    LIMIT v_filas;
 END //
 
--- Assignments of the company: CIA, SUC, DOC, TMOV, ID (int; the screen numbers new rows from MAX(ID)),
--- ENT, Intermediario, CTA, Cuenta Contable. p_doc / p_tmov filter when they name an existing document /
--- movement type; blank, "%" or anything else lists all (the screen passes fixed texts).
+-- Assignments of the company: CIA, SUC, DOC, TMOV, ID (int), ENT, Intermediario, CTA, Cuenta Contable.
+-- p_doc / p_tmov: one document / movement type, blank or "%" = all.
 CREATE OR REPLACE PROCEDURE BCO_INTCTACONT_T(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(30),
   IN p_tmov VARCHAR(30), IN p_modo VARCHAR(20))
 BEGIN
-  DECLARE v_doc VARCHAR(30) DEFAULT TRIM(IFNULL(p_doc, ''));
-  DECLARE v_tmov VARCHAR(30) DEFAULT TRIM(IFNULL(p_tmov, ''));
-  IF NOT EXISTS (SELECT 1 FROM BCO_DOCUMENTOS WHERE CIA = p_cia AND CODIGO = v_doc) THEN SET v_doc = ''; END IF;
-  IF NOT EXISTS (SELECT 1 FROM BCO_TIPOS_MOVIMIENTO WHERE CIA = p_cia AND CODIGO = v_tmov) THEN SET v_tmov = ''; END IF;
+  DECLARE v_doc VARCHAR(30) DEFAULT REPLACE(TRIM(IFNULL(p_doc, '')), '%', '');
+  DECLARE v_tmov VARCHAR(30) DEFAULT REPLACE(TRIM(IFNULL(p_tmov, '')), '%', '');
   SELECT i.CIA, i.SUC, i.DOC, i.TMOV, i.ID, i.ENT,
          COALESCE(NULLIF(TRIM(e.razonSocial), ''), TRIM(CONCAT_WS(' ', e.nombres, e.apellidoPaterno, e.apellidoMaterno))) AS Intermediario,
          i.CTA, c.DESCRIPCION AS `Cuenta Contable`
@@ -599,9 +596,9 @@ BEGIN
    ORDER BY i.ID;
 END //
 
--- Save/delete: CIA, SUC, DOC, TMOV, ID, ENT, CTA, DATO. The screen sends its whole grid on every save and
--- never resets DATO after saving, so NUEVO writes the row whether or not the ID is already stored.
--- NULL, "" and INICIALIZAR rows change nothing.
+-- Save/delete: CIA, SUC, DOC, TMOV, ID, ENT, CTA, DATO. The screen sends its whole grid on every save:
+-- NULL, "" and INICIALIZAR rows change nothing. A new row comes with ID 0 (the grid's default): the next ID
+-- of the company is given to it.
 CREATE OR REPLACE PROCEDURE BCO_INTCTACONT_AME(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(10),
   IN p_tmov VARCHAR(10), IN p_id VARCHAR(11), IN p_ent VARCHAR(20), IN p_cta VARCHAR(30), IN p_dato VARCHAR(20))
 BEGIN
@@ -619,13 +616,12 @@ BEGIN
   END IF;
   CASE v_accion
     WHEN 'NUEVO' THEN
-      IF v_id IS NULL THEN
+      IF IFNULL(v_id, 0) <= 0 OR EXISTS (SELECT 1 FROM BCO_INTCTACONT WHERE CIA = p_cia AND ID = v_id) THEN
         SELECT IFNULL(MAX(ID), 0) + 1 INTO v_id FROM BCO_INTCTACONT WHERE CIA = p_cia;
       END IF;
       INSERT INTO BCO_INTCTACONT (CIA, ID, SUC, DOC, TMOV, ENT, CTA)
       VALUES (p_cia, v_id, BCO_A_ENTERO(p_suc), v_doc, v_tmov, NULLIF(TRIM(IFNULL(p_ent, '')), ''),
-              NULLIF(TRIM(IFNULL(p_cta, '')), ''))
-      ON DUPLICATE KEY UPDATE SUC = VALUES(SUC), DOC = VALUES(DOC), TMOV = VALUES(TMOV), ENT = VALUES(ENT), CTA = VALUES(CTA);
+              NULLIF(TRIM(IFNULL(p_cta, '')), ''));
     WHEN 'MODIFICAR' THEN
       IF NOT EXISTS (SELECT 1 FROM BCO_INTCTACONT WHERE CIA = p_cia AND ID = v_id) THEN
         SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe la asignación que se quiere modificar';
@@ -693,12 +689,12 @@ BEGIN
    ORDER BY t.CODIGO;
 END //
 
--- Save/delete: CIA, SUC, DOC, COD, DES, DOCCODTMOCH, CODTMOCH, GENASI, MODASI, DATO, ESTADO, CUENTA.
--- The screen always sends CUENTA "" (its account column is not sent), so a blank CUENTA keeps the stored one.
+-- Save/delete: CIA, SUC, DOC, COD, DES, DOCCODTMOCH, CODTMOCH, GENASI, MODASI, DATO, ESTADO, CUENTA, GRUPOENTIDAD.
+-- The screen always sends CUENTA "" (its account column is not editable), so a blank CUENTA keeps the stored one.
 CREATE OR REPLACE PROCEDURE BCO_TMOV_AME_NEW(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_doc VARCHAR(10),
   IN p_cod VARCHAR(10), IN p_des VARCHAR(150), IN p_doccodtmoch VARCHAR(10), IN p_codtmoch VARCHAR(10),
   IN p_genasi VARCHAR(10), IN p_modasi VARCHAR(20), IN p_dato VARCHAR(20), IN p_estado VARCHAR(10),
-  IN p_cuenta VARCHAR(30))
+  IN p_cuenta VARCHAR(30), IN p_grupoentidad VARCHAR(10))
 BEGIN
   DECLARE v_doc VARCHAR(10) DEFAULT TRIM(IFNULL(p_doc, ''));
   DECLARE v_cod VARCHAR(10) DEFAULT TRIM(IFNULL(p_cod, ''));
@@ -713,10 +709,12 @@ BEGIN
       IF EXISTS (SELECT 1 FROM BCO_TIPOS_MOVIMIENTO WHERE CIA = p_cia AND DOC = v_doc AND CODIGO = v_cod) THEN
         SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Ya existe ese tipo de movimiento para el documento';
       END IF;
-      INSERT INTO BCO_TIPOS_MOVIMIENTO (CIA, DOC, CODIGO, SUC, DESCRIPCION, DOCCODTMOCH, CODTMOCH, GENASI, MODASI, ESTADO, CUENTA)
+      INSERT INTO BCO_TIPOS_MOVIMIENTO (CIA, DOC, CODIGO, SUC, DESCRIPCION, DOCCODTMOCH, CODTMOCH, GENASI, MODASI, ESTADO, CUENTA,
+                                        GRUPOENTIDAD)
       VALUES (p_cia, v_doc, v_cod, BCO_A_ENTERO(p_suc), TRIM(p_des), NULLIF(TRIM(IFNULL(p_doccodtmoch, '')), ''),
               NULLIF(TRIM(IFNULL(p_codtmoch, '')), ''), BCO_A_BOOL(p_genasi), NULLIF(TRIM(IFNULL(p_modasi, '')), ''),
-              IF(p_estado IS NULL, 1, BCO_A_BOOL(p_estado)), NULLIF(TRIM(IFNULL(p_cuenta, '')), ''));
+              IF(p_estado IS NULL, 1, BCO_A_BOOL(p_estado)), NULLIF(TRIM(IFNULL(p_cuenta, '')), ''),
+              NULLIF(TRIM(IFNULL(p_grupoentidad, '')), ''));
     WHEN 'MODIFICAR' THEN
       IF NOT EXISTS (SELECT 1 FROM BCO_TIPOS_MOVIMIENTO WHERE CIA = p_cia AND DOC = v_doc AND CODIGO = v_cod) THEN
         SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe el tipo de movimiento que se quiere modificar';
@@ -726,7 +724,8 @@ BEGIN
              DOCCODTMOCH = NULLIF(TRIM(IFNULL(p_doccodtmoch, '')), ''), CODTMOCH = NULLIF(TRIM(IFNULL(p_codtmoch, '')), ''),
              GENASI = BCO_A_BOOL(p_genasi), MODASI = NULLIF(TRIM(IFNULL(p_modasi, '')), ''),
              ESTADO = IF(p_estado IS NULL, ESTADO, BCO_A_BOOL(p_estado)),
-             CUENTA = IFNULL(NULLIF(TRIM(IFNULL(p_cuenta, '')), ''), CUENTA)
+             CUENTA = IFNULL(NULLIF(TRIM(IFNULL(p_cuenta, '')), ''), CUENTA),
+             GRUPOENTIDAD = NULLIF(TRIM(IFNULL(p_grupoentidad, '')), '')
        WHERE CIA = p_cia AND DOC = v_doc AND CODIGO = v_cod;
     WHEN 'ELIMINAR' THEN
       DELETE FROM BCO_TIPOS_MOVIMIENTO WHERE CIA = p_cia AND DOC = v_doc AND CODIGO = v_cod;

@@ -310,6 +310,8 @@ namespace MdlCajaBanco.Parametros
                      a.Tables[0].Columns.Remove("Cuenta Contable");
                      a.AcceptChanges();
                      Grabar(a);
+                     // Reloading brings the stored IDs and resets DATO, so saved rows are not sent again.
+                     metBuscarFormaBase();
                     mensaje("Registros Guardados");
                 }
             }
@@ -360,13 +362,14 @@ namespace MdlCajaBanco.Parametros
         {
             try
             {                            
-                Object[] Datos ={ acceso.Empresa, acceso.Metodo,"cboDocumento.Value","cboTipoMov.Value",""};
+                Object[] Datos ={ acceso.Empresa, acceso.Metodo,"","",""};
                 ds = Traer_Filtrado("BCO_INTCTACONT_T", Datos);           
                 if (ds == null) throw new Exception("No se pudo inicializar la pantalla, intente nuevamente");
                 
                 // Added after the fetch, so DATO exists only in this DataSet. Rows that came from
-                // the database have it empty until edited.
+                // the database start as INICIALIZAR, which an edit turns into MODIFICAR.
                 ds.Tables[0].Columns.Add("DATO").DefaultValue = "NUEVO";
+                foreach (DataRow fila in ds.Tables[0].Rows) fila["DATO"] = "INICIALIZAR";
                  ds.Tables[0].Columns["ID"].AutoIncrement= true;
                  // The seed is set past the largest ID, so new rows get unique IDs. Example:
                  // MAX(ID) = 7 gives 8, 9 and so on. An empty table starts at 0.
@@ -392,7 +395,8 @@ namespace MdlCajaBanco.Parametros
         public override void metModificarFormaBase()
         {
             AccionesBloqueo(this.Controls, AccionEnum.Modificar);
-            BloquearElBoton(AccionEnum.Grabar, true);
+            // While modifying no row is added, as Nuevo blocks Modificar; Guardar stays available.
+            BloquearElBoton(AccionEnum.Nuevo, true);
             mensaje("Listo para modificar");
         }
 

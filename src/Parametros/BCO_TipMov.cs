@@ -764,10 +764,11 @@ namespace MdlCajaBanco.Parametros
             _nuevatabla.Columns.Add("DATO", typeof(String));
             _nuevatabla.Columns.Add("ESTADO", typeof(Boolean));
             _nuevatabla.Columns.Add("CUENTA", typeof(String));
+            _nuevatabla.Columns.Add("GRUPOENTIDAD", typeof(String));
         }
         //Para agregar un nuevo registro al DataSet que se usa en las operaciones de Base de Datos
         private void InsertarDataRow(object d1, object d2, object d3, object d4, object d5, object d6, object d7, object d8, object d9, object d10,
-            object d11, object d12)
+            object d11, object d12, object d13)
         {
             DataRow drow = _ds.Tables[0].NewRow();
             drow["CIA"] = d1;
@@ -782,6 +783,7 @@ namespace MdlCajaBanco.Parametros
             drow["DATO"] = d10;
             drow["ESTADO"] = d11;
             drow["CUENTA"] = d12;
+            drow["GRUPOENTIDAD"] = d13;
             _ds.Tables[0].Rows.Add(drow);
         }
 
@@ -930,8 +932,10 @@ namespace MdlCajaBanco.Parametros
                     uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells[2].Text,
                     uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells[4].Value,
                     uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells[5].Value,//modelasi
-                    Datos.AccionRow((DataRowState)(_Data.Tables[0].Rows[i].RowState)),true //estado
+                    Datos.AccionRow((DataRowState)(_Data.Tables[0].Rows[i].RowState)),
+                    uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells["ESTADO"].Value //estado
                     , ""//cuenta
+                    , uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells["GRUPOENTIDAD"].Value
                     ); 
             
             // The handler returns a DataSet that replaces _ds, so the table built by crear_dataset
@@ -952,8 +956,8 @@ namespace MdlCajaBanco.Parametros
                             a.Cells[2].Text,
                             a.Cells[4].Value,
                             a.Cells[5].Text,
-                            "ELIMINAR","","" //cuenta
-                            );               
+                            "ELIMINAR",true,"" //cuenta
+                            ,"");               
                 // The rows leave the grid only after the handler returns; if it throws, the catch
                 // shows the message and the grid keeps the rows.
                 _ds = _grabar(_ds);

@@ -172,7 +172,11 @@ namespace MdlCajaBanco.Parametros
             {
                 if (uwg_gen.ActiveRow != null)
                     if (uwg_gen.ActiveRow.Cells["DATO"].Value.ToString() == "INICIALIZAR")
+                    {
                         uwg_gen.ActiveRow.Cells["DATO"].Value = "MODIFICAR";
+                        // The save sends the rows that carry a Tag, as extraerCuentaContable marks them.
+                        uwg_gen.ActiveRow.Tag = "MODIFICAR";
+                    }
             }
             catch (Exception Error)
             {

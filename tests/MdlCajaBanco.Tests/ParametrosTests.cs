@@ -215,6 +215,233 @@ namespace MdlCajaBanco.Tests
             finally { principal.Close(); }
         }
 
+        private static object Otro(string columna, int codigo)
+        {
+            return Entorno.Escalar("SELECT " + columna + " FROM BCOCAJ_TOTROS WHERE CIA='01' AND COD=@p0", codigo);
+        }
+
+        [Fact]
+        public void Other_payment_types_get_the_next_code_a_posting_account_and_are_edited_and_deleted()
+        {
+            Entorno.Ejecutar("DELETE FROM BCOCAJ_TOTROS WHERE CIA='01' AND COD >= 9000");
+            Entorno.Ejecutar("INSERT INTO BCOCAJ_TOTROS (CIA, COD, SUC, DESCCORT, DESCRIPCION, CTA) VALUES ('01', 9000, 1, 'VALE', 'VALE DE CONSUMO', '1.1.02.001')");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<CJA_TOtros>("Parámetros", "Otros tipos", out principal);
+            try
+            {
+                var grid = Grilla(pantalla);
+                Assert.Equal("VALE DE CONSUMO", grid.Rows[Fila(grid, "TOTR_COD", 9000)].Cells["TOTR_DESCRIPCION"].Value);
+
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                Assert.Equal("9001", grid.Rows[nueva].Cells["TOTR_COD"].Text);
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Nuevo");
+                Assert.Equal("Ingrese DESC. CORT. en la fila " + (nueva + 1), aviso());
+                Assert.True(Entorno.Escribir(grid, nueva, "TOTR_DESCCORT", "BONO"));
+                Assert.True(Entorno.Escribir(grid, nueva, "TOTR_DESCRIPCION", "BONO DE DESCUENTO"));
+                var rechazo = Entorno.Responder("OK");
+                Buscar(principal, grid, nueva, "TOTR_CTA", "CODIGO", "1.1.02");
+                Assert.Equal("La cuenta contable debe ser de movimiento", rechazo());
+                Assert.Equal("", grid.Rows[nueva].Cells["TOTR_CTA"].Text);
+                Buscar(principal, grid, nueva, "TOTR_CTA", "CODIGO", "1.1.02.002");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("BONO DE DESCUENTO", Otro("DESCRIPCION", 9001));
+                Assert.Equal("1.1.02.002", Otro("CTA", 9001));
+                Assert.Equal("BONO DE DESCUENTO", grid.Rows[Fila(grid, "TOTR_COD", 9001)].Cells["TOTR_DESCRIPCION"].Value);
+
+                grid.Rows[Fila(grid, "TOTR_COD", 9000)].Selected = true;
+                var confirmacion = Entorno.Responder("Yes");
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.NotNull(confirmacion());
+                Assert.True(Entorno.Escribir(grid, Fila(grid, "TOTR_COD", 9000), "TOTR_DESCRIPCION", "VALE DE ALMACEN"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("VALE DE ALMACEN", Otro("DESCRIPCION", 9000));
+                Assert.Equal("VALE DE ALMACEN", grid.Rows[Fila(grid, "TOTR_COD", 9000)].Cells["TOTR_DESCRIPCION"].Value);
+
+                grid.Rows[Fila(grid, "TOTR_COD", 9001)].Selected = true;
+                var pregunta = Entorno.Responder("Yes");
+                Entorno.Boton(pantalla, "Eliminar");
+                Assert.NotNull(pregunta());
+                Assert.Null(Otro("DESCRIPCION", 9001));
+                Assert.False(Hay(grid, "TOTR_COD", 9001));
+            }
+            finally { principal.Close(); }
+        }
+
+        private static object CuentaDelParametro()
+        {
+            return Entorno.Escalar("SELECT CUENTA FROM SOL_FACTORING_PARAMETROS_CONTABLES WHERE CIA='01' AND TIPO=91");
+        }
+
+        [Fact]
+        public void Accounting_parameters_of_the_bank_module_get_a_posting_account_and_are_changed_and_deleted()
+        {
+            Entorno.Ejecutar("DELETE FROM SOL_FACTORING_PARAMETROS_CONTABLES WHERE CIA='01' AND TIPO IN (91, 92)");
+            Entorno.Ejecutar("INSERT IGNORE INTO SOL_FACTORING_TIPO_PARAMETRO (CIA, CODIGO, PARAMETRO, MODULO, DEBE, HABER) VALUES " +
+                "('01', 91, 'CUENTA DE PRUEBA', 'CB', 1, 0), ('01', 92, 'CUENTA DE OTRO MODULO', 'CC', 1, 0)");
+            Entorno.Ejecutar("INSERT INTO SOL_FACTORING_PARAMETROS_CONTABLES (CIA, CODIGO, SUC, TIPO, CUENTA) VALUES ('01', 9092, 1, 92, '1.1.01.001')");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<ParametrosContables>("Parámetros", "Parámetros contables", out principal);
+            try
+            {
+                var grid = Grilla(pantalla);
+                Assert.False(Hay(grid, "Tipo", "92"));
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Verifique que se hayan ingresado todos los valores", aviso());
+                Assert.True(Entorno.Escribir(grid, nueva, "Tipo", "CUENTA DE PRUEBA"));
+                Assert.Equal("91", grid.Rows[nueva].Cells["Tipo"].Value);
+                Buscar(principal, grid, nueva, "CodigoContable", "CODIGO", "1.1.01");
+                Assert.Equal("Debe seleccionar una cuenta de movimiento", Estado(pantalla));
+                Buscar(principal, grid, nueva, "CodigoContable", "CODIGO", "5.1.01.001");
+                Assert.Equal("GASTOS BANCARIOS", grid.Rows[nueva].Cells["CuentaContable"].Value);
+                var registrado = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Parámetro registrado con éxito", registrado());
+                Assert.Equal("5.1.01.001", CuentaDelParametro());
+                int fila = Fila(grid, "Tipo", "91");
+                Assert.Equal("GASTOS BANCARIOS", grid.Rows[fila].Cells["CuentaContable"].Value);
+
+                Activar(grid, fila, "Tipo");
+                Entorno.Boton(pantalla, "Modificar");
+                Buscar(principal, grid, fila, "CodigoContable", "CODIGO", "1.1.01.003");
+                registrado = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.NotNull(registrado());
+                Assert.Equal("1.1.01.003", CuentaDelParametro());
+
+                Activar(grid, Fila(grid, "Tipo", "91"), "Tipo");
+                var pregunta = Entorno.Responder("Yes");
+                var eliminado = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Eliminar");
+                Assert.NotNull(pregunta());
+                Assert.Equal("Parámetro eliminado con éxito", eliminado());
+                Assert.Null(CuentaDelParametro());
+                Assert.False(Hay(grid, "Tipo", "91"));
+                Assert.Equal("1.1.01.001", Entorno.Escalar("SELECT CUENTA FROM SOL_FACTORING_PARAMETROS_CONTABLES WHERE CIA='01' AND TIPO=92"));
+            }
+            finally { principal.Close(); }
+        }
+
+        /// <summary>An intermediary and a movement type of its own: 990021 / 000091.</summary>
+        private static int Intermediario()
+        {
+            Entorno.Ejecutar("INSERT IGNORE INTO BCO_DOCUMENTOS (CIA, CODIGO, SUC, DESCCORTA, DESCRIPCION, MOVIMIENTOS, BCOS) VALUES ('01','990021',1,'PI','PAGO A INTERMEDIARIOS',1,1)");
+            Entorno.Ejecutar("INSERT IGNORE INTO BCO_TIPOS_MOVIMIENTO (CIA, DOC, CODIGO, SUC, DESCRIPCION) VALUES ('01','990021','000091',1,'COMISIONES'), ('01','990021','000092',1,'BONOS')");
+            Entorno.Ejecutar("DELETE FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021'");
+            object codigo = Entorno.Escalar("SELECT codigo FROM SOL_SEGURO_ENTIDAD WHERE num_Id='0990021001'");
+            if (codigo != null) return Convert.ToInt32(codigo);
+            Entorno.Ejecutar("INSERT INTO SOL_SEGURO_ENTIDAD (cia, razonSocial, num_Id, status, tipoEntidadDefault) VALUES ('01', 'CORREDORES DE PRUEBA S.A.', '0990021001', 'A', 102)");
+            return Convert.ToInt32(Entorno.Escalar("SELECT codigo FROM SOL_SEGURO_ENTIDAD WHERE num_Id='0990021001'"));
+        }
+
+        [Fact]
+        public void Intermediaries_get_a_ledger_account_per_document_and_movement_type()
+        {
+            int entidad = Intermediario();
+            Entorno.Ejecutar("INSERT INTO BCO_INTCTACONT (CIA, ID, SUC, DOC, TMOV, ENT, CTA) SELECT '01', IFNULL(MAX(ID), 0) + 1, 1, '990021', '000092', @p0, '2.1.01.001' FROM BCO_INTCTACONT WHERE CIA='01'", entidad.ToString());
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_IntermediarioCtaCont>("Parámetros", "Cuentas contables de intermediarios", out principal);
+            try
+            {
+                var grid = Grilla(pantalla);
+                Entorno.Boton(pantalla, "Buscar");
+                int cargada = Fila(grid, "TMOV", "000092");
+                Assert.Equal("CORREDORES DE PRUEBA S.A.", grid.Rows[cargada].Cells["Intermediario"].Value);
+                Assert.Equal("PROVEEDORES", grid.Rows[cargada].Cells["Cuenta Contable"].Value);
+
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                Buscar(principal, grid, nueva, "Intermediario", "RAZON SOCIAL", "CORREDORES DE PRUEBA S.A.");
+                Buscar(principal, grid, nueva, "CTA", "CODIGO", "5.1.01.001");
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Ingrese DOC en la fila " + (nueva + 1), aviso());
+                Assert.True(Entorno.Escribir(grid, nueva, "DOC", "990021"));
+                Assert.True(Entorno.Escribir(grid, nueva, "TMOV", "000091"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Registros Guardados", Estado(pantalla));
+                Assert.Equal("5.1.01.001", Entorno.Escalar("SELECT CTA FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021' AND TMOV='000091'"));
+                Assert.Equal(entidad.ToString(), Entorno.Escalar("SELECT ENT FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021' AND TMOV='000091'"));
+
+                Entorno.Boton(pantalla, "Modificar");
+                cargada = Fila(grid, "TMOV", "000092");
+                Buscar(principal, grid, cargada, "CTA", "CODIGO", "1.1.02.002");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("1.1.02.002", Entorno.Escalar("SELECT CTA FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021' AND TMOV='000092'"));
+                Assert.Equal(2L, Entorno.Escalar("SELECT COUNT(*) FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021'"));
+
+                Entorno.Boton(pantalla, "Buscar");
+                Assert.Equal("ANTICIPOS A PROVEEDORES", grid.Rows[Fila(grid, "TMOV", "000092")].Cells["Cuenta Contable"].Value);
+                grid.Rows[Fila(grid, "TMOV", "000091")].Selected = true;
+                var pregunta = Entorno.Responder("Yes");
+                Entorno.Boton(pantalla, "Eliminar");
+                Assert.NotNull(pregunta());
+                Assert.Equal(0L, Entorno.Escalar("SELECT COUNT(*) FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021' AND TMOV='000091'"));
+                Assert.Equal(1L, Entorno.Escalar("SELECT COUNT(*) FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021'"));
+                Assert.False(Hay(grid, "TMOV", "000091"));
+            }
+            finally { principal.Close(); }
+        }
+
+        private static object TipoDeMovimiento(string columna, string codigo)
+        {
+            return Entorno.Escalar("SELECT " + columna + " FROM BCO_TIPOS_MOVIMIENTO WHERE CIA='01' AND DOC='990031' AND CODIGO=@p0", codigo);
+        }
+
+        [Fact]
+        public void Movement_types_of_a_document_are_added_with_their_entity_group_edited_and_deleted()
+        {
+            Entorno.Ejecutar("INSERT IGNORE INTO BCO_DOCUMENTOS (CIA, CODIGO, SUC, DESCCORTA, DESCRIPCION, MOVIMIENTOS) VALUES ('01','990031',1,'EG','EGRESO DE PRUEBA',1)");
+            Entorno.Ejecutar("DELETE FROM BCO_TIPOS_MOVIMIENTO WHERE CIA='01' AND DOC='990031'");
+            Entorno.Ejecutar("INSERT INTO BCO_TIPOS_MOVIMIENTO (CIA, DOC, CODIGO, SUC, DESCRIPCION, ESTADO) VALUES ('01','990031','000001',1,'PAGO',1)");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_TipMov>("Parámetros", "Tipos de movimientos", out principal);
+            try
+            {
+                var grid = Grilla(pantalla);
+                var documento = Entorno.Todos(pantalla).OfType<UltraCombo>().Single(c => c.Name == "cbo_gen");
+                ClasificacionesTests.Elegir(documento, "EGRESO DE PRUEBA");
+                Assert.Equal("PAGO", grid.Rows[Fila(grid, "CODIGO", "000001")].Cells["DOCUMENTO"].Value);
+
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Nuevo");
+                Assert.Equal("Ingrese CODIGO en la fila " + (nueva + 1), aviso());
+                Assert.True(Entorno.Escribir(grid, nueva, "CODIGO", "000002"));
+                Assert.True(Entorno.Escribir(grid, nueva, "DOCUMENTO", "PAGO A PROVEEDORES"));
+                Assert.True(Entorno.Escribir(grid, nueva, "GRUPOENTIDAD", "PROVEEDORES"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("PAGO A PROVEEDORES", TipoDeMovimiento("DESCRIPCION", "000002"));
+                Assert.Equal("105", TipoDeMovimiento("GRUPOENTIDAD", "000002"));
+                Assert.Equal(0, grid.Rows.Count);
+
+                ClasificacionesTests.Elegir(documento, "EGRESO DE PRUEBA");
+                Assert.Equal("PROVEEDORES", grid.Rows[Fila(grid, "CODIGO", "000002")].Cells["GRUPOENTIDAD"].Text);
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.True(Entorno.Escribir(grid, Fila(grid, "CODIGO", "000001"), "DOCUMENTO", "PAGO VARIOS"));
+                ClasificacionesTests.Marcar(grid, Fila(grid, "CODIGO", "000001"), "ESTADO", false);
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("PAGO VARIOS", TipoDeMovimiento("DESCRIPCION", "000001"));
+                Assert.Equal(false, TipoDeMovimiento("ESTADO", "000001"));
+                Assert.Equal("105", TipoDeMovimiento("GRUPOENTIDAD", "000002"));
+
+                ClasificacionesTests.Elegir(documento, "EGRESO DE PRUEBA");
+                grid.Rows[Fila(grid, "CODIGO", "000002")].Selected = true;
+                var pregunta = Entorno.Responder("Yes");
+                Tecla(grid, Keys.Delete);
+                Assert.NotNull(pregunta());
+                Assert.Null(TipoDeMovimiento("DESCRIPCION", "000002"));
+                Assert.False(Hay(grid, "CODIGO", "000002"));
+                Assert.Equal("PAGO VARIOS", TipoDeMovimiento("DESCRIPCION", "000001"));
+            }
+            finally { principal.Close(); }
+        }
+
         [Fact]
         public void Consecutives_of_the_other_documents_are_added_edited_and_deleted()
         {
