@@ -274,5 +274,106 @@ namespace MdlCajaBanco.Tests
             }
             finally { principal.Close(); }
         }
+
+        /// <summary>A stored account 7070-0002 with its four tables.</summary>
+        private static void CuentaGuardada()
+        {
+            SinCuentasDePrueba();
+            Entorno.Ejecutar("INSERT INTO BCO_CTAS (CTA_CIA, CTA_SUC, CTA_COD, CTA_BCO, CTA_CTACONTABLE, CTA_SALINI, CTA_SALACT, CTA_FEC) " +
+                "VALUES ('01', 1, '7070-0002', 81, '1.1.01.002', 100, 100, NOW())");
+            Entorno.Ejecutar("INSERT INTO BCO_CTACONSEC (CIA, CTA, DOC, SUC, ACTUAL, MAXIMO, ACTIVO) VALUES ('01','7070-0002','110001',1,40,0,1), ('01','7070-0002','110002',1,5,0,0)");
+            Entorno.Ejecutar("INSERT INTO BCO_ARCHPLANO (CIA, CTA, COD, SUC, ETIQUETA, POSICION, LONGITUD) VALUES ('01','7070-0002',1,1,'DOCUMENTO',1,10), ('01','7070-0002',2,1,'NUMERO',11,8)");
+            Entorno.Ejecutar("INSERT INTO BCO_EQUIV (CIA, CTA, DOC, SUC, ETIQUETA, FORMATO) VALUES ('01','7070-0002','110001',1,'CHEQUE','CHQ')");
+        }
+
+        private static long Filas(string tabla, string columnaCuenta)
+        {
+            return Convert.ToInt64(Entorno.Escalar("SELECT COUNT(*) FROM " + tabla + " WHERE " + columnaCuenta + "='7070-0002'"));
+        }
+
+        [Fact]
+        public void An_account_with_movements_keeps_its_bank_and_balances_and_is_not_deleted()
+        {
+            CuentaGuardada();
+            Entorno.Ejecutar("INSERT INTO BCO_MOV (MOV_CIA, MOV_SUC, MOV_CTA, MOV_DOC, MOV_COD, MOV_FEC, MOV_MONTOT) VALUES ('01', 1, '7070-0002', '110002', '1', NOW(), 50)");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_DefCtas>("Movimientos", "Definición de cuentas", out principal);
+            try
+            {
+                BuscarCuenta(principal, pantalla, "7070-0002");
+                Entorno.Boton(pantalla, "Modificar");
+                foreach (string bloqueado in new[] { "cboCia", "cbo_banco", "txt_saldoinicial", "txt_saldoactual", "txt_codigo" })
+                    Assert.False(Entorno.Todos(pantalla).Single(c => c.Name == bloqueado).Enabled, bloqueado + " is enabled");
+                Elegir(Control<UltraCombo>(pantalla, "cbo_cta"), "1.1.01.003");
+                Teclear(Control<UltraNumericEditor>(pantalla, "txt_montomaxdep"), "9000");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("1.1.01.003", Entorno.Escalar("SELECT CTA_CTACONTABLE FROM BCO_CTAS WHERE CTA_COD='7070-0002'"));
+                Assert.Equal(9000m, Entorno.Escalar("SELECT CTA_MTOMAXDEP FROM BCO_CTAS WHERE CTA_COD='7070-0002'"));
+                Assert.Equal(100m, Entorno.Escalar("SELECT CTA_SALINI FROM BCO_CTAS WHERE CTA_COD='7070-0002'"));
+
+                // The details go first and the account last: refused, nothing of the four is deleted.
+                BuscarCuenta(principal, pantalla, "7070-0002");
+                var pregunta = Entorno.Responder("Yes");
+                Entorno.Boton(pantalla, "Eliminar");
+                Assert.NotNull(pregunta());
+                Assert.Equal("No se puede eliminar la cuenta: tiene movimientos", Estado(pantalla));
+                Assert.Equal(new long[] { 1, 2, 2, 1 }, new[] { Filas("BCO_CTAS", "CTA_COD"), Filas("BCO_CTACONSEC", "CTA"), Filas("BCO_ARCHPLANO", "CTA"), Filas("BCO_EQUIV", "CTA") });
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void The_account_and_its_details_are_saved_together_or_not_at_all()
+        {
+            CuentaGuardada();
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_DefCtas>("Movimientos", "Definición de cuentas", out principal);
+            try
+            {
+                var consecutivos = Control<UltraGrid>(pantalla, "uwg_gen");
+                Entorno.Boton(pantalla, "Nuevo");
+                Elegir(Control<UltraCombo>(pantalla, "cboCia"), "EMPRESA DEMO");
+                Elegir(Control<UltraCombo>(pantalla, "cbo_banco"), "BANCO DE CUENTAS");
+                Teclear(Control<UltraMaskedEdit>(pantalla, "txt_codigo"), Cuenta);
+                Elegir(Control<UltraCombo>(pantalla, "cbo_cta"), "1.1.01.002");
+                Pestana(pantalla, "Consecutivos");
+                int cheque = Fila(consecutivos, "CODIGO", "110001");
+                Assert.True(Entorno.Escribir(consecutivos, cheque, "CONSEC. ACTUAL", "50"));
+                Assert.True(Entorno.Escribir(consecutivos, cheque, "CONSEC. MAXIMO", "10"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("El consecutivo actual no puede ser mayor que el máximo", Estado(pantalla));
+                Assert.Equal(0L, Dato("SELECT COUNT(*) FROM BCO_CTAS WHERE CTA_COD=@cta"));
+                Assert.True(Entorno.Escribir(consecutivos, cheque, "CONSEC. MAXIMO", "100"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Registros Guardados", Estado(pantalla));
+                Assert.Equal(50L, Dato("SELECT ACTUAL FROM BCO_CTACONSEC WHERE CTA=@cta AND DOC='110001'"));
+
+                // A loaded account's consecutives go back as INICIALIZAR unless edited: they change nothing.
+                BuscarCuenta(principal, pantalla, "7070-0002");
+                Entorno.Ejecutar("UPDATE BCO_CTACONSEC SET ACTUAL=77 WHERE CTA='7070-0002' AND DOC='110002'");
+                Entorno.Boton(pantalla, "Modificar");
+                Pestana(pantalla, "Consecutivos");
+                Assert.True(Entorno.Escribir(consecutivos, Fila(consecutivos, "CODIGO", "110001"), "CONSEC. ACTUAL", "41"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal(41L, Entorno.Escalar("SELECT ACTUAL FROM BCO_CTACONSEC WHERE CTA='7070-0002' AND DOC='110001'"));
+                Assert.Equal(77L, Entorno.Escalar("SELECT ACTUAL FROM BCO_CTACONSEC WHERE CTA='7070-0002' AND DOC='110002'"));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void The_cheque_screens_read_the_unblocked_accounts_and_their_automatic_numbering()
+        {
+            CuentaGuardada();
+            Entorno.Ejecutar("INSERT INTO BCO_CTAS (CTA_CIA, CTA_SUC, CTA_COD, CTA_BCO, CTA_BLOQ) VALUES ('01', 1, '7070-0003', 81, 1)");
+            var datos = Entorno.Datos();
+            // As Atención de O/P asks for them.
+            DataTable cuentas = datos.Traer_Filtrado("BCO_CTAS_T", "01", 1, "%", "LISTACTA").Tables[0];
+            Assert.Contains(cuentas.Rows.Cast<DataRow>(), r => (string)r["CUENTA"] == "7070-0002");
+            Assert.DoesNotContain(cuentas.Rows.Cast<DataRow>(), r => (string)r["CUENTA"] == "7070-0003");
+            DataTable memoria = datos.Traer_Filtrado("BCO_CTACONSEC_T", "01", 1, "%", "", "MEMORIA").Tables[0];
+            Assert.True(Convert.ToBoolean(memoria.Select("CTAC_CTA='7070-0002' AND CTAC_CODDOC='110001'")[0]["CTAC_ACTIVO"]));
+            Assert.False(Convert.ToBoolean(memoria.Select("CTAC_CTA='7070-0002' AND CTAC_CODDOC='110002'")[0]["CTAC_ACTIVO"]));
+        }
     }
 }

@@ -443,6 +443,148 @@ namespace MdlCajaBanco.Tests
         }
 
         [Fact]
+        public void Rows_sent_untouched_with_a_save_leave_what_is_stored()
+        {
+            // Tipos de movimientos sends every row, untouched ones with "".
+            Entorno.Ejecutar("INSERT IGNORE INTO BCO_DOCUMENTOS (CIA, CODIGO, SUC, DESCCORTA, DESCRIPCION, MOVIMIENTOS) VALUES ('01','990031',1,'EG','EGRESO DE PRUEBA',1)");
+            Entorno.Ejecutar("DELETE FROM BCO_TIPOS_MOVIMIENTO WHERE CIA='01' AND DOC='990031'");
+            Entorno.Ejecutar("INSERT INTO BCO_TIPOS_MOVIMIENTO (CIA, DOC, CODIGO, SUC, DESCRIPCION, GRUPOENTIDAD) VALUES ('01','990031','000001',1,'PAGO','102'), ('01','990031','000003',1,'AJUSTE',NULL)");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_TipMov>("Parámetros", "Tipos de movimientos", out principal);
+            try
+            {
+                var grid = Grilla(pantalla);
+                ClasificacionesTests.Elegir(Entorno.Todos(pantalla).OfType<UltraCombo>().Single(c => c.Name == "cbo_gen"), "EGRESO DE PRUEBA");
+                Entorno.Ejecutar("UPDATE BCO_TIPOS_MOVIMIENTO SET DESCRIPCION='PAGO DE OTRA ESTACION' WHERE CIA='01' AND DOC='990031' AND CODIGO='000001'");
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.True(Entorno.Escribir(grid, Fila(grid, "CODIGO", "000003"), "DOCUMENTO", "AJUSTE DE SALDO"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("AJUSTE DE SALDO", TipoDeMovimiento("DESCRIPCION", "000003"));
+                Assert.Equal("PAGO DE OTRA ESTACION", TipoDeMovimiento("DESCRIPCION", "000001"));
+                Assert.Equal("102", TipoDeMovimiento("GRUPOENTIDAD", "000001"));
+            }
+            finally { principal.Close(); }
+
+            // Cuentas de intermediarios sends its whole grid, loaded rows with INICIALIZAR.
+            int entidad = Intermediario();
+            Entorno.Ejecutar("INSERT INTO BCO_INTCTACONT (CIA, ID, SUC, DOC, TMOV, ENT, CTA) SELECT '01', IFNULL(MAX(ID), 0) + 1, 1, '990021', '000092', @p0, '2.1.01.001' FROM BCO_INTCTACONT WHERE CIA='01'", entidad.ToString());
+            var intermediarios = Entorno.Abrir<BCO_IntermediarioCtaCont>("Parámetros", "Cuentas contables de intermediarios", out principal);
+            try
+            {
+                var grid = Grilla(intermediarios);
+                Entorno.Boton(intermediarios, "Buscar");
+                Entorno.Ejecutar("UPDATE BCO_INTCTACONT SET CTA='1.1.01.001' WHERE CIA='01' AND DOC='990021' AND TMOV='000092'");
+                Entorno.Boton(intermediarios, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                Buscar(principal, grid, nueva, "CTA", "CODIGO", "5.1.01.001");
+                Assert.True(Entorno.Escribir(grid, nueva, "DOC", "990021"));
+                Assert.True(Entorno.Escribir(grid, nueva, "TMOV", "000091"));
+                Entorno.Boton(intermediarios, "Guardar");
+                Assert.Equal("1.1.01.001", Entorno.Escalar("SELECT CTA FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021' AND TMOV='000092'"));
+                Assert.Equal("5.1.01.001", Entorno.Escalar("SELECT CTA FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021' AND TMOV='000091'"));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void New_rows_take_the_next_code_each()
+        {
+            // Otros tipos: the code of the row above plus one, for each new row.
+            Entorno.Ejecutar("DELETE FROM BCOCAJ_TOTROS WHERE CIA='01' AND COD >= 9000");
+            Entorno.Ejecutar("INSERT INTO BCOCAJ_TOTROS (CIA, COD, SUC, DESCCORT, DESCRIPCION, CTA) VALUES ('01', 9000, 1, 'VALE', 'VALE DE CONSUMO', '1.1.02.001')");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<CJA_TOtros>("Parámetros", "Otros tipos", out principal);
+            try
+            {
+                var grid = Grilla(pantalla);
+                foreach (string nombre in new[] { "CUPON", "PUNTOS" })
+                {
+                    Entorno.Boton(pantalla, "Nuevo");
+                    int nueva = grid.Rows.Count - 1;
+                    Assert.True(Entorno.Escribir(grid, nueva, "TOTR_DESCCORT", nombre));
+                    Assert.True(Entorno.Escribir(grid, nueva, "TOTR_DESCRIPCION", nombre + " DE CLIENTE"));
+                    Buscar(principal, grid, nueva, "TOTR_CTA", "CODIGO", "1.1.02.001");
+                }
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("CUPON DE CLIENTE", Otro("DESCRIPCION", 9001));
+                Assert.Equal("PUNTOS DE CLIENTE", Otro("DESCRIPCION", 9002));
+            }
+            finally { principal.Close(); }
+
+            // Cuentas de intermediarios: new rows come with the grid's ID 0; each one gets its own.
+            Intermediario();
+            var intermediarios = Entorno.Abrir<BCO_IntermediarioCtaCont>("Parámetros", "Cuentas contables de intermediarios", out principal);
+            try
+            {
+                var grid = Grilla(intermediarios);
+                Entorno.Boton(intermediarios, "Buscar");
+                int antes = grid.Rows.Count;
+                foreach (string tipo in new[] { "000091", "000092" })
+                {
+                    Entorno.Boton(intermediarios, "Nuevo");
+                    int nueva = grid.Rows.Count - 1;
+                    Buscar(principal, grid, nueva, "Intermediario", "RAZON SOCIAL", "CORREDORES DE PRUEBA S.A.");
+                    Buscar(principal, grid, nueva, "CTA", "CODIGO", "5.1.01.001");
+                    Assert.True(Entorno.Escribir(grid, nueva, "DOC", "990021"));
+                    Assert.True(Entorno.Escribir(grid, nueva, "TMOV", tipo));
+                }
+                Entorno.Boton(intermediarios, "Guardar");
+                Assert.Equal(2L, Entorno.Escalar("SELECT COUNT(DISTINCT ID) FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021'"));
+                Assert.Equal(antes + 2, grid.Rows.Count);
+                Entorno.Boton(intermediarios, "Modificar");
+                Entorno.Boton(intermediarios, "Guardar");
+                Assert.Equal(2L, Entorno.Escalar("SELECT COUNT(*) FROM BCO_INTCTACONT WHERE CIA='01' AND DOC='990021'"));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void Only_a_posting_account_is_given_to_an_intermediary()
+        {
+            Intermediario();
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_IntermediarioCtaCont>("Parámetros", "Cuentas contables de intermediarios", out principal);
+            try
+            {
+                var grid = Grilla(pantalla);
+                Entorno.Boton(pantalla, "Buscar");
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                Buscar(principal, grid, nueva, "CTA", "CODIGO", "5.1.01.001");
+                var rechazo = Entorno.Responder("OK");
+                Buscar(principal, grid, nueva, "CTA", "CODIGO", "2.1.01");
+                Assert.Equal("La cuenta contable debe ser de movimiento", rechazo());
+                Assert.Equal("", grid.Rows[nueva].Cells["CTA"].Value);
+                Assert.Equal("", grid.Rows[nueva].Cells["Cuenta Contable"].Value);
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void A_current_consecutive_above_its_maximum_is_refused()
+        {
+            DocumentosDeConsecutivos();
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_Consec>("Parámetros", "Consecutivos", out principal);
+            try
+            {
+                var grid = Grilla(pantalla);
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                Assert.True(Entorno.Escribir(grid, nueva, "DOCUMENTO", "RECIBO DE PRUEBA"));
+                Assert.True(Entorno.Escribir(grid, nueva, "CONSEC. ACTUAL", "600"));
+                Assert.True(Entorno.Escribir(grid, nueva, "CONSEC. MAXIMO", "500"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("El consecutivo actual no puede ser mayor que el máximo", Estado(pantalla));
+                Assert.Null(Consecutivo("ACTUAL", "990011"));
+                Assert.True(Entorno.Escribir(grid, nueva, "CONSEC. MAXIMO", "0"));
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal(600L, Consecutivo("ACTUAL", "990011"));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
         public void Consecutives_of_the_other_documents_are_added_edited_and_deleted()
         {
             Consecutivos<BCO_Consec>("Consecutivos", "990011", "RECIBO DE PRUEBA");
