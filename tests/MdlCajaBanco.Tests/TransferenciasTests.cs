@@ -51,15 +51,29 @@ namespace MdlCajaBanco.Tests
                              "('01', 1, 'FACT', 'TRF-9302', 'FACTURA', '000001', '9302', '001-002-0000981', NOW(), 450.50, 450.50, '2.1.01.001')");
         }
 
-        /// <summary>scEntities (plantillas, identificaciones) lee la conexión "MdlCajaBanco" de la configuración, como el programa.</summary>
+        /// <summary>
+        /// scEntities (plantillas, identificaciones) lee la conexión "MdlCajaBanco" de la configuración, como el
+        /// programa: en las pruebas es la de la base de pruebas.
+        /// </summary>
         private static void ConexionDelPrograma()
         {
             ConnectionStringSettingsCollection cadenas = ConfigurationManager.ConnectionStrings;
-            if (cadenas["MdlCajaBanco"] != null) return;
+            ConnectionStringSettings cadena = cadenas["MdlCajaBanco"];
+            if (cadena != null && cadena.ConnectionString == Entorno.Conexion) return;
+            Editable(cadenas);
+            if (cadena == null) cadenas.Add(new ConnectionStringSettings("MdlCajaBanco", Entorno.Conexion));
+            else
+            {
+                Editable(cadena);
+                cadena.ConnectionString = Entorno.Conexion;
+            }
+        }
+
+        private static void Editable(ConfigurationElement elemento)
+        {
             foreach (string campo in new[] { "readOnly", "_bReadOnly", "bReadOnly" })
-                for (Type t = cadenas.GetType(); t != null; t = t.BaseType)
-                    t.GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)?.SetValue(cadenas, false);
-            cadenas.Add(new ConnectionStringSettings("MdlCajaBanco", Entorno.Conexion));
+                for (Type t = elemento.GetType(); t != null; t = t.BaseType)
+                    t.GetField(campo, BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.DeclaredOnly)?.SetValue(elemento, false);
         }
 
         private static object Escalar(string sql, params object[] valores) { return Entorno.Escalar(sql, valores); }
