@@ -116,7 +116,7 @@ namespace MdlCajaBanco.Tests
             Entorno.Ejecutar("DELETE FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0", cuenta);
             Entorno.Ejecutar("DELETE FROM BCO_CTAS WHERE CTA_CIA='01' AND CTA_COD=@p0", cuenta);
             Entorno.Ejecutar("DELETE FROM BCO_BANCOS WHERE CIA='01' AND COD=@p0", banco);
-            Entorno.Ejecutar("INSERT INTO BCO_BANCOS (CIA, COD, SUC, DES, EST) VALUES ('01', @p0, 1, @p1, 1)", banco, "BANCO " + cuenta);
+            Entorno.Ejecutar("INSERT INTO BCO_BANCOS (CIA, COD, SUC, DES, FORMCTA, EST) VALUES ('01', @p0, 1, @p1, '###-######', 1)", banco, "BANCO " + cuenta);
             Entorno.Ejecutar("INSERT INTO BCO_CTAS (CTA_CIA, CTA_SUC, CTA_COD, CTA_BCO, CTA_CTACONTABLE, CTA_SALINI, CTA_SALACT) " +
                              "VALUES ('01', 1, @p0, @p1, '1.1.01.002', @p2, @p3)", cuenta, banco, saldoInicial, saldoActual);
         }
