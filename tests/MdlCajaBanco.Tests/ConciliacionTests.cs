@@ -121,7 +121,6 @@ namespace MdlCajaBanco.Tests
                              "VALUES ('01', 1, @p0, @p1, '1.1.01.002', @p2, @p3)", cuenta, banco, saldoInicial, saldoActual);
         }
 
-
         private static void Movimiento(string cuenta, string documento, string numero, decimal monto, DateTime fecha)
         {
             Entorno.Ejecutar("INSERT INTO BCO_MOV (MOV_CIA, MOV_SUC, MOV_CTA, MOV_DOC, MOV_COD, MOV_FEC, MOV_COBRADOR, MOV_MONTOT) " +
@@ -170,6 +169,11 @@ namespace MdlCajaBanco.Tests
             return grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToString(r.Cells["DOCUMENTO"].Value) == documento && Convert.ToString(r.Cells["NUMERO"].Value) == numero);
         }
 
+        private static UltraGridRow FilaCon(UltraGrid grid, string columna, string valor)
+        {
+            return grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToString(r.Cells[columna].Value) == valor);
+        }
+
         /// <summary>Ticks or unticks the CHECK box of a row as the user does.</summary>
         private static void Marcar(UltraGrid grid, UltraGridRow fila, bool marca)
         {
@@ -194,11 +198,6 @@ namespace MdlCajaBanco.Tests
             string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
             vista.Close();
             return texto;
-        }
-
-        private static UltraGridRow FilaCon(UltraGrid grid, string columna, string valor)
-        {
-            return grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToString(r.Cells[columna].Value) == valor);
         }
 
         [Fact]
@@ -393,6 +392,11 @@ namespace MdlCajaBanco.Tests
                 Assert.Contains("3002", impreso);
                 Assert.Contains("ND-3", impreso);
                 Assert.DoesNotContain("3001", impreso);
+
+                // A statement with reconciled documents can no longer be deleted.
+                var borrado = Entorno.Datos().Traer_Filtrado("BCO_INFBCO_E_", "01", 1, "TCON-03", "EC-3").Tables[0].Rows[0];
+                Assert.Equal("NO", borrado["OPCION"]);
+                Assert.Equal(1L, Entorno.Escalar("SELECT COUNT(*) FROM BCO_INF WHERE INF_CIA='01' AND INF_CTA='TCON-03'"));
             }
             finally { principal.Close(); }
         }
