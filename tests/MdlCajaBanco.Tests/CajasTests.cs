@@ -211,5 +211,167 @@ namespace MdlCajaBanco.Tests
                 SinCajas("R1", "R2");
             }
         }
+
+        /// <summary>ADMIN (the signed-in user) works at till I1; a client to receive money from. Returns the client's code.</summary>
+        private static int CajaDeIngresos(string estado)
+        {
+            SinCajas("I1");
+            NuevaCaja("I1", "CAJA DE INGRESOS", estado);
+            Entorno.Ejecutar("INSERT INTO SOL_CAJAS_USUARIOS (CIA, SUC, COD_CAJA, COD_USUARIO) VALUES ('01', 1, 'I1', 'ADMIN') " +
+                             "ON DUPLICATE KEY UPDATE COD_CAJA = 'I1'");
+            Parametro(1, "0");
+            Parametro(4, "0");
+            Entorno.Ejecutar("DELETE FROM SOL_SEGURO_ENTIDAD WHERE num_Id = '0999999991'");
+            Entorno.Ejecutar("INSERT INTO SOL_SEGURO_ENTIDAD (cia, nombres, apellidoPaterno, num_Id, status) VALUES ('01', 'JUAN', 'PAGADOR', '0999999991', 'A')");
+            return Convert.ToInt32(Entorno.Escalar("SELECT codigo FROM SOL_SEGURO_ENTIDAD WHERE num_Id = '0999999991'"));
+        }
+
+        private static T Control<T>(Form pantalla, string nombre) where T : Control
+        {
+            return Entorno.Todos(pantalla).OfType<T>().Single(c => c.Name == nombre);
+        }
+
+        /// <summary>Nuevo, the client from the search, movement type 01, a comment and the amount typed.</summary>
+        private static void Ingreso(frmPrincipal principal, SOL_INGRESOSCAJA pantalla, string valor)
+        {
+            Entorno.Boton(pantalla, "Nuevo");
+            Control<Button>(pantalla, "btnBuscarCliente").PerformClick();
+            Application.DoEvents();
+            Buscar(principal, "CEDULA/RUC", "0999999991");
+            Control<UltraCombo>(pantalla, "cbo_TipoMov").Value = "01";
+            Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txt_Comentario").Text = "COBRO DE PRUEBA";
+            Control<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(pantalla, "txt_ValorIngreso").Text = valor;
+        }
+
+        private static void VerAsiento(SOL_INGRESOSCAJA pantalla)
+        {
+            var pestanas = Control<Infragistics.Win.UltraWinTabControl.UltraTabControl>(pantalla, "ultraTabControl3");
+            pestanas.SelectedTab = pestanas.Tabs[0];
+            pestanas.SelectedTab = pestanas.Tabs[1];
+            Application.DoEvents();
+        }
+
+        private static string Vista()
+        {
+            var vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
+            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
+            vista.Close();
+            return texto;
+        }
+
+        [Fact]
+        public void A_cash_income_is_saved_with_its_entry_and_number_printed_found_again_and_voided()
+        {
+            int cliente = CajaDeIngresos("A");
+            long antes = Convert.ToInt64(Entorno.Escalar("SELECT ACTUAL FROM BCO_CONSECUTIVOS WHERE CIA='01' AND SUC=1 AND DOC='350004'"));
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<SOL_INGRESOSCAJA>("Cajas", "Ingreso de caja", out principal);
+            try
+            {
+                Ingreso(principal, pantalla, "125.50");
+                Assert.Equal("I1", Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txt_caja").Text);
+                Assert.Equal("PAGADOR JUAN", Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtEntidad").Text);
+                VerAsiento(pantalla);
+                var lineas = Control<UserControls.UCASIENTODETALLEFAC>(pantalla, "ucAsientos").uwgContabilidad;
+                Assert.Equal(2, lineas.Rows.Count);
+                Assert.Equal(125.5, lineas.Rows[Fila(lineas, "MOV_CTA", "1.1.01.001")].Cells["MOV_DEBITO"].Value);
+                Assert.Equal(125.5, lineas.Rows[Fila(lineas, "MOV_CTA", "1.1.02.001")].Cells["MOV_CREDITO"].Value);
+
+                var aviso = Entorno.Responder("OK");
+                var imprimir = Entorno.Responder("Yes");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Transacción realizada con exito", aviso());
+                Assert.NotNull(imprimir());
+                long numero = antes + 1;
+                string comprobante = Vista();
+                Assert.Contains("350004-" + numero, comprobante);
+                Assert.Contains("PAGADOR JUAN", comprobante);
+                Assert.Contains("COBRO DE PRUEBA", comprobante);
+                Assert.Equal(numero, Convert.ToInt64(Entorno.Escalar("SELECT ACTUAL FROM BCO_CONSECUTIVOS WHERE CIA='01' AND SUC=1 AND DOC='350004'")));
+                Assert.Equal(125.50m, Entorno.Escalar("SELECT MONTOTAL FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND DOC='350004' AND CODIGO=@p0 AND CODCAJ='I1' AND CODMOV='01' AND CODCLI=@p1", numero, cliente));
+                Assert.Equal("1.1.01.001:125.50:0.00|1.1.02.001:0.00:125.50", Entorno.Escalar(
+                    "SELECT GROUP_CONCAT(MOV_CTA, ':', MOV_DEBITO, ':', MOV_CREDITO ORDER BY SEC SEPARATOR '|') FROM SOL_CAJA_MOV_DET WHERE CIA='01' AND SUC=1 AND DOC='350004' AND CODIGO=@p0", numero));
+
+                Entorno.Boton(pantalla, "Buscar");
+                Buscar(principal, "CODIGO", numero.ToString());
+                Assert.Equal(numero.ToString(), Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txt_codigoIngreso").Text);
+                Assert.Equal("PAGADOR JUAN", Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtEntidad").Text);
+                Assert.Equal("ACTIVO", Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtEstado").Text);
+                Assert.Equal(2, lineas.Rows.Count);
+                Assert.Equal(125.5, lineas.Rows[Fila(lineas, "MOV_CTA", "1.1.02.001")].Cells["MOV_CREDITO"].Value);
+
+                var pregunta = Entorno.Responder("Yes");
+                aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Eliminar");
+                Assert.Equal("Esta seguro que desea anular la transacción", pregunta());
+                Assert.Equal("Transacción anulada correctamente", aviso());
+                Assert.Equal(true, Entorno.Escalar("SELECT ANULADO FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND DOC='350004' AND CODIGO=@p0", numero));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void A_closed_till_takes_no_income_where_the_parameter_says_so_and_an_earlier_date_only_where_allowed()
+        {
+            CajaDeIngresos("C");
+            Parametro(1, "1");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<SOL_INGRESOSCAJA>("Cajas", "Ingreso de caja", out principal);
+            try
+            {
+                var codigo = Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txt_codigoIngreso");
+                var fecha = Control<DateTimePicker>(pantalla, "date_Fecha");
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Nuevo");
+                Assert.Equal("La caja I1 esta cerrada", aviso());
+                Assert.Equal("", codigo.Text);
+
+                Parametro(1, "0");
+                Entorno.Boton(pantalla, "Nuevo");
+                Assert.Equal("AUTOMATICO", codigo.Text);
+                Assert.False(fecha.Enabled);
+
+                Parametro(4, "1");
+                Entorno.Boton(pantalla, "Limpiar");
+                Ingreso(principal, pantalla, "40.00");
+                Assert.True(fecha.Enabled);
+                DateTime ayer = DateTime.Today.AddDays(-1).AddHours(10);
+                fecha.Value = ayer;
+                var guardado = Entorno.Responder("OK");
+                var imprimir = Entorno.Responder("No");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Transacción realizada con exito", guardado());
+                Assert.NotNull(imprimir());
+                Assert.Equal(ayer, Entorno.Escalar("SELECT FECHA FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND CODCAJ='I1'"));
+            }
+            finally
+            {
+                principal.Close();
+                Parametro(1, "0");
+                Parametro(4, "0");
+            }
+        }
+
+        [Fact]
+        public void An_entry_that_does_not_balance_is_refused_and_takes_no_number()
+        {
+            CajaDeIngresos("A");
+            long antes = Convert.ToInt64(Entorno.Escalar("SELECT ACTUAL FROM BCO_CONSECUTIVOS WHERE CIA='01' AND SUC=1 AND DOC='350004'"));
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<SOL_INGRESOSCAJA>("Cajas", "Ingreso de caja", out principal);
+            try
+            {
+                Ingreso(principal, pantalla, "80.00");
+                VerAsiento(pantalla);
+                var lineas = Control<UserControls.UCASIENTODETALLEFAC>(pantalla, "ucAsientos").uwgContabilidad;
+                Assert.True(Entorno.Escribir(lineas, Fila(lineas, "MOV_CTA", "1.1.02.001"), "MOV_CREDITO", "70"));
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("El asiento contable del ingreso no cuadra", aviso());
+                Assert.Equal(0L, Entorno.Escalar("SELECT COUNT(*) FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND CODCAJ='I1'"));
+                Assert.Equal(antes, Convert.ToInt64(Entorno.Escalar("SELECT ACTUAL FROM BCO_CONSECUTIVOS WHERE CIA='01' AND SUC=1 AND DOC='350004'")));
+            }
+            finally { principal.Close(); }
+        }
     }
 }

@@ -152,7 +152,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                             // The fields are read by column name from the first row only. Any
                             // other rows in the search result are ignored.
                             txt_codigoIngreso.Text = ds.Tables[0].Rows[0]["CODIGO"].ToString();
-                            date_Fecha.Text = ds.Tables[0].Rows[0]["FECHA"].ToString();
+                            date_Fecha.Value = Convert.ToDateTime(ds.Tables[0].Rows[0]["FECHA"]);
                             txtEntidad.Text = ds.Tables[0].Rows[0]["CLIENTE"].ToString();
                             txt_Comentario.Text = ds.Tables[0].Rows[0]["CONCEPTO"].ToString();
                             txt_ValorIngreso.Text = ds.Tables[0].Rows[0]["VALOR"].ToString();
