@@ -311,6 +311,132 @@ namespace MdlCajaBanco.Tests
         }
 
         [Fact]
+        public void The_till_movements_of_an_allowed_range_are_listed_and_a_longer_range_is_refused()
+        {
+            SinCajas("L1");
+            NuevaCaja("L1", "CAJA DEL LISTADO", "A");
+            Parametro(3, "5");
+            Entorno.Ejecutar("INSERT IGNORE INTO BCO_TIPOS_MOVIMIENTO (CIA, DOC, CODIGO, SUC, DESCRIPCION, GENASI, ESTADO, CUENTA) " +
+                             "VALUES ('01', '350004', '09', 1, 'LISTADO DE PRUEBA', 1, 1, '1.1.02.001')");
+            foreach (var m in new[] { new object[] { 990001, -2, 10, 0 }, new object[] { 990002, -1, 20, 1 }, new object[] { 990003, -20, 40, 0 } })
+                Entorno.Ejecutar("INSERT INTO SOL_CAJA_MOV (CIA, SUC, DOC, CODIGO, FECHA, CODCAJ, CODMOV, NOMCLI, COMENTARIO, MONTEFEC, MONTOTAL, ANULADO) " +
+                                 "VALUES ('01', 1, '350004', @p0, DATE_ADD(CURDATE(), INTERVAL @p1 DAY) + INTERVAL 9 HOUR, 'L1', '09', 'CLIENTE DEL LISTADO', 'LISTADO', @p2, @p2, @p3)",
+                                 m[0], m[1], m[2], m[3]);
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<RPTListadoMovCaja>("Cajas", "Movimientos de caja", out principal);
+            try
+            {
+                Control<UltraCombo>(pantalla, "cbo_doc").Value = "350004";
+                Control<UltraCombo>(pantalla, "cbo_tmov").Value = "09";
+                Control<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtp_desde").Value = DateTime.Today.AddDays(-6);
+                Control<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtp_hasta").Value = DateTime.Today;
+                var aviso = Entorno.Responder("OK");
+                Control<Button>(pantalla, "bton_imprimir").PerformClick();
+                Assert.Equal("Rangos de Fechas no permitidos para el reporte", aviso());
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Name == "ReportPreview");
+
+                Control<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtp_desde").Value = DateTime.Today.AddDays(-5);
+                Control<Button>(pantalla, "bton_imprimir").PerformClick();
+                string listado = Vista();
+                Assert.Contains("990001", listado);
+                Assert.Contains("990002", listado);
+                Assert.DoesNotContain("990003", listado);
+                Assert.Contains("ANULADO", listado);
+                Assert.Matches(@"Total\s+30\.00", listado);
+            }
+            finally
+            {
+                principal.Close();
+                Parametro(3, "31");
+                SinCajas("L1");
+            }
+        }
+
+        private static object Param(string columna, int codigo)
+        {
+            return Entorno.Escalar("SELECT " + columna + " FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1 AND CODIGO=@p0", codigo);
+        }
+
+        [Fact]
+        public void Till_parameters_are_added_changed_and_deleted_but_a_fixed_one_is_not_changed()
+        {
+            Entorno.Ejecutar("DELETE FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1 AND CODIGO IN (91, 92)");
+            Entorno.Ejecutar("INSERT INTO SOL_RETAIL_PARAMETROS_CAJAS (EMPRESA, SUCURSAL, CODIGO, DESCRIPCION, TIPO, CONTENIDO1, ESTADO, IDENTIFICADOR) " +
+                             "VALUES ('01', 1, 92, 'PARAMETRO FIJO', 'T', 'X', 'A', 1)");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<FACT_Parametros_Cajas>("Parámetros", "Parámetros de cajas", out principal);
+            try
+            {
+                var grid = Entorno.Todos(pantalla).OfType<UltraGrid>().Single(g => g.Name == "ugParametrosGenerales");
+                int antes = grid.Rows.Count;
+                Assert.Equal(Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1")), antes);
+
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                grid.ActiveRow = grid.Rows[nueva];
+                Assert.True(Entorno.Escribir(grid, nueva, "CODIGO", "91"));
+                Assert.True(Entorno.Escribir(grid, nueva, "DESCRIPCION", "parametro de prueba"));
+                Assert.True(Entorno.Escribir(grid, nueva, "TIPO", "TEXTO"));
+                Assert.True(Entorno.Escribir(grid, nueva, "CONTENIDO1", "ABC"));
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Documento registrado con éxito", aviso());
+                Assert.Equal("PARAMETRO DE PRUEBA", Param("DESCRIPCION", 91));
+                Assert.Equal("T", Param("TIPO", 91));
+                Assert.Equal("A", Param("ESTADO", 91));
+                Assert.Equal(antes + 1, grid.Rows.Count);
+
+                int fila = Fila(grid, "CODIGO", 91);
+                Elegir(grid, fila);
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.True(Entorno.Escribir(grid, fila, "CONTENIDO1", "XYZ"));
+                aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Documento registrado con éxito", aviso());
+                Assert.Equal("XYZ", Param("CONTENIDO1", 91));
+
+                Elegir(grid, Fila(grid, "CODIGO", 92));
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.StartsWith("El Registro no lo puede Modificar", Entorno.Todos(pantalla).OfType<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>().Single().Text);
+                Assert.NotEqual(Activation.AllowEdit, grid.Rows[Fila(grid, "CODIGO", 92)].Activation);
+
+                Elegir(grid, Fila(grid, "CODIGO", 91));
+                var pregunta = Entorno.Responder("Yes");
+                aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Eliminar");
+                Assert.NotNull(pregunta());
+                Assert.Equal("Registro eliminado", aviso());
+                Assert.Null(Param("CODIGO", 91));
+                Assert.Equal(antes, grid.Rows.Count);
+            }
+            finally
+            {
+                principal.Close();
+                Entorno.Ejecutar("DELETE FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1 AND CODIGO IN (91, 92)");
+            }
+        }
+
+        [Fact]
+        public void A_new_parameter_with_a_code_already_listed_is_taken_off_the_grid()
+        {
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<FACT_Parametros_Cajas>("Parámetros", "Parámetros de cajas", out principal);
+            try
+            {
+                var grid = Entorno.Todos(pantalla).OfType<UltraGrid>().Single(g => g.Name == "ugParametrosGenerales");
+                int antes = grid.Rows.Count;
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                var aviso = Entorno.Responder("OK");
+                Entorno.Escribir(grid, nueva, "CODIGO", "3");
+                Assert.Equal("El codigo del interes ya existe", aviso());
+                Assert.Equal(antes, grid.Rows.Count);
+                Assert.Equal(antes, Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1")));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
         public void A_closed_till_takes_no_income_where_the_parameter_says_so_and_an_earlier_date_only_where_allowed()
         {
             CajaDeIngresos("C");
