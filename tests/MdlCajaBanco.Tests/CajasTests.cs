@@ -89,8 +89,9 @@ namespace MdlCajaBanco.Tests
                 var pregunta = Entorno.Responder("Yes");
                 var aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
-                Assert.NotNull(pregunta());
-                Assert.Equal("Datos guardados con exito", aviso());
+                string[] respuestas = { pregunta(), aviso() };
+                Assert.NotNull(respuestas[0]);
+                Assert.Equal("Datos guardados con exito", respuestas[1]);
                 Assert.Equal("CAJA DE PRUEBA", Caja("DESCRIPCION", "T1"));
                 Assert.Equal("1.1.01.001", Caja("CTA_CONT", "T1"));
                 Assert.Equal(antes + 1, grid.Rows.Count);
@@ -103,8 +104,9 @@ namespace MdlCajaBanco.Tests
                 pregunta = Entorno.Responder("Yes");
                 aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
-                Assert.NotNull(pregunta());
-                Assert.Equal("Datos guardados con exito", aviso());
+                respuestas = new[] { pregunta(), aviso() };
+                Assert.NotNull(respuestas[0]);
+                Assert.Equal("Datos guardados con exito", respuestas[1]);
                 Assert.Null(Caja("CODIGO", "T9"));
                 Assert.Equal("CAJA CAMBIADA", Caja("DESCRIPCION", "T8"));
 
@@ -148,8 +150,9 @@ namespace MdlCajaBanco.Tests
                 var pregunta = Entorno.Responder("Yes");
                 aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
-                Assert.NotNull(pregunta());
-                Assert.Equal("Datos guardados con exito", aviso());
+                string[] respuestas = { pregunta(), aviso() };
+                Assert.NotNull(respuestas[0]);
+                Assert.Equal("Datos guardados con exito", respuestas[1]);
                 Assert.Equal("CAJA CON USUARIO CAMBIADA", Caja("DESCRIPCION", "T7"));
 
                 Elegir(grid, Fila(grid, "CODIGO", "T7"));
@@ -280,8 +283,9 @@ namespace MdlCajaBanco.Tests
                 var aviso = Entorno.Responder("OK");
                 var imprimir = Entorno.Responder("Yes");
                 Entorno.Boton(pantalla, "Guardar");
-                Assert.Equal("Transacción realizada con exito", aviso());
-                Assert.NotNull(imprimir());
+                string[] respuestas = { aviso(), imprimir() };
+                Assert.Equal("Transacción realizada con exito", respuestas[0]);
+                Assert.NotNull(respuestas[1]);
                 long numero = antes + 1;
                 string comprobante = Vista();
                 Assert.Contains("350004-" + numero, comprobante);
@@ -303,8 +307,9 @@ namespace MdlCajaBanco.Tests
                 var pregunta = Entorno.Responder("Yes");
                 aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Eliminar");
-                Assert.Equal("Esta seguro que desea anular la transacción", pregunta());
-                Assert.Equal("Transacción anulada correctamente", aviso());
+                respuestas = new[] { pregunta(), aviso() };
+                Assert.Equal("Esta seguro que desea anular la transacción", respuestas[0]);
+                Assert.Equal("Transacción anulada correctamente", respuestas[1]);
                 Assert.Equal(true, Entorno.Escalar("SELECT ANULADO FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND DOC='350004' AND CODIGO=@p0", numero));
             }
             finally { principal.Close(); }
@@ -404,8 +409,9 @@ namespace MdlCajaBanco.Tests
                 var pregunta = Entorno.Responder("Yes");
                 aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Eliminar");
-                Assert.NotNull(pregunta());
-                Assert.Equal("Registro eliminado", aviso());
+                string[] respuestas = { pregunta(), aviso() };
+                Assert.NotNull(respuestas[0]);
+                Assert.Equal("Registro eliminado", respuestas[1]);
                 Assert.Null(Param("CODIGO", 91));
                 Assert.Equal(antes, grid.Rows.Count);
             }
@@ -466,8 +472,9 @@ namespace MdlCajaBanco.Tests
                 var guardado = Entorno.Responder("OK");
                 var imprimir = Entorno.Responder("No");
                 Entorno.Boton(pantalla, "Guardar");
-                Assert.Equal("Transacción realizada con exito", guardado());
-                Assert.NotNull(imprimir());
+                string[] respuestas = { guardado(), imprimir() };
+                Assert.Equal("Transacción realizada con exito", respuestas[0]);
+                Assert.NotNull(respuestas[1]);
                 Assert.Equal(ayer, Entorno.Escalar("SELECT FECHA FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND CODCAJ='I1'"));
             }
             finally
