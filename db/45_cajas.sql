@@ -254,6 +254,7 @@ END //
 --     COD_USUARIO, *_MODIFICA) changed ones: the screen puts both kinds under one OPCION, so both do both
 --   8 CODCAJ: delete the till
 --   9 DOC, CODMOV (voucher number), FCHMOV: void the voucher and its entry
+--   no OPCION: nothing was marked to save
 CREATE OR REPLACE PROCEDURE SOL_RETAIL_CAJAMOV_AME(IN p_xml LONGTEXT)
 BEGIN
   DECLARE v_opcion INT DEFAULT BCO_A_ENTERO(SOL_XML_VALOR(p_xml, '/INSTRUCCION/FILTROS/OPCION'));
@@ -282,6 +283,10 @@ BEGIN
 
   START TRANSACTION;
   CASE
+    WHEN v_opcion IS NULL THEN
+      -- The screens add OPCION with the first row they send: no rows, nothing to save.
+      COMMIT;
+
     WHEN v_opcion = 1 THEN
       SET v_ruta = '/INSTRUCCION/CAJA_MOV/';
       SET v_caja = SOL_XML_VALOR(p_xml, CONCAT(v_ruta, 'CODCAJ'));
