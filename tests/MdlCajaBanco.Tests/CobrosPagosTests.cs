@@ -59,6 +59,8 @@ namespace MdlCajaBanco.Tests
             Entorno.Ejecutar("DELETE FROM CXC_MOV WHERE MOV_COD LIKE CONCAT(@p0, '%')", prefijo);
             Entorno.Ejecutar("DELETE FROM CXP_MOV WHERE MOV_COD = CONCAT('OP-', @p0)", orden);
             Entorno.Ejecutar("DELETE FROM SOL_SEGURO_ENTIDAD WHERE num_Id = @p0", identificacion);
+            Entorno.Ejecutar("DELETE m FROM SOL_CON_MOV m JOIN SOL_CON_ASI a ON a.ASI_CIA = m.MOV_CIA AND a.ASI_ANIO = m.MOV_ANOFIS AND a.ASI_COD = m.MOV_ASI WHERE a.ASI_CODSISGEN = @p0", orden);
+            Entorno.Ejecutar("DELETE FROM SOL_CON_ASI WHERE ASI_CODSISGEN = @p0", orden);
             Entorno.Ejecutar("INSERT INTO SOL_SEGURO_ENTIDAD (num_Id, tipo_Id, razonSocial, status, tipoEntidadDefault) VALUES (@p0, '164', CONCAT('ASEGURADORA ', @p0), 'A', 105)", identificacion);
             string entidad = Convert.ToString(Entorno.Escalar("SELECT codigo FROM SOL_SEGURO_ENTIDAD WHERE num_Id = @p0", identificacion));
             Entorno.Ejecutar("INSERT INTO CXP_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_COD, MOV_CLASE, MOV_PROV, MOV_ORDEN, MOV_FECHA, MOV_MONTO, MOV_SALDO, MOV_MODULO) " +
@@ -98,20 +100,28 @@ namespace MdlCajaBanco.Tests
                 fila = cxc.Rows.Cast<UltraGridRow>().Single(r => Convert.ToString(r.Cells["Codigo"].Value) == "CP1-3").Index;
                 Assert.True(Entorno.Escribir(cxc, fila, "Este Pago", "200"));
 
+                // The first line's account comes from the account search; it has cost centres.
                 var asiento = Campo<UltraGrid>(pantalla, "uwg_deco");
-                Assert.True(Entorno.Escribir(asiento, 0, "MOV_CTA", "2.1.01.001"));
-                Assert.Equal("PROVEEDORES", asiento.Rows[0].Cells["MOV_NOMBRE"].Value);
-                Assert.True(Entorno.Escribir(asiento, 0, "MOV_DEBITO", "650"));
-                Assert.True(Entorno.Escribir(asiento, 1, "MOV_CTA", "1.1.02.001"));
-                Assert.True(Entorno.Escribir(asiento, 1, "MOV_CREDITO", "650"));
+                var cuentas = Campo<UltraCombo>(pantalla, "colCtaDropDown");
+                typeof(UltraCombo).GetMethod("OnEditorButtonClick", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                    .Invoke(cuentas, new object[] { new EditorButtonEventArgs(cuentas.ButtonsRight[0], null) });
+                Elegir(Busqueda(principal), "CODIGO", "5.1.01.001");
+                Assert.Equal("GASTOS BANCARIOS", asiento.Rows[0].Cells["MOV_NOMBRE"].Value);
+                Assert.True(Entorno.Escribir(asiento, 0, "MOV_GAS", "001 - ADMINISTRACION"));
+                Assert.True(Entorno.Escribir(asiento, 0, "MOV_DEBITO", "10"));
+                Assert.True(Entorno.Escribir(asiento, 1, "MOV_CTA", "2.1.01.001"));
+                Assert.Equal("PROVEEDORES", asiento.Rows[1].Cells["MOV_NOMBRE"].Value);
+                Assert.True(Entorno.Escribir(asiento, 1, "MOV_DEBITO", "640"));
+                Assert.True(Entorno.Escribir(asiento, 2, "MOV_CTA", "1.1.02.001"));
+                Assert.True(Entorno.Escribir(asiento, 2, "MOV_CREDITO", "650"));
                 Entorno.Boton(pantalla, "Guardar");
 
                 Assert.Equal(50m, Saldo("CXP_MOV", "OP-9001"));
                 Assert.Equal(new[] { 300m, 50m, 0m }, new[] { Saldo("CXC_MOV", "CP1-1"), Saldo("CXC_MOV", "CP1-2"), Saldo("CXC_MOV", "CP1-3") });
                 var asi = Entorno.Escalar("SELECT CONCAT_WS('|', ASI_COD, ASI_TOTDEB, ASI_TOTCRE, ASI_DOCSISGEN, ASI_CODSISGEN) FROM SOL_CON_ASI WHERE ASI_CIA = '01' AND ASI_CODSISGEN = '9001'").ToString().Split('|');
                 Assert.Equal(new[] { "650.00", "650.00", "410001", "9001" }, asi.Skip(1).ToArray());
-                Assert.Equal("1|2.1.01.001|650.00|0.00;2|1.1.02.001|0.00|650.00", Entorno.Escalar(
-                    "SELECT GROUP_CONCAT(CONCAT_WS('|', MOV_INDICE, MOV_CTA, MOV_DEBITO, MOV_CREDITO) ORDER BY MOV_INDICE SEPARATOR ';') FROM SOL_CON_MOV WHERE MOV_CIA = '01' AND MOV_ASI = @p0", asi[0]));
+                Assert.Equal("1|5.1.01.001|001|10.00|0.00;2|2.1.01.001||640.00|0.00;3|1.1.02.001||0.00|650.00", Entorno.Escalar(
+                    "SELECT GROUP_CONCAT(CONCAT_WS('|', MOV_INDICE, MOV_CTA, IFNULL(MOV_GAS, ''), MOV_DEBITO, MOV_CREDITO) ORDER BY MOV_INDICE SEPARATOR ';') FROM SOL_CON_MOV WHERE MOV_CIA = '01' AND MOV_ASI = @p0", asi[0]));
                 Assert.False(Entorno.Todos(pantalla).OfType<ToolStrip>().SelectMany(t => t.Items.OfType<ToolStripItem>()).Single(b => b.Text == "Guardar").Enabled);
 
                 // A new search offers the rest of the order.

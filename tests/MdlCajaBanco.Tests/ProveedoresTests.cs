@@ -159,7 +159,7 @@ namespace MdlCajaBanco.Tests
         }
 
         [Fact]
-        public void Duplicate_and_wrong_identifications_are_refused_with_the_screens_messages()
+        public void Duplicate_and_wrong_identifications_and_e_mails_are_refused_with_the_screens_messages()
         {
             Borrar("1709090904", "1790011674001", "1760001550001");
             Entorno.Ejecutar("INSERT INTO SOL_SEGURO_ENTIDAD (num_Id, tipo_Id, razonSocial, apellidoPaterno, nombres, status, tipoEntidadDefault) VALUES ('1709090904', '125', 'ORTIZ PEDRO', 'ORTIZ', 'PEDRO', 'A', 105)");
@@ -186,6 +186,12 @@ namespace MdlCajaBanco.Tests
                     Salir(proveedor, "ute_NumeroId", "ute_email");
                     Assert.Equal(caso.Mensaje, aviso());
                 }
+
+                Escribir(proveedor, "ute_NumeroId", "");
+                Escribir(proveedor, "ute_email", "proveedor.correo.ec");
+                var correo = Entorno.Responder("OK");
+                Salir(proveedor, "ute_email", "ute_telefono");
+                Assert.Equal("Ingrese un email correcto ", correo());
             }
             finally { principal.Close(); }
 
