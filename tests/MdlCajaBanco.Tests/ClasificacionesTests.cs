@@ -220,6 +220,9 @@ namespace MdlCajaBanco.Tests
                 Elegir(Control<UltraCombo>(pantalla, "cboCia"), "EMPRESA DEMO");
                 Elegir(Control<UltraCombo>(pantalla, "cbo_banco"), "BANCO DE CUENTAS");
                 Assert.Equal("####-####", codigo.InputMask);
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Debe ingresar el número de cuenta bancaria", aviso());
                 Teclear(codigo, Cuenta);
                 Elegir(Control<UltraCombo>(pantalla, "cbo_cta"), "1.1.01.002");
                 Teclear(Control<UltraNumericEditor>(pantalla, "txt_saldoinicial"), "1500");
