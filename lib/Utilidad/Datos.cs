@@ -52,7 +52,7 @@ namespace Utilidad
             DataTable tabla = grid.DataSource is DataSet ds ? (ds.Tables.Count > 0 ? ds.Tables[0] : null) : grid.DataSource as DataTable;
             if (tabla != null) tabla.Rows.Clear();
             // Sobre un UltraDataSource la grilla vuelve a enlazarse, y cada enlace empieza sin filas.
-            else if (grid.DataSource is Infragistics.Win.UltraWinDataSource.UltraDataSource) grid.DataBind();
+            else if (grid.DataSource is Infragistics.Win.UltraWinDataSource.UltraDataSource) grid.DataSource = grid.DataSource;
         }
 
         public static void CargarCombo(Traer_FiltradoHandler traer, UltraCombo combo, string procedimiento, object[] parametros, int tabla, string mostrar, string valor)
