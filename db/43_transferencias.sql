@@ -12,19 +12,6 @@
 ALTER TABLE BCO_DECO
   ADD COLUMN IF NOT EXISTS DECO_CLIENTE VARCHAR(20) NULL;
 
--- Cuentas bancarias de las entidades (referencias bancarias de la pantalla Proveedor): tipoCuenta 001
--- ahorros / 002 corriente, cod_banco = BCO_BANCOS.COD. La misma definición que la de proveedores.
-CREATE TABLE IF NOT EXISTS SOL_SEGURO_REFERENCIAS_BANCARIAS (
-  codigo INT NOT NULL AUTO_INCREMENT PRIMARY KEY,
-  codigoEntidad INT NOT NULL,
-  tipoCuenta VARCHAR(10) NULL,
-  numeroCuenta VARCHAR(30) NOT NULL,
-  cod_banco INT NULL,
-  numeroCifras VARCHAR(10) NULL,
-  observaciones VARCHAR(250) NULL,
-  KEY IX_SOL_SEGURO_REFBAN_ENT (codigoEntidad)
-);
-
 -- Lo que una transferencia guarda de cada documento que paga (BCO_MOV_PAGOS, 42_notadebito.sql): su
 -- posición en la transferencia, el saldo que tenía, el beneficiario y su cuenta destino (número, banco, tipo
 -- y el texto que se mostró), la observación y el tipo de transferencia (1 = a una cuenta del mismo banco,
