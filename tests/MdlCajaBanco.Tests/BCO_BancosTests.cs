@@ -26,6 +26,8 @@ namespace MdlCajaBanco.Tests
         public void Banks_are_added_edited_given_a_group_account_and_deleted()
         {
             Entorno.Ejecutar("DELETE FROM BCO_BANCOS WHERE CIA='01' AND COD IN (71, 72)");
+            // Guardar validates every listed bank, so banks other tests stored get the format the screen requires.
+            Entorno.Ejecutar("UPDATE BCO_BANCOS SET FORMCTA = '###' WHERE CIA='01' AND IFNULL(FORMCTA, '') = ''");
             Entorno.Ejecutar("INSERT INTO BCO_BANCOS (CIA, COD, SUC, DES, FORMCTA, EST) VALUES ('01', 72, 1, 'BANCO EXISTENTE', '###', 1)");
             frmPrincipal principal;
             var pantalla = Entorno.Abrir<BCO_Bancos>("Parámetros", "Apertura de bancos", out principal);
