@@ -95,6 +95,14 @@ namespace Infragistics.Win.UltraWinGrid
     {
         public UltraDropDown() { Visible = false; }
         public override UltraGridRow ActiveRow { get { return ActiveRowField; } set { ActiveRowField = value; } }
+
+        /// <summary>A grid cell took this value from the list: its row becomes the active one and RowSelected is raised.</summary>
+        internal void SelectValue(object value)
+        {
+            var row = RowWithValue(value);
+            ActiveRowField = row;
+            if (row != null) OnRowSelected(new RowSelectedEventArgs(row));
+        }
     }
 
     public class UltraCombo : UltraDropDownBase
