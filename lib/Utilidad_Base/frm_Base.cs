@@ -198,6 +198,7 @@ namespace Utilidad_Base
                 case AccionEnum.Guardar: case AccionEnum.GUARDAR: case AccionEnum.Grabar: case AccionEnum.ParaGuardar:
                 case AccionEnum.Modificar: case AccionEnum.MODIFICAR: case AccionEnum.modificar:
                 case AccionEnum.ModificarAccion: case AccionEnum.Editar: case AccionEnum.EDITAR:
+                case AccionEnum.Baneo: case AccionEnum.Aceptar:
                     return true;
             }
             return false;
@@ -211,7 +212,7 @@ namespace Utilidad_Base
                 case AccionEnum.Busqueda: case AccionEnum.BusquedaGrid: case AccionEnum.Consulta:
                 case AccionEnum.Consultar: case AccionEnum.CONSULTAR: case AccionEnum.OBTENER: case AccionEnum.Leer:
                 case AccionEnum.Imprimir: case AccionEnum.IMPRIMIR: case AccionEnum.Imprime: case AccionEnum.Indice:
-                case AccionEnum.Actualizar: case AccionEnum.Aceptar: case AccionEnum.Baneo:
+                case AccionEnum.Actualizar: case AccionEnum.Inicializar:
                 case AccionEnum.Eliminar: case AccionEnum.ELIMINAR: case AccionEnum.ANULAR:
                     return true;
             }

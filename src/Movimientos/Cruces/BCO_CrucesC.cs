@@ -513,7 +513,7 @@ namespace MdlCajaBanco.Movimientos.Cruces
                         ds.Tables["CHEQCOMP_DETASI"].Columns["MOV_COD"]);
 
                 var rpt = new rptReciboCruce();
-                rpt.DataSource = rpt;
+                rpt.DataSource = ds;
                 rpt.lblUsuario.Text = _acceso.Usuario.ToString();
                 rpt.CreateDocument();
                 var reportPrintTool = new DevExpress.XtraReports.UI.ReportPrintTool(rpt)
