@@ -445,7 +445,7 @@ namespace MdlCajaBanco.Movimientos.Cruces
                 {
                     LimpiarControlesEditables(Controls, true);
                     UCCruce.LimpiarControl();
-                    AccionesBloqueo(Controls, AccionEnum.Nuevo);
+                    AccionesBloqueo(Controls, AccionEnum.NUEVO);
                     txt_codigo.ReadOnly = true;
                     uckeAnulado.Enabled = false;
                     uckeContabilizado.Enabled = false;
@@ -581,7 +581,7 @@ namespace MdlCajaBanco.Movimientos.Cruces
 
                 // A new cruce sends a null Codigo, and the code assigned by the save is read back
                 // from the returned Cruces table after _grabar.
-                if (AccionVar == AccionEnum.Nuevo)
+                if (AccionVar == AccionEnum.NUEVO)
                     ds.Tables["Cruces"].Columns.Add("Codigo").AllowDBNull = true;
                 else
                     ds.Tables["Cruces"].Columns.Add("Codigo").DefaultValue = txt_codigo.Text;
