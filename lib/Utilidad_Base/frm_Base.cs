@@ -28,7 +28,7 @@ namespace Utilidad_Base
         }
 
         // Toolbar buttons, in the order BloquearBotones receives them (true = locked).
-        private static readonly string[] OrdenBotones = { "Nuevo", "Guardar", "Limpiar", "Eliminar", "Modificar", "Buscar", "Imprimir", "Indice" };
+        private static readonly string[] OrdenBotones = { "Nuevo", "Guardar", "Limpiar", "Buscar", "Modificar", "Eliminar", "Imprimir", "Indice" };
         private static readonly string[] Botones = { "Nuevo", "Guardar", "Modificar", "Eliminar", "Buscar", "Limpiar", "Imprimir", "Indice", "Exportar", "Ayuda", "Salir" };
 
         private IContainer components;
@@ -171,7 +171,8 @@ namespace Utilidad_Base
         /// <summary>
         /// Deja los botones y los controles editables como corresponde a la acción: al editar
         /// (nuevo, modificar) se habilita Guardar y se desbloquean los controles; en reposo o
-        /// consultando se puede crear, buscar, modificar o eliminar y los controles quedan bloqueados.
+        /// consultando se puede crear, buscar, modificar o eliminar y los controles quedan bloqueados;
+        /// imprimir, siempre que no se esté editando (las pantallas de reportes no cambian de estado).
         /// </summary>
         public virtual void AccionesBloqueo(Control.ControlCollection controls, AccionEnum accion)
         {
@@ -184,15 +185,16 @@ namespace Utilidad_Base
             Habilitar("Modificar", !editando && (consultando || _soloGrid));
             Habilitar("Eliminar", (consultando && !editando) || _soloGrid);
             Habilitar("Buscar", !editando);
-            Habilitar("Imprimir", consultando && !editando);
-            if (controls != null && !_soloGrid) BloquearEditables(controls, !editando);
+            Habilitar("Imprimir", !editando);
+            // Cargar deja la forma lista para escribir sin pasar a edición (Ingreso rápido de personas).
+            if (controls != null && !_soloGrid) BloquearEditables(controls, !editando && accion != AccionEnum.Cargar);
         }
 
         private static bool Editando(AccionEnum accion)
         {
             switch (accion)
             {
-                case AccionEnum.NUEVO: case AccionEnum.nuevo: case AccionEnum._Nuevo:
+                case AccionEnum.NUEVO: case AccionEnum.nuevo:
                 case AccionEnum.Adicionar: case AccionEnum.ADICIONAR: case AccionEnum._Adicionar:
                 case AccionEnum.Agregar: case AccionEnum.Incrementar: case AccionEnum.Desbloquear:
                 case AccionEnum.Guardar: case AccionEnum.GUARDAR: case AccionEnum.Grabar: case AccionEnum.ParaGuardar:
@@ -222,12 +224,16 @@ namespace Utilidad_Base
         private static void BloquearEditables(Control.ControlCollection controls, bool bloquear)
         {
             foreach (Control control in controls)
-                if (!SoloLectura(control, bloquear) && !(control is UltraGrid)) BloquearEditables(control.Controls, bloquear);
+            {
+                // Al editar se habilitan también los editores que el diseñador deja deshabilitados.
+                if (SoloLectura(control, bloquear)) { if (!bloquear) control.Enabled = true; }
+                else if (!(control is UltraGrid)) BloquearEditables(control.Controls, bloquear);
+            }
         }
 
         private static bool SoloLectura(Control control, bool bloquear)
         {
-            if (control is UltraTextEditor texto) texto.ReadOnly = bloquear;
+            if (control is TextEditorControlBase texto) texto.ReadOnly = bloquear;
             else if (control is UltraNumericEditor numero) numero.ReadOnly = bloquear;
             else if (control is UltraComboEditor comboEditor) comboEditor.ReadOnly = bloquear;
             else if (control is UltraCombo combo) combo.ReadOnly = bloquear;
@@ -237,7 +243,7 @@ namespace Utilidad_Base
             return true;
         }
 
-        /// <summary>Estado de cada botón por posición: Nuevo, Guardar, Limpiar, Eliminar, Modificar, Buscar, Imprimir[, Indice]; true lo bloquea.</summary>
+        /// <summary>Estado de cada botón por posición: Nuevo, Guardar, Limpiar, Buscar, Modificar, Eliminar, Imprimir[, Indice]; true lo bloquea.</summary>
         public void BloquearBotones(params bool[] bloqueados)
         {
             for (int i = 0; i < bloqueados.Length && i < OrdenBotones.Length; i++)

@@ -18,6 +18,8 @@ namespace Infragistics.Win.UltraWinGrid
         private bool refreshPending;
         private bool userAdding;
         private UltraGridCell editingCell;
+        /// <summary>A typed value is being written: the handlers of its update may read and rewrite the cell.</summary>
+        private bool committing;
         private int editingColumn = -1;
         private Control editorHooked;
         private UltraGridRow dirtyRow;
@@ -27,7 +29,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         public UltraGrid()
         {
-            dgv = new DataGridView
+            dgv = new Vista
             {
                 AllowUserToAddRows = false,
                 AllowUserToDeleteRows = false,
@@ -62,6 +64,20 @@ namespace Infragistics.Win.UltraWinGrid
             dgv.KeyDown += Dgv_KeyDown;
             dgv.CellFormatting += Dgv_CellFormatting;
             dgv.DataError += (s, e) => { e.ThrowException = false; };
+            ((Vista)dgv).Reenlazando = activo => { syncing += activo ? 1 : -1; if (!activo && Ready) MoveCurrentToActive(); };
+        }
+
+        /// <summary>Mono's DataGridView moves its current cell to the first row when a BindingContext appears (another
+        /// window shown): that move is not the user's, so the active row stays.</summary>
+        private sealed class Vista : DataGridView
+        {
+            internal Action<bool> Reenlazando;
+            protected override void OnBindingContextChanged(EventArgs e)
+            {
+                Reenlazando?.Invoke(true);
+                try { base.OnBindingContextChanged(e); }
+                finally { Reenlazando?.Invoke(false); }
+            }
         }
 
         public Selected Selected { get; private set; }
@@ -87,6 +103,8 @@ namespace Infragistics.Win.UltraWinGrid
         public event DoubleClickCellEventHandler DoubleClickCell;
         public event BandEventHandler AfterSortChange;
         public event SummaryValueChangedEventHandler SummaryValueChanged;
+        /// <summary>Raised after a value is chosen in a cell's list (value list, drop-down or combo editor).</summary>
+        public event CellEventHandler AfterCellListCloseUp;
 
         /// <summary>Raises BeforeRowsDeleted, then deletes the selected rows from the data source (DataRow.Delete) and raises AfterRowsDeleted.</summary>
         public void DeleteSelectedRows() { DeleteSelectedRows(true); }
@@ -132,6 +150,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override string EditingText(UltraGridCell cell)
         {
+            if (cell != null && cell == toggledCell) return toggledText;
             if (!IsEditing(cell)) return null;
             var ec = dgv.EditingControl;
             return ec != null ? ec.Text : null;
@@ -146,7 +165,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal override bool EndCurrentEdit()
         {
-            if (!dgv.IsCurrentCellInEditMode) return true;
+            if (!dgv.IsCurrentCellInEditMode || committing) return true;
             var cell = editingCell;
             var ec = dgv.EditingControl;
             if (cell != null && ec != null)
@@ -311,7 +330,9 @@ namespace Infragistics.Win.UltraWinGrid
                 else
                 {
                     string text = value == null || value is DBNull || (value is string s && s.Length == 0) ? (col.NullText ?? "") : FormatValue(cell, value);
-                    var items = gc is DataGridViewButtonColumn ? null : ListItems(cell);
+                    // A cell given the button style shows a button even in a text column.
+                    bool boton = gc is DataGridViewButtonColumn || cell.EffectiveStyle == ColumnStyle.Button || cell.EffectiveStyle == ColumnStyle.EditButton;
+                    var items = boton ? null : ListItems(cell);
                     if (items != null)
                     {
                         var combo = dcell as DataGridViewComboBoxCell;
@@ -324,7 +345,11 @@ namespace Infragistics.Win.UltraWinGrid
                     }
                     else
                     {
-                        if (dcell is DataGridViewComboBoxCell) { dcell = new DataGridViewTextBoxCell(); ReplaceCell(gr, gc.Index, dcell); }
+                        if (dcell is DataGridViewComboBoxCell || dcell is DataGridViewButtonCell != boton)
+                        {
+                            dcell = boton ? new DataGridViewButtonCell() : (DataGridViewCell)new DataGridViewTextBoxCell();
+                            ReplaceCell(gr, gc.Index, dcell);
+                        }
                         dcell.Value = text;
                     }
                 }
@@ -421,7 +446,17 @@ namespace Infragistics.Win.UltraWinGrid
             if (be.Cancel) { e.Cancel = true; return; }
             editingCell = cell;
             editingColumn = e.ColumnIndex;
+            OpenList(e.RowIndex, cell);
             AfterEnterEditMode?.Invoke(this, EventArgs.Empty);
+        }
+
+        /// <summary>A list cell offers the rows its list has now (a drop-down may be rebound for each row).</summary>
+        private void OpenList(int rowIndex, UltraGridCell cell)
+        {
+            if (ListItems(cell) == null) return;
+            syncing++;
+            try { FillRow(rowIndex, cell.Row); }
+            finally { syncing--; }
         }
 
         private void Dgv_EditingControlShowing(object sender, DataGridViewEditingControlShowingEventArgs e)
@@ -492,18 +527,21 @@ namespace Infragistics.Win.UltraWinGrid
             try { value = ParseUserValue(cell, typed); }
             catch (Exception) { return; }
             if (ValuesEqual(GetCellValue(cell), value)) return;
+            committing = true;
             try
             {
                 if (SetCellValue(cell, value, true))
                 {
                     dirtyRow = cell.Row;
                     SyncEditorCombo(cell, value);
+                    if (ListItems(cell) != null) AfterCellListCloseUp?.Invoke(this, new CellEventArgs(cell));
                 }
             }
             catch (Exception ex)
             {
                 MessageBox.Show(FindForm(), "No se pudo actualizar el valor: " + ex.Message, "Datos", MessageBoxButtons.OK, MessageBoxIcon.Warning);
             }
+            finally { committing = false; }
         }
 
         /// <summary>An UltraCombo used as the column's editor takes the chosen value, so its ValueChanged/RowSelected run.</summary>
@@ -511,6 +549,8 @@ namespace Infragistics.Win.UltraWinGrid
         {
             var combo = (cell.EditorControl ?? cell.Column.EditorControl ?? cell.Column.EditorComponent) as UltraCombo;
             if (combo != null) combo.Value = value is DBNull ? null : value;
+            var dropDown = (cell.ValueList ?? cell.Column.ValueList) as UltraDropDown;
+            if (dropDown != null) dropDown.SelectValue(value);
         }
 
         private void Dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
@@ -531,6 +571,9 @@ namespace Infragistics.Win.UltraWinGrid
                 dgv.CommitEdit(DataGridViewDataErrorContexts.Commit);
         }
 
+        private UltraGridCell toggledCell;
+        private string toggledText;
+
         private void Dgv_CellValueChanged(object sender, DataGridViewCellEventArgs e)
         {
             if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0) return;
@@ -540,7 +583,10 @@ namespace Infragistics.Win.UltraWinGrid
             var v = dgv.Rows[e.RowIndex].Cells[e.ColumnIndex].Value;
             bool b = v is bool vb ? vb : (v is CheckState cs && cs == CheckState.Checked);
             if (cell.EffectiveActivation != Activation.AllowEdit) { OnRowChanged(cell.Row); return; }
-            CellChange?.Invoke(this, new CellEventArgs(cell));
+            // While CellChange runs, the cell's Text is the new state and its Value the old one.
+            toggledCell = cell; toggledText = b.ToString();
+            try { CellChange?.Invoke(this, new CellEventArgs(cell)); }
+            finally { toggledCell = null; }
             if (!ValuesEqual(GetCellValue(cell), b) && SetCellValue(cell, b, true)) dirtyRow = cell.Row;
         }
 
@@ -575,7 +621,7 @@ namespace Infragistics.Win.UltraWinGrid
 
         private void Dgv_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0 || !(dgv.Columns[e.ColumnIndex] is DataGridViewButtonColumn)) return;
+            if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0 || !(dgv[e.ColumnIndex, e.RowIndex] is DataGridViewButtonCell)) return;
             var cell = CellAt(e.RowIndex, e.ColumnIndex);
             if (cell == null || cell.EffectiveActivation == Activation.Disabled) return;
             SetActiveFromView(cell.Row, cell);
@@ -587,7 +633,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (syncing > 0 || e.RowIndex < 0 || e.ColumnIndex < 0 || dgv.IsCurrentCellInEditMode) return;
             var gc = dgv.Columns[e.ColumnIndex];
-            if (gc is DataGridViewButtonColumn || gc is DataGridViewCheckBoxColumn) return;
+            if (dgv[e.ColumnIndex, e.RowIndex] is DataGridViewButtonCell || gc is DataGridViewCheckBoxColumn) return;
             var col = gc.Tag as UltraGridColumn;
             var click = col != null && col.CellClickAction != CellClickAction.Default ? col.CellClickAction
                 : DisplayLayout.Bands[0].Pick(x => x.CellClickAction, CellClickAction.Default);
