@@ -26,7 +26,7 @@ namespace MdlCajaBanco.Tests
 
         /// <summary>A bank account of its own (ledger account 1.1.01.003, automatic cheques), the cheque's movement type
         /// for providers, the overage account of the template, the cheque consecutive, two providers, three open
-        /// invoices of the first and two pending payment orders of the second.</summary>
+        /// invoices of the first, and pending payment orders: one of the first, two of the second.</summary>
         private static void Preparar()
         {
             foreach (string tabla in new[] { "BCO_MOV_PAGOS WHERE PAG_CIA='01' AND PAG_CTA=@p0", "BCO_MOV_COBROS WHERE COB_CIA='01' AND COB_CTA=@p0",
@@ -51,7 +51,8 @@ namespace MdlCajaBanco.Tests
                              "('01', 1, '120001', 'CHT2', 'FACTURA', @p0, '001-001-942', NULL, '2024-01-11', 250, 200, '2.1.01.001'), " +
                              "('01', 1, '120001', 'CHT3', 'FACTURA', @p0, '001-001-943', NULL, '2024-01-12', 80, 80, '2.1.01.001'), " +
                              "('01', 1, '220001', 'OPT1', 'ADMINISTRATIVA', @p1, 'F-951', 'OP-951', '2024-02-10', 120, 120, '2.1.01.001'), " +
-                             "('01', 1, '220001', 'OPT2', 'ADMINISTRATIVA', @p1, 'F-952', 'OP-952', '2024-02-11', 80, 80, '2.1.01.001')",
+                             "('01', 1, '220001', 'OPT2', 'ADMINISTRATIVA', @p1, 'F-952', 'OP-952', '2024-02-11', 80, 80, '2.1.01.001'), " +
+                             "('01', 1, '220001', 'OPT3', 'ADMINISTRATIVA', @p0, 'F-953', 'OP-953', '2024-02-12', 60, 60, '2.1.01.001')",
                              Proveedor.ToString(), Taller.ToString());
             Utilidad.VariablesGlobales.BaseArchivoDigital = Entorno.Conexion;
         }
@@ -218,6 +219,244 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(200m, Saldo("CHT2"));
             }
             finally { principal?.Close(); }
+        }
+
+        [Fact]
+        public void Attending_payment_orders_gives_one_cheque_per_entity_and_account_and_leaves_them_paid()
+        {
+            Preparar();
+            frmPrincipal principal = null;
+            try
+            {
+                var pantalla = Entorno.Abrir<BCO_AtencionOP>("Movimientos", "Atención de O/P", out principal);
+                Entorno.Boton(pantalla, "Buscar");
+                ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString(), Taller.ToString());
+                Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), "PAGO A PROVEEDORES");
+                var ordenes = Control<UltraGrid>(pantalla, "uwg_CXP");
+                Assert.Equal(new[] { "OP-951", "OP-952", "OP-953" }, ordenes.Rows.Cast<UltraGridRow>().Select(r => Convert.ToString(r.Cells["No orden"].Value)).OrderBy(o => o));
+
+                // The account numbers its cheques automatically.
+                for (int i = 0; i < ordenes.Rows.Count; i++)
+                {
+                    Assert.True(Entorno.Escribir(ordenes, i, "Cta Bancaria", Cuenta));
+                    Assert.Equal("AUTOMATICO", Convert.ToString(ordenes.Rows[i].Cells["No Cheque"].Value));
+                }
+                Control<UltraTextEditor>(pantalla, "txt_adjudica").Text = "PAGO DE ORDENES";
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Cheque(s) generado(s)", Entorno.Todos(pantalla).OfType<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>().Single().Text);
+
+                Assert.Equal(502L, Consecutivo());
+                var cheques = new DataTable();
+                using (var conexion = new MySqlConnection(Entorno.Conexion))
+                using (var adaptador = new MySqlDataAdapter("SELECT m.MOV_BENEF, m.MOV_MONTOT, m.MOV_OBS, SUM(d.DECO_DEBE) AS DEBE, SUM(d.DECO_HABER) AS HABER " +
+                    "FROM BCO_MOV m JOIN BCO_DECO d ON d.DECO_CIA = m.MOV_CIA AND d.DECO_CTB = m.MOV_CTA AND d.DECO_DOC = m.MOV_DOC AND d.DECO_COD = m.MOV_COD " +
+                    "WHERE m.MOV_CIA = '01' AND m.MOV_CTA = 'CHQ-T01' AND m.MOV_DOC = '110001' GROUP BY m.MOV_COD ORDER BY m.MOV_BENEF", conexion))
+                    adaptador.Fill(cheques);
+                Assert.Equal(new[] { "9401:60.00:60.00:60.00", "9402:200.00:200.00:200.00" },
+                    cheques.Rows.Cast<DataRow>().Select(f => f["MOV_BENEF"] + ":" + f["MOV_MONTOT"] + ":" + f["DEBE"] + ":" + f["HABER"]));
+                Assert.Equal("PAGO DE ORDENES", cheques.Rows[0]["MOV_OBS"]);
+                Assert.Equal(0m, Saldo("OPT1"));
+                Assert.Equal(0m, Saldo("OPT2"));
+                Assert.Equal(0m, Saldo("OPT3"));
+
+                // Paid orders are no longer pending: their entities leave the search.
+                Entorno.Boton(pantalla, "Buscar");
+                var busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed);
+                Application.DoEvents();
+                Assert.DoesNotContain(busqueda.sp_bus.Rows.Cast<UltraGridRow>(), r => new[] { "9401", "9402" }.Contains(Convert.ToString(r.Cells["CODIGO"].Value)));
+                busqueda.Close();
+            }
+            finally { principal?.Close(); }
+        }
+
+        /// <summary>The frmCheque document as the cheque screen sends it: header, entry totals, the invoices it pays
+        /// (MOV_Cod and payment), the receivables it discounts, the entry lines (each payment debits 2.1.01.001, each
+        /// discount credits 1.1.02.002, the bank's 1.1.01.003 takes the net) and the grabbing.</summary>
+        private static DataSet Cheque(string codigo, double totDebe, double totHaber, (string cod, double pago)[] facturas,
+            (string cod, double pago)[] anticipos = null, DateTime? fecha = null)
+        {
+            anticipos = anticipos ?? new (string, double)[0];
+            double neto = facturas.Sum(f => f.pago) - anticipos.Sum(a => a.pago);
+            var ds = new DataSet("frmCheque");
+            ds.Tables.Add("Sucursal").Columns.AddRange(new[] { new DataColumn("Empresa"), new DataColumn("Sucursal", typeof(int)) });
+            ds.Tables["Sucursal"].Rows.Add("01", 1);
+            var banco = ds.Tables.Add("BANCO");
+            foreach (var c in new[] { "Codigo", "Observación" }) banco.Columns.Add(c);
+            banco.Columns.Add("Fecha", typeof(DateTime));
+            banco.Columns.Add("EntidadID", typeof(int));
+            banco.Columns.Add("Cobrador");
+            banco.Columns.Add("CuentaBco");
+            banco.Columns.Add("Monto", typeof(double));
+            banco.Columns.Add("TIPOMOVIMIENTO");
+            foreach (var c in new[] { "Aplicado", "Contabilizado", "Anulado" }) banco.Columns.Add(c, typeof(bool));
+            foreach (var c in new[] { "Accion", "usuario", "ip" }) banco.Columns.Add(c);
+            banco.Rows.Add(codigo, "CHEQUE " + codigo, fecha ?? DateTime.Now, Proveedor, "COBRADOR " + codigo, Cuenta, neto, "000101", true, true, false, "ADICIONAR", "ADMIN", "127.0.0.1");
+            var asiento = ds.Tables.Add("ASIENTO");
+            asiento.Columns.Add("CODIGO");
+            asiento.Columns.Add("Sucursal", typeof(int));
+            asiento.Columns.Add("TotDebe", typeof(double));
+            asiento.Columns.Add("TotHaber", typeof(double));
+            asiento.Columns.Add("Accion");
+            asiento.Rows.Add("AUTOMATICO", 1, totDebe, totHaber, "ADICIONAR");
+            var lineas = Documentos("DETALLEASIENTO", "MOV_SUC", "MOV_DOC", "MOV_COD", "CuentaNombre", "MOV_CTA", "MOV_GAS", "MOV_DEBITO", "MOV_CREDITO", "MOV_DES", "MOV_CLIENTE");
+            var pagos = Documentos("CXPFACTURAS", "MOV_Suc", "MOV_Doc", "MOV_Cod", "Mov_CtaContable", "MOV_Prov", "Documento", "Factura", "Cliente", "Fecha", "Monto", "Saldo", "Este Pago", "Nuevo Saldo");
+            foreach (var f in facturas)
+            {
+                pagos.Rows.Add(1, "120001", f.cod, "2.1.01.001", Proveedor, "120001", f.cod, "", DateTime.Today, f.pago, f.pago, f.pago, 0);
+                lineas.Rows.Add(1, "120001", f.cod, "", "2.1.01.001", null, f.pago, 0, "Factura " + f.cod, Proveedor);
+            }
+            var cobros = Documentos("CXCANTICIPOS", "MOV_Suc", "MOV_Doc", "MOV_Cod", "Mov_CtaContable", "MOV_Prov", "Documento", "Factura", "Cliente", "Fecha", "Monto", "Saldo", "Este Pago", "Nuevo Saldo");
+            foreach (var a in anticipos)
+            {
+                cobros.Rows.Add(1, "130001", a.cod, "1.1.02.002", Proveedor, "130001", a.cod, "", DateTime.Today, a.pago, a.pago, a.pago, 0);
+                lineas.Rows.Add(1, "130001", a.cod, "", "1.1.02.002", null, 0, a.pago, "Anticipo " + a.cod, Proveedor);
+            }
+            lineas.Rows.Add(1, "110001", "AUTOMATICO", "", "1.1.01.003", null, 0, neto, "Cuenta bancaria", null);
+            ds.Tables.Add(pagos);
+            if (anticipos.Length > 0) ds.Tables.Add(cobros);
+            ds.Tables.Add(lineas);
+            ds.AcceptChanges();
+            return ds;
+        }
+
+        private static DataTable Documentos(string nombre, params string[] columnas)
+        {
+            var tabla = new DataTable(nombre);
+            foreach (string c in columnas) tabla.Columns.Add(c, typeof(object));
+            return tabla;
+        }
+
+        private static DataSet Anulacion(string codigo)
+        {
+            var datos = new DataSet();
+            var tabla = datos.Tables.Add("BCO_MOV_ANULACIONPAGOS");
+            foreach (string columna in new[] { "CIA", "SUC", "SUCCONTABLE", "DOCBCO", "DOCBCOCOD", "DOCBCOCTA" }) tabla.Columns.Add(columna);
+            tabla.Rows.Add("01", 1, 1, "110001", codigo, Cuenta);
+            return datos;
+        }
+
+        private static long Cheques()
+        {
+            return Convert.ToInt64(Valor("SELECT COUNT(*) FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0", Cuenta));
+        }
+
+        [Fact]
+        public void The_cheque_listing_shows_the_saved_cheques_by_the_filters_chosen()
+        {
+            Preparar();
+            var datos = Entorno.Datos();
+            Assert.Equal("501", datos.Transaccion(Cheque("AUTOMATICO", 300, 300, new[] { ("CHT1", 300d) })).Tables["BANCO"].Rows[0]["Codigo"]);
+            Assert.Equal("502", datos.Transaccion(Cheque("AUTOMATICO", 80, 80, new[] { ("CHT3", 80d) })).Tables["BANCO"].Rows[0]["Codigo"]);
+            datos.Transaccion(Cheque("AUTOMATICO", 50, 50, new[] { ("CHT2", 50d) }, fecha: DateTime.Today.AddYears(-1)));
+            datos.Transaccion(Anulacion("502"));
+            frmPrincipal principal = null;
+            try
+            {
+                var pantalla = Entorno.Abrir<RPTListadoCheques>("Reportes", "Listado de cheques", out principal);
+                var filtros = Control<ListadoChkTrans>(pantalla, "ucListado");
+                Assert.Contains(Cuenta, filtros.asignaValoresCuenta().Split(','));
+                Assert.Contains("000101", filtros.asignaValoresMov().Split(','));
+                filtros.txt_beneficiario.Text = "papelera";
+                filtros.uos_estado.Value = "V";
+                Entorno.Boton(pantalla, "Imprimir");
+                string listado = VistaPrevia();
+                Assert.Contains("LISTADO DE CHEQUES", listado);
+                Assert.Contains("PAPELERA CHEQUES S.A.", listado);
+                Assert.Contains("COBRADOR 501", listado);
+                Assert.DoesNotContain("COBRADOR 502", listado);
+                Assert.DoesNotContain("COBRADOR 503", listado);
+
+                filtros.uos_estado.Value = "A";
+                Entorno.Boton(pantalla, "Imprimir");
+                listado = VistaPrevia();
+                Assert.Contains("COBRADOR 502", listado);
+                Assert.Contains("ANULADO", listado);
+                Assert.DoesNotContain("COBRADOR 501", listado);
+            }
+            finally { principal?.Close(); }
+        }
+
+        [Fact]
+        public void A_cheque_is_saved_whole_with_the_next_number_or_not_at_all()
+        {
+            Preparar();
+            var datos = Entorno.Datos();
+
+            // An entry that does not balance, a payment above the invoice's balance, lines beyond the entry's totals:
+            // nothing is saved and the number is not used.
+            var error = Assert.ThrowsAny<MySqlException>(() => datos.Transaccion(Cheque("AUTOMATICO", 300, 250, new[] { ("CHT1", 300d) })));
+            Assert.Equal("El asiento contable no cuadra", error.Message);
+            error = Assert.ThrowsAny<MySqlException>(() => datos.Transaccion(Cheque("AUTOMATICO", 380, 380, new[] { ("CHT1", 300d), ("CHT3", 80.5d) })));
+            Assert.Equal("El pago del documento CHT3 pasa de su saldo (80.00)", error.Message);
+            error = Assert.ThrowsAny<MySqlException>(() => datos.Transaccion(Cheque("AUTOMATICO", 250, 250, new[] { ("CHT1", 300d) })));
+            Assert.Equal("Las líneas del asiento no cuadran con sus totales", error.Message);
+            Assert.Equal(0L, Cheques());
+            Assert.Equal(500L, Consecutivo());
+            Assert.Equal(300m, Saldo("CHT1"));
+
+            // AUTOMATICO takes the next consecutive, returned in BANCO.Codigo and MOVIMIENTO; a typed number is kept once.
+            var guardado = datos.Transaccion(Cheque("AUTOMATICO", 300, 300, new[] { ("CHT1", 300d) }));
+            Assert.Equal("501", guardado.Tables["BANCO"].Rows[0]["Codigo"]);
+            Assert.Equal("501", guardado.Tables["MOVIMIENTO"].Rows[0]["CODIGO"]);
+            Assert.Equal(501L, Consecutivo());
+            Assert.Equal("777", datos.Transaccion(Cheque("777", 80, 80, new[] { ("CHT3", 80d) })).Tables["BANCO"].Rows[0]["Codigo"]);
+            error = Assert.ThrowsAny<MySqlException>(() => datos.Transaccion(Cheque("777", 50, 50, new[] { ("CHT2", 50d) })));
+            Assert.Equal("Ya existe un cheque con ese número en la cuenta", error.Message);
+            Assert.Equal(501L, Consecutivo());
+            Assert.Equal(200m, Saldo("CHT2"));
+            Assert.Equal(2L, Cheques());
+        }
+
+        [Fact]
+        public void A_reversal_gives_back_once_what_the_cheque_paid_and_discounted()
+        {
+            Preparar();
+            Entorno.Ejecutar("INSERT INTO CXC_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_COD, MOV_CLASE, MOV_PROV, MOV_FECHA, MOV_MONTO, MOV_SALDO, MOV_CTACONTABLE) " +
+                             "VALUES ('01', 1, '130001', 'ANT1', 'ANTICIPO', @p0, '2024-01-05', 90, 90, '1.1.02.002')", Proveedor.ToString());
+            var datos = Entorno.Datos();
+            datos.Transaccion(Cheque("AUTOMATICO", 300, 300, new[] { ("CHT1", 300d) }, new[] { ("ANT1", 50d) }));
+            Assert.Equal(250m, Convert.ToDecimal(Valor("SELECT MOV_MONTOT FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0 AND MOV_COD='501'", Cuenta)));
+            Assert.Equal(0m, Saldo("CHT1"));
+            Assert.Equal(40m, Convert.ToDecimal(Valor("SELECT MOV_SALDO FROM CXC_MOV WHERE MOV_CIA='01' AND MOV_COD='ANT1'")));
+
+            datos.Transaccion(Anulacion("501"));
+            Assert.Equal(300m, Saldo("CHT1"));
+            Assert.Equal(90m, Convert.ToDecimal(Valor("SELECT MOV_SALDO FROM CXC_MOV WHERE MOV_CIA='01' AND MOV_COD='ANT1'")));
+            var error = Assert.ThrowsAny<MySqlException>(() => datos.Transaccion(Anulacion("501")));
+            Assert.Equal("El documento ya está anulado", error.Message);
+            Assert.Equal(300m, Saldo("CHT1"));
+            Assert.Equal(90m, Convert.ToDecimal(Valor("SELECT MOV_SALDO FROM CXC_MOV WHERE MOV_CIA='01' AND MOV_COD='ANT1'")));
+        }
+
+        private static DataSet Ordenes(params (int entidad, string orden, double valor)[] filas)
+        {
+            var ds = new DataSet();
+            var tabla = DS_BCO_AME.dt_bco_mov();
+            foreach (var f in filas)
+                tabla.Rows.Add("01", 1, Cuenta, "110001", "AUTOMATICO", "000101", DateTime.Now, f.entidad.ToString(), "ORDENES", null, null, null, null,
+                    true, false, 11, "220001", f.orden, f.valor, null, f.valor, "A", null, false, true, "", "NUEVO");
+            tabla.TableName = "generarChequesCXP";
+            ds.Tables.Add(tabla);
+            ds.Tables.Add(DS_BCO_AME.dt_cxp_mov());
+            ds.Tables.Add(DS_BCO_AME.dt_cxp_dno());
+            return ds;
+        }
+
+        [Fact]
+        public void Payment_orders_saved_apart_make_cheques_apart_and_a_paid_order_is_refused()
+        {
+            Preparar();
+            var datos = Entorno.Datos();
+            datos.Transaccion(Ordenes((Taller, "OP-951", 120)));
+            datos.Transaccion(Ordenes((Taller, "OP-952", 80)));
+            Assert.Equal(2L, Cheques());
+            Assert.Equal(502L, Consecutivo());
+
+            var error = Assert.ThrowsAny<MySqlException>(() => datos.Transaccion(Ordenes((Proveedor, "OP-953", 60), (Taller, "OP-951", 120))));
+            Assert.Equal("La orden de pago OP-951 tiene pendientes 0.00", error.Message);
+            Assert.Equal(2L, Cheques());
+            Assert.Equal(60m, Saldo("OPT3"));
+            Assert.Equal(502L, Consecutivo());
         }
     }
 }

@@ -33,6 +33,8 @@ namespace Infragistics.Win.UltraWinGrid
 
         protected virtual void OnRowSelected(RowSelectedEventArgs e) { RowSelected?.Invoke(this, e); }
         protected virtual void OnAfterCloseUp(EventArgs e) { AfterCloseUp?.Invoke(this, e); }
+        /// <summary>The list of a grid cell that uses this drop-down closed on a value.</summary>
+        internal void CerrarLista() { OnAfterCloseUp(EventArgs.Empty); }
         protected virtual void OnAfterDropDown(EventArgs e) { AfterDropDown?.Invoke(this, e); }
         protected virtual bool OnBeforeDropDown() { var e = new System.ComponentModel.CancelEventArgs(); BeforeDropDown?.Invoke(this, e); return !e.Cancel; }
 

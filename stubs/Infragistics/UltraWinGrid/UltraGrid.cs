@@ -506,11 +506,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
         }
 
-        /// <summary>An UltraCombo used as the column's editor takes the chosen value, so its ValueChanged/RowSelected run.</summary>
+        /// <summary>An UltraCombo used as the column's editor takes the chosen value, so its ValueChanged/RowSelected run,
+        /// and its list closes on it (AfterCloseUp).</summary>
         private static void SyncEditorCombo(UltraGridCell cell, object value)
         {
             var combo = (cell.EditorControl ?? cell.Column.EditorControl ?? cell.Column.EditorComponent) as UltraCombo;
-            if (combo != null) combo.Value = value is DBNull ? null : value;
+            if (combo == null) return;
+            combo.Value = value is DBNull ? null : value;
+            combo.CerrarLista();
         }
 
         private void Dgv_CellEndEdit(object sender, DataGridViewCellEventArgs e)
