@@ -2,294 +2,12 @@
 -- cheques de las órdenes de pago (Atención de O/P, generarChequesCXP) y su listado (SOL_BCO_CHEQUES_IMP).
 -- El cheque es un movimiento bancario (BCO_MOV) con las líneas de su asiento (BCO_DECO), que BCO_CHKASI_IMP
 -- imprime; paga documentos por pagar (CXP_MOV: su saldo baja y lo aplicado queda en BCO_MOV_PAGOS) y puede
--- descontar documentos por cobrar (CXC_MOV, BCO_MOV_COBROS); al anularlo todo vuelve. El número automático
--- sale de BCO_CONSECUTIVOS (ACTUAL = el último usado). Usa BCO_A_BOOL de 30_parametros.sql.
-
--- ---------------------------------------------------------------------------------------------------
--- Compartido con otras ramas: copias textuales mientras no llegan a main (la carga en orden de nombre deja
--- una sola versión; al unir se queda una). De notas de débito (42_notadebito.sql): las columnas de
--- BCO_MOV/BCO_DECO, BCO_MOV_PAGOS, BCO_ChequesCxp, BCO_ENTIDADES, BCO_CTASALDO_ACT y BCO_MOV_ANULACIONPAGOS
--- (aquí además devuelve lo descontado a los documentos por cobrar). De definición de cuentas
--- (32_cuentas.sql): las columnas de BCO_CTAS, BCO_CTACONSEC, BCO_CTAS_T y BCO_CTACONSEC_T. De conciliación
--- (40_conciliacion.sql): BCO_CTAS_CS.
--- ---------------------------------------------------------------------------------------------------
--- Lo que la nota guarda en el movimiento además del núcleo: quién lo hizo, revisó y depositó (de los
--- parámetros del módulo), si afecta el saldo de la cuenta, si está contabilizado y el documento que lo
--- generó (uno que no empieza por "11" vino de otro sistema).
-ALTER TABLE BCO_MOV
-  ADD COLUMN IF NOT EXISTS MOV_AUTOR VARCHAR(100) NULL,
-  ADD COLUMN IF NOT EXISTS MOV_REVIS VARCHAR(100) NULL,
-  ADD COLUMN IF NOT EXISTS MOV_DEPOS VARCHAR(100) NULL,
-  ADD COLUMN IF NOT EXISTS MOV_APLIC TINYINT(1) NOT NULL DEFAULT 1,
-  ADD COLUMN IF NOT EXISTS MOV_GENASI TINYINT(1) NOT NULL DEFAULT 0,
-  ADD COLUMN IF NOT EXISTS MOV_TIPDOCGEN VARCHAR(10) NULL;
-
--- Cada línea del asiento recuerda su sucursal contable y el documento de donde salió (la factura que
--- paga o la propia nota), para quitarla con su documento al mostrar la nota.
-ALTER TABLE BCO_DECO
-  ADD COLUMN IF NOT EXISTS DECO_SUC INT NULL,
-  ADD COLUMN IF NOT EXISTS DECO_TDOC VARCHAR(10) NULL,
-  ADD COLUMN IF NOT EXISTS DECO_TDOCNO VARCHAR(20) NULL;
--- La entidad de cada línea (la misma definición que la de transferencias, 43_transferencias.sql).
-ALTER TABLE BCO_DECO ADD COLUMN IF NOT EXISTS DECO_CLIENTE VARCHAR(20) NULL;
-
--- Documentos por pagar que paga un movimiento bancario: cuánto se aplicó a cada uno. PAG_NULO = 1 cuando
--- el movimiento se anuló y el valor volvió al saldo del documento.
-CREATE TABLE IF NOT EXISTS BCO_MOV_PAGOS (
-  PAG_CIA VARCHAR(10) NOT NULL,
-  PAG_CTA VARCHAR(30) NOT NULL,
-  PAG_DOC VARCHAR(10) NOT NULL,
-  PAG_COD VARCHAR(20) NOT NULL,
-  PAG_CXPSUC INT NOT NULL,
-  PAG_CXPDOC VARCHAR(10) NOT NULL,
-  PAG_CXPCOD VARCHAR(20) NOT NULL,
-  PAG_MONTO DECIMAL(18,2) NOT NULL,
-  PAG_NULO TINYINT(1) NOT NULL DEFAULT 0,
-  PRIMARY KEY (PAG_CIA, PAG_CTA, PAG_DOC, PAG_COD, PAG_CXPSUC, PAG_CXPDOC, PAG_CXPCOD),
-  KEY IX_BCO_MOV_PAGOS_CXP (PAG_CIA, PAG_CXPSUC, PAG_CXPDOC, PAG_CXPCOD)
-);
-
--- CTA_CTACONTABLE is the ledger account with its dots (as in CON_CUENTAS); CTA_SALACT is moved by the
--- movements; whether an account has movements is read from BCO_MOV.
-ALTER TABLE BCO_CTAS
-  ADD COLUMN IF NOT EXISTS CTA_FEC DATETIME NULL,                          -- registration date
-  ADD COLUMN IF NOT EXISTS CTA_MTOSOB DECIMAL(18,2) NOT NULL DEFAULT 0,    -- overdraft allowed
-  ADD COLUMN IF NOT EXISTS CTA_MTOMAXDEP DECIMAL(18,2) NOT NULL DEFAULT 0, -- largest deposit
-  ADD COLUMN IF NOT EXISTS CTA_BLOQ TINYINT(1) NOT NULL DEFAULT 0,         -- blocked
-  ADD COLUMN IF NOT EXISTS CTA_CODFIMP VARCHAR(10) NULL,                   -- cheque print format
-  ADD COLUMN IF NOT EXISTS CTA_FCHA_CONCI_DEF DATETIME NULL,               -- last definitive reconciliation
-  ADD COLUMN IF NOT EXISTS CTA_USU VARCHAR(30) NULL;
-
--- Consecutive numbers of an account per bank document (cheques 110001 ...). ACTUAL = last number used,
--- MAXIMO = highest allowed (0 = no limit), ACTIVO = the document is numbered automatically.
-CREATE TABLE IF NOT EXISTS BCO_CTACONSEC (
-  CIA VARCHAR(10) NOT NULL,
-  CTA VARCHAR(30) NOT NULL,
-  DOC VARCHAR(10) NOT NULL,
-  SUC INT NULL,
-  ACTUAL BIGINT NOT NULL DEFAULT 0,
-  MAXIMO BIGINT NOT NULL DEFAULT 0,
-  ACTIVO TINYINT(1) NOT NULL DEFAULT 0,
-  PRIMARY KEY (CIA, CTA, DOC)
-);
-
-DELIMITER //
-
--- Plantilla de las pantallas de pagos bancarios (cheques 110001, notas de débito 110003) para el
--- documento p_doc: T0 la cuenta de sobrantes de órdenes de pago (CtaSobranteOP, parámetro contable 1),
--- T1 las cuentas bancarias activas (CUENTA, BANCO, CTA. CONTABLE, AUTOINCREMENTO = el documento se numera
--- con el consecutivo activo de la sucursal), T2 los tipos de movimiento activos del documento.
-CREATE OR REPLACE PROCEDURE BCO_ChequesCxp(IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(10))
-BEGIN
-  DECLARE v_auto TINYINT(1) DEFAULT BCO_A_BOOL(EXISTS (SELECT 1 FROM BCO_CONSECUTIVOS c
-                                                       WHERE c.CIA = p_cia AND c.SUC = p_suc
-                                                         AND c.DOC = p_doc AND c.ACTIVO = 1));
-  SELECT p.CUENTA AS CtaSobranteOP
-    FROM SOL_FACTORING_PARAMETROS_CONTABLES p
-   WHERE p.CIA = p_cia AND p.TIPO = 1;
-  SELECT c.CTA_COD AS CUENTA, b.DES AS BANCO, c.CTA_CTACONTABLE AS `CTA. CONTABLE`, BCO_A_BOOL(v_auto) AS AUTOINCREMENTO
-    FROM BCO_CTAS c
-    LEFT JOIN BCO_BANCOS b ON b.CIA = c.CTA_CIA AND b.COD = c.CTA_BCO
-   WHERE c.CTA_CIA = p_cia AND c.CTA_EST = 1
-   ORDER BY c.CTA_COD;
-  SELECT t.CODIGO, t.DESCRIPCION
-    FROM BCO_TIPOS_MOVIMIENTO t
-   WHERE t.CIA = p_cia AND t.DOC = p_doc AND t.ESTADO = 1
-   ORDER BY t.CODIGO;
-END //
-
--- Búsqueda de beneficiarios de un pago (ventana de búsqueda: p_campo = índice de la columna en que se
--- busca, p_valor el texto, "%" o vacío = todos; p_filas limita). p_tmov: tipo de movimiento; se listan las
--- entidades de su grupo (BCO_TIPOS_MOVIMIENTO.GRUPOENTIDAD), o todas si no tiene grupo.
--- Columnas: CODIGO, CEDULA/RUC, NOMBRE, RAZON SOCIAL, TIPO DE ENTIDAD, ESTADO, y sus anticipos (CXC_MOV
--- ANTICIPO con saldo: ANTICIPOS SI/NO, CANTIDAD, VALOR ANTICIPADO) y si tiene menor valor por cobrar.
-CREATE OR REPLACE PROCEDURE BCO_ENTIDADES(IN p_cia VARCHAR(10), IN p_suc INT, IN p_tmov VARCHAR(10),
-  IN p_campo VARCHAR(10), IN p_valor VARCHAR(150), IN p_parecido VARCHAR(10), IN p_filas INT)
-BEGIN
-  DECLARE v_grupo VARCHAR(10);
-  DECLARE v_valor VARCHAR(150) DEFAULT TRIM(IFNULL(p_valor, ''));
-  DECLARE v_filas INT DEFAULT IF(IFNULL(p_filas, 0) <= 0, 1000000, p_filas);
-  SET v_grupo = IFNULL((SELECT t.GRUPOENTIDAD FROM BCO_TIPOS_MOVIMIENTO t
-                         WHERE t.CIA = p_cia AND t.CODIGO = TRIM(IFNULL(p_tmov, '')) AND IFNULL(t.GRUPOENTIDAD, '') <> ''
-                         LIMIT 1), '');
-  IF v_valor = '%' THEN SET v_valor = ''; END IF;
-  SELECT x.CODIGO, x.`CEDULA/RUC`, x.NOMBRE, x.`RAZON SOCIAL`, x.`TIPO DE ENTIDAD`, x.ESTADO,
-         IF(x.CANTIDAD > 0, 'SI', 'NO') AS ANTICIPOS, x.CANTIDAD, x.`VALOR ANTICIPADO`,
-         IF(x.MENOR > 0, 'SI', 'NO') AS `MENOR VALOR`
-    FROM (SELECT e.codigo AS CODIGO, e.num_Id AS `CEDULA/RUC`,
-                 COALESCE(NULLIF(TRIM(CONCAT_WS(' ', e.apellidoPaterno, e.apellidoMaterno, e.nombres)), ''), e.razonSocial) AS NOMBRE,
-                 COALESCE(NULLIF(TRIM(e.razonSocial), ''), TRIM(CONCAT_WS(' ', e.nombres, e.apellidoPaterno, e.apellidoMaterno))) AS `RAZON SOCIAL`,
-                 COALESCE(g.DESCRIPCION, CAST(e.tipoEntidadDefault AS CHAR(11))) AS `TIPO DE ENTIDAD`,
-                 CASE e.status WHEN 'A' THEN 'ACTIVO' ELSE 'INACTIVO' END AS ESTADO,
-                 (SELECT COUNT(*) FROM CXC_MOV a
-                   WHERE a.MOV_CIA = p_cia AND a.MOV_PROV = CAST(e.codigo AS CHAR(20)) AND a.MOV_CLASE = 'ANTICIPO'
-                     AND a.MOV_NULO = 0 AND a.MOV_SALDO > 0) AS CANTIDAD,
-                 IFNULL((SELECT SUM(a.MOV_SALDO) FROM CXC_MOV a
-                          WHERE a.MOV_CIA = p_cia AND a.MOV_PROV = CAST(e.codigo AS CHAR(20)) AND a.MOV_CLASE = 'ANTICIPO'
-                            AND a.MOV_NULO = 0 AND a.MOV_SALDO > 0), 0) AS `VALOR ANTICIPADO`,
-                 (SELECT COUNT(*) FROM CXC_MOV a
-                   WHERE a.MOV_CIA = p_cia AND a.MOV_PROV = CAST(e.codigo AS CHAR(20)) AND a.MOV_CLASE = 'MENORVALOR'
-                     AND a.MOV_NULO = 0 AND a.MOV_SALDO > 0) AS MENOR
-            FROM SOL_SEGURO_ENTIDAD e
-            LEFT JOIN BCO_GRUPOS_ENTIDAD g ON g.CODIGO = CAST(e.tipoEntidadDefault AS CHAR(10))
-           WHERE IFNULL(e.status, 'A') <> 'E'
-             AND (IFNULL(e.cia, '') IN ('', p_cia))
-             AND (v_grupo = '' OR CAST(e.tipoEntidadDefault AS CHAR(10)) = v_grupo)) x
-   WHERE IFNULL(CASE TRIM(IFNULL(p_campo, '3'))
-                  WHEN '0' THEN CAST(x.CODIGO AS CHAR(11)) WHEN '1' THEN x.`CEDULA/RUC` WHEN '2' THEN x.NOMBRE
-                  WHEN '4' THEN x.`TIPO DE ENTIDAD` WHEN '5' THEN x.ESTADO
-                  ELSE x.`RAZON SOCIAL` END, '')
-         LIKE CONCAT('%', v_valor, '%')
-   ORDER BY x.`RAZON SOCIAL`, x.CODIGO
-   LIMIT v_filas;
-END //
-
--- ---------------------------------------------------------------------------------------------------
--- Saldo actual de la cuenta p_cta: el saldo inicial más los depósitos (110002) y notas de crédito (110004)
--- menos los demás movimientos que afectan saldo y no están anulados (la misma regla del saldo según libros
--- de la conciliación). Quien llama manda lo que movió (la nota: el doble de su total; EST 0 = egreso); el
--- saldo se vuelve a sumar de los movimientos, así sale igual aunque se llame otra vez por el mismo
--- documento (al modificarlo) o tras una anulación.
-CREATE OR REPLACE PROCEDURE BCO_CTASALDO_ACT(IN p_cia VARCHAR(10), IN p_suc INT, IN p_cta VARCHAR(30), IN p_monto DOUBLE,
-  IN p_est TINYINT(1))
-BEGIN
-  IF NOT EXISTS (SELECT 1 FROM BCO_CTAS WHERE CTA_CIA = p_cia AND CTA_COD = p_cta) THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe la cuenta bancaria cuyo saldo se quiere actualizar';
-  END IF;
-  UPDATE BCO_CTAS c
-     SET c.CTA_SALACT = c.CTA_SALINI
-                      + IFNULL((SELECT SUM(CASE WHEN m.MOV_DOC IN ('110002', '110004') THEN m.MOV_MONTOT ELSE -m.MOV_MONTOT END)
-                                  FROM BCO_MOV m
-                                 WHERE m.MOV_CIA = c.CTA_CIA AND m.MOV_CTA = c.CTA_COD
-                                   AND m.MOV_NULO = 0 AND m.MOV_APLIC = 1), 0)
-   WHERE c.CTA_CIA = p_cia AND c.CTA_COD = p_cta;
-END //
-
--- El movimiento p_docbco/p_docbcocod de la cuenta p_docbcocta queda anulado (y con él su asiento), lo que
--- pagó vuelve al saldo de cada documento por pagar (y lo que descontó, al de cada documento por cobrar) y el
--- saldo de la cuenta se vuelve a calcular. p_suc (sucursal) y p_succontable (sucursal contable) son las de
--- quien anula.
-CREATE OR REPLACE PROCEDURE BCO_MOV_ANULACIONPAGOS(IN p_cia VARCHAR(10), IN p_suc INT, IN p_succontable INT,
-  IN p_docbco VARCHAR(10), IN p_docbcocod VARCHAR(20), IN p_docbcocta VARCHAR(30))
-BEGIN
-  DECLARE v_nulo TINYINT(1);
-  DECLARE v_monto DECIMAL(18,2);
-  SELECT m.MOV_NULO, m.MOV_MONTOT INTO v_nulo, v_monto
-    FROM BCO_MOV m
-   WHERE m.MOV_CIA = p_cia AND m.MOV_CTA = p_docbcocta AND m.MOV_DOC = p_docbco AND m.MOV_COD = p_docbcocod
-     FOR UPDATE;
-  IF v_nulo IS NULL THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'No existe el documento que se quiere anular';
-  END IF;
-  IF v_nulo = 1 THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El documento ya está anulado';
-  END IF;
-  UPDATE CXP_MOV f
-    JOIN BCO_MOV_PAGOS p ON f.MOV_CIA = p.PAG_CIA AND f.MOV_SUC = p.PAG_CXPSUC AND f.MOV_DOC = p.PAG_CXPDOC
-                        AND f.MOV_COD = p.PAG_CXPCOD
-     SET f.MOV_SALDO = f.MOV_SALDO + p.PAG_MONTO, p.PAG_NULO = 1
-   WHERE p.PAG_CIA = p_cia AND p.PAG_CTA = p_docbcocta AND p.PAG_DOC = p_docbco AND p.PAG_COD = p_docbcocod
-     AND p.PAG_NULO = 0;
-  UPDATE CXC_MOV c
-    JOIN BCO_MOV_COBROS k ON c.MOV_CIA = k.COB_CIA AND c.MOV_SUC = k.COB_CXCSUC AND c.MOV_DOC = k.COB_CXCDOC
-                         AND c.MOV_COD = k.COB_CXCCOD
-     SET c.MOV_SALDO = c.MOV_SALDO + k.COB_MONTO, k.COB_NULO = 1
-   WHERE k.COB_CIA = p_cia AND k.COB_CTA = p_docbcocta AND k.COB_DOC = p_docbco AND k.COB_COD = p_docbcocod
-     AND k.COB_NULO = 0;
-  UPDATE BCO_MOV SET MOV_NULO = 1
-   WHERE MOV_CIA = p_cia AND MOV_CTA = p_docbcocta AND MOV_DOC = p_docbco AND MOV_COD = p_docbcocod;
-  CALL BCO_CTASALDO_ACT(p_cia, p_suc, p_docbcocta, v_monto * 2, 0);
-END //
-
--- p_modo INICIO: T0 banks of the company (CODIGO, DESCRIPCION, MASCARA = account-number mask; active banks
---   and those its accounts already use), T1 print formats (CODIGO, DESCRIPCION), T2 companies (CODIGO, NOMBRE,
---   DESCRIPCION).
--- p_modo ESPECIFICO: the account p_cta of the company, with the columns Definición de cuentas loads
---   (CTA_MOV: it has movements; CTA_CTA: ledger account with its dots).
--- p_modo LISTACTA: unblocked accounts of the company whose code is LIKE p_cta: CUENTA, BANCO.
-CREATE OR REPLACE PROCEDURE BCO_CTAS_T(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_cta VARCHAR(30),
-  IN p_modo VARCHAR(20))
-BEGIN
-  CASE UPPER(TRIM(IFNULL(p_modo, '')))
-    WHEN 'ESPECIFICO' THEN
-      SELECT IFNULL(b.FORMCTA, '') AS formatoCta, c.CTA_COD, c.CTA_FEC, c.CTA_BCO, c.CTA_CTACONTABLE AS CTA_CTA,
-             c.CTA_SALINI, c.CTA_MTOSOB, c.CTA_SALACT, c.CTA_MTOMAXDEP, c.CTA_BLOQ,
-             BCO_A_BOOL(EXISTS (SELECT 1 FROM BCO_MOV m WHERE m.MOV_CIA = c.CTA_CIA AND m.MOV_CTA = c.CTA_COD)) AS CTA_MOV,
-             c.CTA_CODFIMP, c.CTA_CIA, c.CTA_FCHA_CONCI_DEF
-        FROM BCO_CTAS c
-        LEFT JOIN BCO_BANCOS b ON b.CIA = c.CTA_CIA AND b.COD = c.CTA_BCO
-       WHERE c.CTA_CIA = p_cia AND c.CTA_COD = TRIM(IFNULL(p_cta, ''));
-    WHEN 'LISTACTA' THEN
-      SELECT c.CTA_COD AS CUENTA, b.DES AS BANCO
-        FROM BCO_CTAS c
-        LEFT JOIN BCO_BANCOS b ON b.CIA = c.CTA_CIA AND b.COD = c.CTA_BCO
-       WHERE c.CTA_CIA = p_cia AND c.CTA_BLOQ = 0
-         AND c.CTA_COD LIKE IF(TRIM(IFNULL(p_cta, '')) = '', '%', TRIM(p_cta))
-       ORDER BY c.CTA_COD;
-    ELSE
-      SELECT b.COD AS CODIGO, b.DES AS DESCRIPCION, IFNULL(b.FORMCTA, '') AS MASCARA
-        FROM BCO_BANCOS b
-       WHERE b.CIA = p_cia
-         AND (b.EST = 1 OR EXISTS (SELECT 1 FROM BCO_CTAS c WHERE c.CTA_CIA = b.CIA AND c.CTA_BCO = b.COD))
-       ORDER BY b.DES;
-      SELECT f.CODIGO, f.DESCRIPCION FROM BCO_FORMATOS_IMPRESION f ORDER BY f.CODIGO;
-      SELECT e.CIA AS CODIGO, e.NOMBRE, CONCAT(e.CIA, ' - ', e.NOMBRE) AS DESCRIPCION
-        FROM SEG_EMPRESA e ORDER BY e.CIA;
-  END CASE;
-END //
-
--- Consecutives of an account: CTAC_CTA, CTAC_CODDOC, DOC_DESCRIP, CTAC_CONSE, CTAC_CONSEMAX, CTAC_ACTIVO (bool).
--- p_modo TODOS: every numbered bank document (CONSECUTIVOS and BCOS) with the account's values (0/false where
---   none are stored). p_modo MEMORIA: the stored rows of the accounts whose code is LIKE p_cta.
--- p_doc: one document, blank = all.
-CREATE OR REPLACE PROCEDURE BCO_CTACONSEC_T(IN p_cia VARCHAR(10), IN p_suc VARCHAR(10), IN p_cta VARCHAR(30),
-  IN p_doc VARCHAR(10), IN p_modo VARCHAR(20))
-BEGIN
-  DECLARE v_cta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cta, ''));
-  DECLARE v_doc VARCHAR(10) DEFAULT TRIM(IFNULL(p_doc, ''));
-  IF UPPER(TRIM(IFNULL(p_modo, ''))) = 'MEMORIA' THEN
-    SELECT s.CTA AS CTAC_CTA, s.DOC AS CTAC_CODDOC, d.DESCRIPCION AS DOC_DESCRIP, s.ACTUAL AS CTAC_CONSE,
-           s.MAXIMO AS CTAC_CONSEMAX, s.ACTIVO AS CTAC_ACTIVO
-      FROM BCO_CTACONSEC s
-      LEFT JOIN BCO_DOCUMENTOS d ON d.CIA = s.CIA AND d.CODIGO = s.DOC
-     WHERE s.CIA = p_cia AND s.CTA LIKE IF(v_cta = '', '%', v_cta)
-       AND (v_doc = '' OR s.DOC = v_doc)
-     ORDER BY s.CTA, s.DOC;
-  ELSE
-    SELECT v_cta AS CTAC_CTA, d.CODIGO AS CTAC_CODDOC, d.DESCRIPCION AS DOC_DESCRIP,
-           IFNULL(s.ACTUAL, 0) AS CTAC_CONSE, IFNULL(s.MAXIMO, 0) AS CTAC_CONSEMAX,
-           BCO_A_BOOL(IFNULL(s.ACTIVO, 0)) AS CTAC_ACTIVO
-      FROM BCO_DOCUMENTOS d
-      LEFT JOIN BCO_CTACONSEC s ON s.CIA = d.CIA AND s.CTA = v_cta AND s.DOC = d.CODIGO
-     WHERE d.CIA = p_cia AND ((d.CONSECUTIVOS = 1 AND d.BCOS = 1) OR s.DOC IS NOT NULL)
-       AND (v_doc = '' OR d.CODIGO = v_doc)
-     ORDER BY d.CODIGO;
-  END IF;
-END //
-
-
--- Búsqueda de cuentas bancarias: 0 CUENTA, 1 BANCO (código), 2 DESCRIPCION (banco), 3 SALDO ACTUAL,
--- ULTIMA CONCILIACION (fecha de la última conciliación definitiva). p_campo es la columna por la que se
--- busca, p_valor lo escrito (% todas). RPTListadoCheques marca las filas (columna CUENTA).
-CREATE OR REPLACE PROCEDURE BCO_CTAS_CS(IN p_cia VARCHAR(10), IN p_suc INT, IN p_campo VARCHAR(30),
-  IN p_valor VARCHAR(100), IN p_parecido VARCHAR(10))
-BEGIN
-  SELECT x.CUENTA, x.BANCO, x.DESCRIPCION, x.`SALDO ACTUAL`, x.`ULTIMA CONCILIACION`
-    FROM (SELECT c.CTA_COD AS CUENTA, c.CTA_BCO AS BANCO, b.DES AS DESCRIPCION,
-                 c.CTA_SALACT AS `SALDO ACTUAL`, c.CTA_FCHA_CONCI_DEF AS `ULTIMA CONCILIACION`
-            FROM BCO_CTAS c
-            LEFT JOIN BCO_BANCOS b ON b.CIA = c.CTA_CIA AND b.COD = c.CTA_BCO
-           WHERE c.CTA_CIA = p_cia) x
-   WHERE IFNULL(CASE TRIM(IFNULL(p_campo, '0'))
-                  WHEN '1' THEN CAST(x.BANCO AS CHAR(10)) WHEN '2' THEN x.DESCRIPCION
-                  WHEN '3' THEN CAST(x.`SALDO ACTUAL` AS CHAR(30))
-                  WHEN '4' THEN DATE_FORMAT(x.`ULTIMA CONCILIACION`, '%d/%m/%Y')
-                  ELSE x.CUENTA END, '')
-         LIKE CONCAT('%', IFNULL(p_valor, ''), '%')
-   ORDER BY x.CUENTA;
-END //
-
-DELIMITER ;
+-- descontar documentos por cobrar (CXC_MOV, BCO_MOV_COBROS); al anularlo (BCO_MOV_ANULACIONPAGOS) todo
+-- vuelve. El número automático sale de BCO_CONSECUTIVOS (ACTUAL = el último usado).
+-- Usan lo de otros archivos, que se cargan después o antes: BCO_A_BOOL (30_parametros.sql), las columnas de
+-- BCO_MOV/BCO_DECO, BCO_MOV_PAGOS, BCO_ENTIDADES y BCO_CTASALDO_ACT (42_notadebito.sql, 43_transferencias.sql),
+-- CXP_MOV/CXC_MOV con MOV_ORDEN y MOV_MODULO (48_cobrospagos.sql, 50_controles.sql), BCO_IMAGEN_EMPRESA
+-- (60_reportes_invokes.sql).
 
 -- ---------------------------------------------------------------------------------------------------
 -- Tablas de los cheques
@@ -315,18 +33,6 @@ CREATE TABLE IF NOT EXISTS BCO_MOV_COBROS (
   COB_NULO TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (COB_CIA, COB_CTA, COB_DOC, COB_COD, COB_CXCSUC, COB_CXCDOC, COB_CXCCOD)
 );
-
--- Módulo por pagar (su forma más simple): el módulo que originó cada documento (órdenes de pago de
--- Atención de O/P); un documento con número de orden (MOV_ORDEN) y saldo es una orden de pago pendiente.
--- La tabla con la misma definición que en 50_controles.sql, que carga después.
-CREATE TABLE IF NOT EXISTS CXP_MOV (
-  MOV_CIA VARCHAR(10) NOT NULL,
-  MOV_SUC INT NOT NULL,
-  MOV_DOC VARCHAR(10) NOT NULL,
-  MOV_COD VARCHAR(20) NOT NULL,
-  PRIMARY KEY (MOV_CIA, MOV_SUC, MOV_DOC, MOV_COD)
-);
-ALTER TABLE CXP_MOV ADD COLUMN IF NOT EXISTS MOV_MODULO VARCHAR(10) NOT NULL DEFAULT 'CXP';
 
 -- Módulos del sistema (seguridad): ninguna pantalla de este módulo los crea.
 CREATE TABLE IF NOT EXISTS SEGURI_MODULOS (
@@ -790,7 +496,8 @@ BEGIN
 END //
 
 -- ---------------------------------------------------------------------------------------------------
--- Atención de O/P
+-- Atención de O/P. Una orden de pago pendiente es una cuenta por pagar de clase ADMINISTRATIVA con número
+-- de orden (MOV_ORDEN) y saldo, emitida por el módulo MOV_MODULO (como en 48_cobrospagos.sql).
 -- ---------------------------------------------------------------------------------------------------
 -- Módulos del sistema (combo): DESCRIPCION, CODIGO; p_codigo filtra (LIKE, "%" = todos).
 CREATE OR REPLACE PROCEDURE SEGURI_MODULO_CBO(IN p_codigo VARCHAR(10), IN p_modo VARCHAR(20))
@@ -815,7 +522,8 @@ BEGIN
                  COUNT(*) AS ORDENES, SUM(o.MOV_SALDO) AS VALOR
             FROM CXP_MOV o
             JOIN SOL_SEGURO_ENTIDAD e ON CAST(e.codigo AS CHAR(20)) = o.MOV_PROV
-           WHERE o.MOV_CIA = p_cia AND o.MOV_NULO = 0 AND o.MOV_SALDO > 0 AND TRIM(IFNULL(o.MOV_ORDEN, '')) <> ''
+           WHERE o.MOV_CIA = p_cia AND o.MOV_CLASE = 'ADMINISTRATIVA' AND o.MOV_NULO = 0 AND o.MOV_SALDO > 0
+             AND TRIM(IFNULL(o.MOV_ORDEN, '')) <> ''
            GROUP BY e.codigo, e.num_Id, e.razonSocial, e.nombres, e.apellidoPaterno, e.apellidoMaterno) x
    WHERE IFNULL(CASE TRIM(IFNULL(p_campo, '0'))
                   WHEN '1' THEN x.`CEDULA/RUC` WHEN '2' THEN x.NOMBRE WHEN '3' THEN CAST(x.ORDENES AS CHAR(10))
@@ -833,7 +541,7 @@ BEGIN
          o.MOV_FECHA AS `Fecha a Pagar`, o.MOV_SALDO AS Valor, o.MOV_MODULO AS Modulo, o.MOV_ORDEN AS `No Orden`
     FROM CXP_MOV o
    WHERE o.MOV_PROV = TRIM(IFNULL(p_entidad, '')) AND o.MOV_NULO = 0 AND o.MOV_SALDO > 0
-     AND TRIM(IFNULL(o.MOV_ORDEN, '')) <> ''
+     AND o.MOV_CLASE = 'ADMINISTRATIVA' AND TRIM(IFNULL(o.MOV_ORDEN, '')) <> ''
    ORDER BY o.MOV_FECHA, o.MOV_DOC, o.MOV_ORDEN;
 END //
 
@@ -873,7 +581,7 @@ BEGIN
     SELECT o.MOV_SUC, o.MOV_COD, o.MOV_CTACONTABLE, o.MOV_SALDO INTO v_orden_suc, v_orden_cod, v_orden_cta, v_saldo
       FROM CXP_MOV o
      WHERE o.MOV_CIA = p_cia AND o.MOV_DOC = p_tipdocgen AND o.MOV_ORDEN = p_coddocgen AND o.MOV_PROV = v_benef
-       AND o.MOV_NULO = 0
+       AND o.MOV_CLASE = 'ADMINISTRATIVA' AND o.MOV_NULO = 0
      LIMIT 1
        FOR UPDATE;
     IF v_saldo IS NULL THEN

@@ -46,10 +46,10 @@ namespace MdlCajaBanco.Tests
             Entorno.Ejecutar("REPLACE INTO SOL_SEGURO_ENTIDAD (codigo, cia, razonSocial, num_Id, status, tipoEntidadDefault) VALUES " +
                              "(@p0, '01', 'PAPELERA CHEQUES S.A.', '0990000094001', 'A', 105), (@p1, '01', 'TALLER ORDENES S.A.', '0990000094002', 'A', 105)",
                              Proveedor, Taller);
-            Entorno.Ejecutar("INSERT INTO CXP_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_COD, MOV_CLASE, MOV_PROV, MOV_NUMFACT, MOV_ORDEN, MOV_FECHA, MOV_MONTO, MOV_SALDO, MOV_CTACONTABLE) VALUES " +
-                             "('01', 1, '120001', 'CHT1', 'FACTURA', @p0, '001-001-941', NULL, '2024-01-10', 300, 300, '2.1.01.001'), " +
-                             "('01', 1, '120001', 'CHT2', 'FACTURA', @p0, '001-001-942', NULL, '2024-01-11', 250, 200, '2.1.01.001'), " +
-                             "('01', 1, '120001', 'CHT3', 'FACTURA', @p0, '001-001-943', NULL, '2024-01-12', 80, 80, '2.1.01.001'), " +
+            Entorno.Ejecutar("INSERT INTO CXP_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_COD, MOV_CLASE, MOV_PROV, MOV_NUMFACT, MOV_ORDEN, MOV_FECHA, MOV_MONTO, MOV_SALDO, MOV_CTACONTABLE, MOV_MODULO) VALUES " +
+                             "('01', 1, '120001', 'CHT1', 'FACTURA', @p0, '001-001-941', NULL, '2024-01-10', 300, 300, '2.1.01.001', 'CXP'), " +
+                             "('01', 1, '120001', 'CHT2', 'FACTURA', @p0, '001-001-942', NULL, '2024-01-11', 250, 200, '2.1.01.001', 'CXP'), " +
+                             "('01', 1, '120001', 'CHT3', 'FACTURA', @p0, '001-001-943', NULL, '2024-01-12', 80, 80, '2.1.01.001', 'CXP'), " +
                              "('01', 1, '220001', 'OPT1', 'ADMINISTRATIVA', @p1, 'F-951', 'OP-951', '2024-02-10', 120, 120, '2.1.01.001'), " +
                              "('01', 1, '220001', 'OPT2', 'ADMINISTRATIVA', @p1, 'F-952', 'OP-952', '2024-02-11', 80, 80, '2.1.01.001'), " +
                              "('01', 1, '220001', 'OPT3', 'ADMINISTRATIVA', @p0, 'F-953', 'OP-953', '2024-02-12', 60, 60, '2.1.01.001')",
