@@ -143,9 +143,11 @@ namespace MdlCajaBanco.Tests
             return texto;
         }
 
-        /// <summary>Al terminar una prueba: sin vistas previas abiertas ni mensajes por contestar.</summary>
-        private static void CerrarVistas()
+        /// <summary>Al terminar una prueba: sin vistas previas abiertas, mensajes por contestar ni las cuentas de
+        /// sobrantes de estas pruebas (la pantalla de parámetros contables las mostraría).</summary>
+        private static void Terminar()
         {
+            Entorno.Ejecutar("DELETE FROM SOL_FACTORING_PARAMETROS_CONTABLES WHERE CIA = '01' AND CODIGO IN (9401, 9402)");
             foreach (Timer reloj in Relojes) reloj.Stop();
             Relojes.Clear();
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => f.Name == "ReportPreview").ToList()) f.Close();
@@ -219,7 +221,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(90m, Saldo("CXC_MOV", "PCC", "CC-P1"));
                 Assert.Equal(true, Entorno.Escalar("SELECT MOV_NULO FROM CXP_MOV WHERE MOV_CIA = '01' AND MOV_DOC = '210005' AND MOV_COD = @p0", codigo));
             }
-            finally { CerrarVistas(); principal.Close(); }
+            finally { Terminar(); principal.Close(); }
         }
         [Fact]
         public void Offset_of_one_entity_is_saved_with_its_attachment_found_and_printed()
@@ -282,7 +284,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Contains("ADMINISTRATIVA POR PAGAR ACE", recibo);
                 Assert.Contains("ANTICIPO POR COBRAR NCE", recibo);
             }
-            finally { CerrarVistas(); principal.Close(); }
+            finally { Terminar(); principal.Close(); }
         }
 
         [Fact]
@@ -336,7 +338,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(70m, Saldo("CXP_MOV", "FGR", "GR-F1"));
                 Assert.Equal(70m, Saldo("CXC_MOV", "PGR", "GR-P1"));
             }
-            finally { CerrarVistas(); principal.Close(); }
+            finally { Terminar(); principal.Close(); }
         }
 
         [Fact]
@@ -377,7 +379,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(0m, Saldo("CXC_MOV", "PCS", "CS-P1"));
                 Assert.Equal(30m, Saldo("CXP_MOV", "210005", UltimoCruce("210005")));
             }
-            finally { CerrarVistas(); principal.Close(); }
+            finally { Terminar(); principal.Close(); }
         }
 
         /// <summary>Un cruce guardado por el manejador de datos como lo arma BCO_CrucesC: la factura y la póliza
@@ -426,38 +428,42 @@ namespace MdlCajaBanco.Tests
         [Fact]
         public void Voiding_gives_back_the_balances_once_and_not_after_the_surplus_was_paid()
         {
-            Preparar(94106, "PROVEEDOR CRUCE REVERSADO", null,
-                new object[] { "CXP_MOV", "FRV", "RV-F1", "FACTURA", 100m },
-                new object[] { "CXC_MOV", "PRV", "RV-P1", "POLIZA", 60m });
-            string codigo = GuardarCruce(100m, 60m);
-            Assert.Equal(0m, Saldo("CXP_MOV", "FRV", "RV-F1"));
-            Assert.Equal(40m, Saldo("CXP_MOV", "210005", codigo));
+            try
+            {
+                Preparar(94106, "PROVEEDOR CRUCE REVERSADO", null,
+                    new object[] { "CXP_MOV", "FRV", "RV-F1", "FACTURA", 100m },
+                    new object[] { "CXC_MOV", "PRV", "RV-P1", "POLIZA", 60m });
+                string codigo = GuardarCruce(100m, 60m);
+                Assert.Equal(0m, Saldo("CXP_MOV", "FRV", "RV-F1"));
+                Assert.Equal(40m, Saldo("CXP_MOV", "210005", codigo));
 
-            // 10 of the surplus owed to the provider was already paid: the offset can't be voided.
-            Entorno.Ejecutar("UPDATE CXP_MOV SET MOV_SALDO = 30 WHERE MOV_CIA = '01' AND MOV_DOC = '210005' AND MOV_COD = @p0", codigo);
-            var error = Assert.ThrowsAny<Exception>(() => Reversar(codigo));
-            Assert.Contains("ya se pagó", error.Message);
-            Assert.Equal(false, Cruce("MOV_ANULADO", "210005", codigo));
-            Assert.Equal(0m, Saldo("CXP_MOV", "FRV", "RV-F1"));
-            Assert.Equal(0m, Saldo("CXC_MOV", "PRV", "RV-P1"));
+                // 10 of the surplus owed to the provider was already paid: the offset can't be voided.
+                Entorno.Ejecutar("UPDATE CXP_MOV SET MOV_SALDO = 30 WHERE MOV_CIA = '01' AND MOV_DOC = '210005' AND MOV_COD = @p0", codigo);
+                var error = Assert.ThrowsAny<Exception>(() => Reversar(codigo));
+                Assert.Contains("ya se pagó", error.Message);
+                Assert.Equal(false, Cruce("MOV_ANULADO", "210005", codigo));
+                Assert.Equal(0m, Saldo("CXP_MOV", "FRV", "RV-F1"));
+                Assert.Equal(0m, Saldo("CXC_MOV", "PRV", "RV-P1"));
 
-            Entorno.Ejecutar("UPDATE CXP_MOV SET MOV_SALDO = 40 WHERE MOV_CIA = '01' AND MOV_DOC = '210005' AND MOV_COD = @p0", codigo);
-            Reversar(codigo);
-            Assert.Equal(100m, Saldo("CXP_MOV", "FRV", "RV-F1"));
-            Assert.Equal(60m, Saldo("CXC_MOV", "PRV", "RV-P1"));
-            Assert.Equal(true, Entorno.Escalar("SELECT MOV_NULO FROM CXP_MOV WHERE MOV_CIA = '01' AND MOV_DOC = '210005' AND MOV_COD = @p0", codigo));
-            Assert.Equal("210005-" + codigo + "-ANU", Cruce("MOV_CODASIANU", "210005", codigo));
-            // The reversing entry swaps every line's debit and credit.
-            Assert.Equal(0L, Convert.ToInt64(Entorno.Escalar(
-                "SELECT COUNT(*) FROM BCOCAJ_CRUCES_DECO a LEFT JOIN BCOCAJ_CRUCES_DECO r ON r.DECO_CIA = a.DECO_CIA AND r.DECO_SUC = a.DECO_SUC " +
-                "AND r.DECO_DOC = a.DECO_DOC AND r.DECO_COD = a.DECO_COD AND r.DECO_INDICE = a.DECO_INDICE AND r.DECO_ANULACION = 1 " +
-                "AND r.DECO_CTA = a.DECO_CTA AND r.DECO_DEBE = a.DECO_HABER AND r.DECO_HABER = a.DECO_DEBE " +
-                "WHERE a.DECO_CIA = '01' AND a.DECO_DOC = '210005' AND a.DECO_COD = @p0 AND a.DECO_ANULACION = 0 AND r.DECO_CTA IS NULL", codigo)));
+                Entorno.Ejecutar("UPDATE CXP_MOV SET MOV_SALDO = 40 WHERE MOV_CIA = '01' AND MOV_DOC = '210005' AND MOV_COD = @p0", codigo);
+                Reversar(codigo);
+                Assert.Equal(100m, Saldo("CXP_MOV", "FRV", "RV-F1"));
+                Assert.Equal(60m, Saldo("CXC_MOV", "PRV", "RV-P1"));
+                Assert.Equal(true, Entorno.Escalar("SELECT MOV_NULO FROM CXP_MOV WHERE MOV_CIA = '01' AND MOV_DOC = '210005' AND MOV_COD = @p0", codigo));
+                Assert.Equal("210005-" + codigo + "-ANU", Cruce("MOV_CODASIANU", "210005", codigo));
+                // The reversing entry swaps every line's debit and credit.
+                Assert.Equal(0L, Convert.ToInt64(Entorno.Escalar(
+                    "SELECT COUNT(*) FROM BCOCAJ_CRUCES_DECO a LEFT JOIN BCOCAJ_CRUCES_DECO r ON r.DECO_CIA = a.DECO_CIA AND r.DECO_SUC = a.DECO_SUC " +
+                    "AND r.DECO_DOC = a.DECO_DOC AND r.DECO_COD = a.DECO_COD AND r.DECO_INDICE = a.DECO_INDICE AND r.DECO_ANULACION = 1 " +
+                    "AND r.DECO_CTA = a.DECO_CTA AND r.DECO_DEBE = a.DECO_HABER AND r.DECO_HABER = a.DECO_DEBE " +
+                    "WHERE a.DECO_CIA = '01' AND a.DECO_DOC = '210005' AND a.DECO_COD = @p0 AND a.DECO_ANULACION = 0 AND r.DECO_CTA IS NULL", codigo)));
 
-            error = Assert.ThrowsAny<Exception>(() => Reversar(codigo));
-            Assert.Contains("ya está reversado", error.Message);
-            Assert.Equal(100m, Saldo("CXP_MOV", "FRV", "RV-F1"));
-            Assert.Equal(60m, Saldo("CXC_MOV", "PRV", "RV-P1"));
+                error = Assert.ThrowsAny<Exception>(() => Reversar(codigo));
+                Assert.Contains("ya está reversado", error.Message);
+                Assert.Equal(100m, Saldo("CXP_MOV", "FRV", "RV-F1"));
+                Assert.Equal(60m, Saldo("CXC_MOV", "PRV", "RV-P1"));
+            }
+            finally { Terminar(); }
         }
     }
 }
