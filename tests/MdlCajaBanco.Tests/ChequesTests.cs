@@ -50,9 +50,9 @@ namespace MdlCajaBanco.Tests
                              "('01', 1, '120001', 'CHT1', 'FACTURA', @p0, '001-001-941', NULL, '2024-01-10', 300, 300, '2.1.01.001', 'CXP'), " +
                              "('01', 1, '120001', 'CHT2', 'FACTURA', @p0, '001-001-942', NULL, '2024-01-11', 250, 200, '2.1.01.001', 'CXP'), " +
                              "('01', 1, '120001', 'CHT3', 'FACTURA', @p0, '001-001-943', NULL, '2024-01-12', 80, 80, '2.1.01.001', 'CXP'), " +
-                             "('01', 1, '220001', 'OPT1', 'ADMINISTRATIVA', @p1, 'F-951', 'OP-951', '2024-02-10', 120, 120, '2.1.01.001'), " +
-                             "('01', 1, '220001', 'OPT2', 'ADMINISTRATIVA', @p1, 'F-952', 'OP-952', '2024-02-11', 80, 80, '2.1.01.001'), " +
-                             "('01', 1, '220001', 'OPT3', 'ADMINISTRATIVA', @p0, 'F-953', 'OP-953', '2024-02-12', 60, 60, '2.1.01.001')",
+                             "('01', 1, '220001', 'OPT1', 'ADMINISTRATIVA', @p1, 'F-951', 'OP-951', '2024-02-10', 120, 120, '2.1.01.001', 'CXP'), " +
+                             "('01', 1, '220001', 'OPT2', 'ADMINISTRATIVA', @p1, 'F-952', 'OP-952', '2024-02-11', 80, 80, '2.1.01.001', 'CXP'), " +
+                             "('01', 1, '220001', 'OPT3', 'ADMINISTRATIVA', @p0, 'F-953', 'OP-953', '2024-02-12', 60, 60, '2.1.01.001', 'CXP')",
                              Proveedor.ToString(), Taller.ToString());
             Utilidad.VariablesGlobales.BaseArchivoDigital = Entorno.Conexion;
         }
@@ -361,17 +361,14 @@ namespace MdlCajaBanco.Tests
                 Entorno.Boton(pantalla, "Imprimir");
                 string listado = VistaPrevia();
                 Assert.Contains("LISTADO DE CHEQUES", listado);
-                Assert.Contains("PAPELERA CHEQUES S.A.", listado);
-                Assert.Contains("COBRADOR 501", listado);
-                Assert.DoesNotContain("COBRADOR 502", listado);
-                Assert.DoesNotContain("COBRADOR 503", listado);
+                Assert.Matches(new Regex(@"CHQ-T01\s+501\s+\S+\s+PAPELERA CHEQUES S\.A\..*VIGENTE\s+300\.00"), listado);
+                Assert.DoesNotMatch(new Regex(@"CHQ-T01\s+50[23]\s"), listado);
 
                 filtros.uos_estado.Value = "A";
                 Entorno.Boton(pantalla, "Imprimir");
                 listado = VistaPrevia();
-                Assert.Contains("COBRADOR 502", listado);
-                Assert.Contains("ANULADO", listado);
-                Assert.DoesNotContain("COBRADOR 501", listado);
+                Assert.Matches(new Regex(@"CHQ-T01\s+502\s.*ANULADO\s+80\.00"), listado);
+                Assert.DoesNotMatch(new Regex(@"CHQ-T01\s+50[13]\s"), listado);
             }
             finally { principal?.Close(); }
         }

@@ -59,8 +59,6 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                 form.Focus();
             }
 
-            // Docked to fill, not maximized: both at once keep the MDI layout resizing it without end.
-            WindowState = FormWindowState.Normal;
             Dock = DockStyle.Fill;
         }
 
