@@ -135,6 +135,23 @@ namespace MdlCajaBanco.Tests
                 .Controls.OfType<UltraGrid>().Single();
         }
 
+        /// <summary>Opens the cheque screen, starts a cheque of the movement type for the first provider on the test account
+        /// and opens the list of its payables with the payables tab's button.</summary>
+        private static BCO_ChequesCxp NuevoCheque(out frmPrincipal principal, string movimiento)
+        {
+            var pantalla = Entorno.Abrir<BCO_ChequesCxp>("Pagos CxP", "Cheques valores por pagar / anticipos", out principal);
+            Entorno.Boton(pantalla, "Nuevo");
+            Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), movimiento);
+            Entorno.Todos(Control<UltraTextEditor>(pantalla, "uteBeneficiario")).OfType<Button>().Single(b => b.Visible).PerformClick();
+            ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString());
+            Elegir(Control<UltraCombo>(pantalla, "CboCtaBanc"), Cuenta);
+            var pestanas = Control<TabControl>(pantalla, "tabControl");
+            pestanas.SelectedTab = pestanas.TabPages.Cast<TabPage>().Single(p => p.Text == "Movimientos");
+            Entorno.Todos(pantalla).OfType<Button>().Single(b => b.Text == "Buscar documentos").PerformClick();
+            Application.DoEvents();
+            return pantalla;
+        }
+
         [Fact]
         public void A_cheque_pays_invoices_and_is_saved_found_printed_and_reversed()
         {
@@ -142,20 +159,11 @@ namespace MdlCajaBanco.Tests
             frmPrincipal principal = null;
             try
             {
-                var pantalla = Entorno.Abrir<BCO_ChequesCxp>("Pagos CxP", "Cheques valores por pagar / anticipos", out principal);
-                Entorno.Boton(pantalla, "Nuevo");
-                Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), "PAGO A PROVEEDORES");
-                Entorno.Todos(Control<UltraTextEditor>(pantalla, "uteBeneficiario")).OfType<Button>().Single(b => b.Visible).PerformClick();
-                ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString());
+                var pantalla = NuevoCheque(out principal, "PAGO A PROVEEDORES");
                 Assert.Equal("PAPELERA CHEQUES S.A.", Control<UltraTextEditor>(pantalla, "uteBeneficiario").Text);
-                Elegir(Control<UltraCombo>(pantalla, "CboCtaBanc"), Cuenta);
                 Assert.Equal("AUTOMATICO", Control<UltraTextEditor>(pantalla, "txt_codigo").Text);
 
                 // The invoices of the provider, 400 spread over them in date order.
-                var pestanas = Control<TabControl>(pantalla, "tabControl");
-                pestanas.SelectedTab = pestanas.TabPages.Cast<TabPage>().Single(p => p.Text == "Movimientos");
-                Entorno.Todos(pantalla).OfType<Button>().Single(b => b.Text == "Buscar documentos").PerformClick();
-                Application.DoEvents();
                 var lista = principal.MdiChildren.OfType<BCO_Documentos_CXP>().Single();
                 Assert.Equal(3, Control<UltraGrid>(lista, "ugDocumentos").Rows.Count);
                 Control<CheckBox>(lista, "chkTodos").Checked = false;
@@ -338,6 +346,41 @@ namespace MdlCajaBanco.Tests
         private static long Cheques()
         {
             return Convert.ToInt64(Valor("SELECT COUNT(*) FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0", Cuenta));
+        }
+
+        [Fact]
+        public void The_capital_of_an_investment_is_paid_only_once_the_investment_is_liquidated()
+        {
+            Preparar();
+            Entorno.Ejecutar("REPLACE INTO BCO_TIPOS_MOVIMIENTO (CIA, DOC, CODIGO, SUC, DESCRIPCION) VALUES ('01', '110001', '000601', 1, 'CAPITAL DE INVERSIONES')");
+            Entorno.Ejecutar("INSERT INTO CXP_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_COD, MOV_CLASE, MOV_PROV, MOV_NUMFACT, MOV_FECHA, MOV_MONTO, MOV_SALDO, MOV_CTACONTABLE) " +
+                             "VALUES ('01', 1, 'IVSP', 'IVT1', 'ADMINISTRATIVA', @p0, 'INV-941', '2024-03-01', 1000, 1000, '2.1.01.001')", Proveedor.ToString());
+            Entorno.Ejecutar("REPLACE INTO SOL_INVERSIONES (CIA, NUMERO, LIQUIDADA) VALUES ('01', 'INV-941', 0)");
+            Entorno.Ejecutar("DELETE FROM CXP_MOV WHERE MOV_CIA = '01' AND MOV_COD = 'OPT3'");
+            frmPrincipal principal = null;
+            try
+            {
+                var pantalla = NuevoCheque(out principal, "CAPITAL DE INVERSIONES");
+                var lista = principal.MdiChildren.OfType<BCO_Documentos_CXP>().Single();
+                Control<UltraButton>(lista, "btn_AceptarPagos").PerformClick();
+                Application.DoEvents();
+                Assert.Equal(1000d, Convert.ToDouble(Control<UltraNumericEditor>(pantalla, "unePNeto").Value));
+                Control<UltraTextEditor>(pantalla, "uteNota").Text = "CAPITAL INVERSION 941";
+
+                var avisos = Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.StartsWith("No se puede registrar el capital de la inversión porque la inversión no esta liquidada", avisos().Single());
+                Assert.Equal(0L, Cheques());
+                Assert.Equal(1000m, Saldo("IVT1"));
+
+                Entorno.Ejecutar("UPDATE SOL_INVERSIONES SET LIQUIDADA = 1 WHERE CIA = '01' AND NUMERO = 'INV-941'");
+                avisos = Responder("No");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal(new[] { "Desea Imprimir el Cheque" }, avisos());
+                Assert.Equal(1L, Cheques());
+                Assert.Equal(0m, Saldo("IVT1"));
+            }
+            finally { principal?.Close(); }
         }
 
         [Fact]
