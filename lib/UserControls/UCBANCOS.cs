@@ -530,6 +530,8 @@ namespace UserControls
             object[] datos = { TipoMovimientoId ?? "%", Entidad(), _nombreEntidad ?? _entidadId ?? "", documentos.Opcion, documentos.Titulo, "" };
             var lista = new BCO_Documentos_CXP(Forma, acceso, traer, datos);
             lista.Exportar += ds => Cargar(documentos, ds);
+            // La lista ya se extiende sobre el área MDI (Dock Fill); maximizada además, Mono la redimensiona sin fin.
+            lista.WindowState = FormWindowState.Normal;
             if (Forma != null && Forma.MdiParent != null) lista.MdiParent = Forma.MdiParent;
             lista.Show();
         }
