@@ -121,6 +121,8 @@ namespace MdlCajaBanco.Parametros
             // in the grid do not reach dt.
             dt.Tables[0].DefaultView.RowFilter = "Modulo='CB'";
             DataTable ParametrosConta = dt.Tables[0].DefaultView.ToTable();
+            // ToTable adds the copies as new rows; accepting them leaves only the user's changes to save.
+            ParametrosConta.AcceptChanges();
             ugParametros.DataSource = ParametrosConta;
         }
 
