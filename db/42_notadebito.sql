@@ -451,7 +451,8 @@ END //
 -- Eliminar: anulación de un pago bancario (cheque 110001, nota de débito 110003, transferencia 110005...)
 -- ---------------------------------------------------------------------------------------------------
 -- El movimiento p_docbco/p_docbcocod de la cuenta p_docbcocta queda anulado (y con él su asiento), lo que
--- pagó vuelve al saldo de cada documento por pagar y el saldo de la cuenta se vuelve a calcular.
+-- pagó vuelve al saldo de cada documento por pagar (y lo que descontó un cheque, BCO_MOV_COBROS de
+-- 41_cheques.sql, al de cada documento por cobrar) y el saldo de la cuenta se vuelve a calcular.
 -- p_suc (sucursal) y p_succontable (sucursal contable) son las de quien anula.
 CREATE OR REPLACE PROCEDURE BCO_MOV_ANULACIONPAGOS(IN p_cia VARCHAR(10), IN p_suc INT, IN p_succontable INT,
   IN p_docbco VARCHAR(10), IN p_docbcocod VARCHAR(20), IN p_docbcocta VARCHAR(30))
@@ -474,6 +475,12 @@ BEGIN
      SET f.MOV_SALDO = f.MOV_SALDO + p.PAG_MONTO, p.PAG_NULO = 1
    WHERE p.PAG_CIA = p_cia AND p.PAG_CTA = p_docbcocta AND p.PAG_DOC = p_docbco AND p.PAG_COD = p_docbcocod
      AND p.PAG_NULO = 0;
+  UPDATE CXC_MOV c
+    JOIN BCO_MOV_COBROS k ON c.MOV_CIA = k.COB_CIA AND c.MOV_SUC = k.COB_CXCSUC AND c.MOV_DOC = k.COB_CXCDOC
+                         AND c.MOV_COD = k.COB_CXCCOD
+     SET c.MOV_SALDO = c.MOV_SALDO + k.COB_MONTO, k.COB_NULO = 1
+   WHERE k.COB_CIA = p_cia AND k.COB_CTA = p_docbcocta AND k.COB_DOC = p_docbco AND k.COB_COD = p_docbcocod
+     AND k.COB_NULO = 0;
   UPDATE BCO_MOV SET MOV_NULO = 1
    WHERE MOV_CIA = p_cia AND MOV_CTA = p_docbcocta AND MOV_DOC = p_docbco AND MOV_COD = p_docbcocod;
   CALL BCO_CTASALDO_ACT(p_cia, p_suc, p_docbcocta, v_monto * 2, 0);

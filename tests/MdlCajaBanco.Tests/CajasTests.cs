@@ -89,8 +89,9 @@ namespace MdlCajaBanco.Tests
                 var pregunta = Entorno.Responder("Yes");
                 var aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
-                Assert.NotNull(pregunta());
-                Assert.Equal("Datos guardados con exito", aviso());
+                string[] respuestas = { pregunta(), aviso() };
+                Assert.NotNull(respuestas[0]);
+                Assert.Equal("Datos guardados con exito", respuestas[1]);
                 Assert.Equal("CAJA DE PRUEBA", Caja("DESCRIPCION", "T1"));
                 Assert.Equal("1.1.01.001", Caja("CTA_CONT", "T1"));
                 Assert.Equal(antes + 1, grid.Rows.Count);
@@ -103,8 +104,9 @@ namespace MdlCajaBanco.Tests
                 pregunta = Entorno.Responder("Yes");
                 aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
-                Assert.NotNull(pregunta());
-                Assert.Equal("Datos guardados con exito", aviso());
+                respuestas = new[] { pregunta(), aviso() };
+                Assert.NotNull(respuestas[0]);
+                Assert.Equal("Datos guardados con exito", respuestas[1]);
                 Assert.Null(Caja("CODIGO", "T9"));
                 Assert.Equal("CAJA CAMBIADA", Caja("DESCRIPCION", "T8"));
 
@@ -148,8 +150,9 @@ namespace MdlCajaBanco.Tests
                 var pregunta = Entorno.Responder("Yes");
                 aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
-                Assert.NotNull(pregunta());
-                Assert.Equal("Datos guardados con exito", aviso());
+                string[] respuestas = { pregunta(), aviso() };
+                Assert.NotNull(respuestas[0]);
+                Assert.Equal("Datos guardados con exito", respuestas[1]);
                 Assert.Equal("CAJA CON USUARIO CAMBIADA", Caja("DESCRIPCION", "T7"));
 
                 Elegir(grid, Fila(grid, "CODIGO", "T7"));
@@ -210,6 +213,298 @@ namespace MdlCajaBanco.Tests
                 principal.Close();
                 SinCajas("R1", "R2");
             }
+        }
+
+        /// <summary>ADMIN (the signed-in user) works at till I1; a client to receive money from. Returns the client's code.</summary>
+        private static int CajaDeIngresos(string estado)
+        {
+            SinCajas("I1");
+            NuevaCaja("I1", "CAJA DE INGRESOS", estado);
+            Entorno.Ejecutar("INSERT INTO SOL_CAJAS_USUARIOS (CIA, SUC, COD_CAJA, COD_USUARIO) VALUES ('01', 1, 'I1', 'ADMIN') " +
+                             "ON DUPLICATE KEY UPDATE COD_CAJA = 'I1'");
+            Parametro(1, "0");
+            Parametro(4, "0");
+            Entorno.Ejecutar("DELETE FROM SOL_SEGURO_ENTIDAD WHERE num_Id = '0999999991'");
+            Entorno.Ejecutar("INSERT INTO SOL_SEGURO_ENTIDAD (cia, nombres, apellidoPaterno, num_Id, status) VALUES ('01', 'JUAN', 'PAGADOR', '0999999991', 'A')");
+            return Convert.ToInt32(Entorno.Escalar("SELECT codigo FROM SOL_SEGURO_ENTIDAD WHERE num_Id = '0999999991'"));
+        }
+
+        private static T Control<T>(Form pantalla, string nombre) where T : Control
+        {
+            return Entorno.Todos(pantalla).OfType<T>().Single(c => c.Name == nombre);
+        }
+
+        /// <summary>Nuevo, the client from the search, movement type 01, a comment and the amount typed.</summary>
+        private static void Ingreso(frmPrincipal principal, SOL_INGRESOSCAJA pantalla, string valor)
+        {
+            Entorno.Boton(pantalla, "Nuevo");
+            Control<Button>(pantalla, "btnBuscarCliente").PerformClick();
+            Application.DoEvents();
+            Buscar(principal, "CEDULA/RUC", "0999999991");
+            Control<UltraCombo>(pantalla, "cbo_TipoMov").Value = "01";
+            Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txt_Comentario").Text = "COBRO DE PRUEBA";
+            Control<Infragistics.Win.UltraWinMaskedEdit.UltraMaskedEdit>(pantalla, "txt_ValorIngreso").Text = valor;
+        }
+
+        private static void VerAsiento(SOL_INGRESOSCAJA pantalla)
+        {
+            var pestanas = Control<Infragistics.Win.UltraWinTabControl.UltraTabControl>(pantalla, "ultraTabControl3");
+            pestanas.SelectedTab = pestanas.Tabs[0];
+            pestanas.SelectedTab = pestanas.Tabs[1];
+            Application.DoEvents();
+        }
+
+        private static string Vista()
+        {
+            var vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
+            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
+            vista.Close();
+            return texto;
+        }
+
+        [Fact]
+        public void A_cash_income_is_saved_with_its_entry_and_number_printed_found_again_and_voided()
+        {
+            int cliente = CajaDeIngresos("A");
+            long antes = Convert.ToInt64(Entorno.Escalar("SELECT ACTUAL FROM BCO_CONSECUTIVOS WHERE CIA='01' AND SUC=1 AND DOC='350004'"));
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<SOL_INGRESOSCAJA>("Cajas", "Ingreso de caja", out principal);
+            try
+            {
+                Ingreso(principal, pantalla, "125.50");
+                Assert.Equal("I1", Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txt_caja").Text);
+                Assert.Equal("PAGADOR JUAN", Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtEntidad").Text);
+                VerAsiento(pantalla);
+                var lineas = Control<UserControls.UCASIENTODETALLEFAC>(pantalla, "ucAsientos").uwgContabilidad;
+                Assert.Equal(2, lineas.Rows.Count);
+                Assert.Equal(125.5, lineas.Rows[Fila(lineas, "MOV_CTA", "1.1.01.001")].Cells["MOV_DEBITO"].Value);
+                Assert.Equal(125.5, lineas.Rows[Fila(lineas, "MOV_CTA", "1.1.02.001")].Cells["MOV_CREDITO"].Value);
+
+                var aviso = Entorno.Responder("OK");
+                var imprimir = Entorno.Responder("Yes");
+                Entorno.Boton(pantalla, "Guardar");
+                string[] respuestas = { aviso(), imprimir() };
+                Assert.Equal("Transacción realizada con exito", respuestas[0]);
+                Assert.NotNull(respuestas[1]);
+                long numero = antes + 1;
+                string comprobante = Vista();
+                Assert.Contains("350004-" + numero, comprobante);
+                Assert.Contains("PAGADOR JUAN", comprobante);
+                Assert.Contains("COBRO DE PRUEBA", comprobante);
+                Assert.Equal(numero, Convert.ToInt64(Entorno.Escalar("SELECT ACTUAL FROM BCO_CONSECUTIVOS WHERE CIA='01' AND SUC=1 AND DOC='350004'")));
+                Assert.Equal(125.50m, Entorno.Escalar("SELECT MONTOTAL FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND DOC='350004' AND CODIGO=@p0 AND CODCAJ='I1' AND CODMOV='01' AND CODCLI=@p1", numero, cliente));
+                Assert.Equal("1.1.01.001:125.50:0.00|1.1.02.001:0.00:125.50", Entorno.Escalar(
+                    "SELECT GROUP_CONCAT(MOV_CTA, ':', MOV_DEBITO, ':', MOV_CREDITO ORDER BY SEC SEPARATOR '|') FROM SOL_CAJA_MOV_DET WHERE CIA='01' AND SUC=1 AND DOC='350004' AND CODIGO=@p0", numero));
+
+                Entorno.Boton(pantalla, "Buscar");
+                Buscar(principal, "CODIGO", numero.ToString());
+                Assert.Equal(numero.ToString(), Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txt_codigoIngreso").Text);
+                Assert.Equal("PAGADOR JUAN", Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtEntidad").Text);
+                Assert.Equal("ACTIVO", Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txtEstado").Text);
+                Assert.Equal(2, lineas.Rows.Count);
+                Assert.Equal(125.5, lineas.Rows[Fila(lineas, "MOV_CTA", "1.1.02.001")].Cells["MOV_CREDITO"].Value);
+
+                var pregunta = Entorno.Responder("Yes");
+                aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Eliminar");
+                respuestas = new[] { pregunta(), aviso() };
+                Assert.Equal("Esta seguro que desea anular la transacción", respuestas[0]);
+                Assert.Equal("Transacción anulada correctamente", respuestas[1]);
+                Assert.Equal(true, Entorno.Escalar("SELECT ANULADO FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND DOC='350004' AND CODIGO=@p0", numero));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void The_till_movements_of_an_allowed_range_are_listed_and_a_longer_range_is_refused()
+        {
+            SinCajas("L1");
+            NuevaCaja("L1", "CAJA DEL LISTADO", "A");
+            Parametro(3, "5");
+            Entorno.Ejecutar("INSERT IGNORE INTO BCO_TIPOS_MOVIMIENTO (CIA, DOC, CODIGO, SUC, DESCRIPCION, GENASI, ESTADO, CUENTA) " +
+                             "VALUES ('01', '350004', '09', 1, 'LISTADO DE PRUEBA', 1, 1, '1.1.02.001')");
+            foreach (var m in new[] { new object[] { 990001, -2, 10, 0 }, new object[] { 990002, -1, 20, 1 }, new object[] { 990003, -20, 40, 0 } })
+                Entorno.Ejecutar("INSERT INTO SOL_CAJA_MOV (CIA, SUC, DOC, CODIGO, FECHA, CODCAJ, CODMOV, NOMCLI, COMENTARIO, MONTEFEC, MONTOTAL, ANULADO) " +
+                                 "VALUES ('01', 1, '350004', @p0, DATE_ADD(CURDATE(), INTERVAL @p1 DAY) + INTERVAL 9 HOUR, 'L1', '09', 'CLIENTE DEL LISTADO', 'LISTADO', @p2, @p2, @p3)",
+                                 m[0], m[1], m[2], m[3]);
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<RPTListadoMovCaja>("Cajas", "Movimientos de caja", out principal);
+            try
+            {
+                Control<UltraCombo>(pantalla, "cbo_doc").Value = "350004";
+                Control<UltraCombo>(pantalla, "cbo_tmov").Value = "09";
+                Control<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtp_desde").Value = DateTime.Today.AddDays(-6);
+                Control<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtp_hasta").Value = DateTime.Today;
+                var aviso = Entorno.Responder("OK");
+                Control<Button>(pantalla, "bton_imprimir").PerformClick();
+                Assert.Equal("Rangos de Fechas no permitidos para el reporte", aviso());
+                Assert.DoesNotContain(Application.OpenForms.Cast<Form>(), f => f.Name == "ReportPreview");
+
+                Control<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtp_desde").Value = DateTime.Today.AddDays(-5);
+                Control<Button>(pantalla, "bton_imprimir").PerformClick();
+                string listado = Vista();
+                Assert.Contains("990001", listado);
+                Assert.Contains("990002", listado);
+                Assert.DoesNotContain("990003", listado);
+                Assert.Contains("ANULADO", listado);
+                Assert.Matches(@"Total\s+30\.00", listado);
+            }
+            finally
+            {
+                principal.Close();
+                Parametro(3, "31");
+                SinCajas("L1");
+            }
+        }
+
+        private static object Param(string columna, int codigo)
+        {
+            return Entorno.Escalar("SELECT " + columna + " FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1 AND CODIGO=@p0", codigo);
+        }
+
+        [Fact]
+        public void Till_parameters_are_added_changed_and_deleted_but_a_fixed_one_is_not_changed()
+        {
+            Entorno.Ejecutar("DELETE FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1 AND CODIGO IN (91, 92)");
+            Entorno.Ejecutar("INSERT INTO SOL_RETAIL_PARAMETROS_CAJAS (EMPRESA, SUCURSAL, CODIGO, DESCRIPCION, TIPO, CONTENIDO1, ESTADO, IDENTIFICADOR) " +
+                             "VALUES ('01', 1, 92, 'PARAMETRO FIJO', 'T', 'X', 'A', 1)");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<FACT_Parametros_Cajas>("Parámetros", "Parámetros de cajas", out principal);
+            try
+            {
+                var grid = Entorno.Todos(pantalla).OfType<UltraGrid>().Single(g => g.Name == "ugParametrosGenerales");
+                int antes = grid.Rows.Count;
+                Assert.Equal(Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1")), antes);
+
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                grid.ActiveRow = grid.Rows[nueva];
+                Assert.True(Entorno.Escribir(grid, nueva, "CODIGO", "91"));
+                Assert.True(Entorno.Escribir(grid, nueva, "DESCRIPCION", "parametro de prueba"));
+                Assert.True(Entorno.Escribir(grid, nueva, "TIPO", "TEXTO"));
+                Assert.True(Entorno.Escribir(grid, nueva, "CONTENIDO1", "ABC"));
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Documento registrado con éxito", aviso());
+                Assert.Equal("PARAMETRO DE PRUEBA", Param("DESCRIPCION", 91));
+                Assert.Equal("T", Param("TIPO", 91));
+                Assert.Equal("A", Param("ESTADO", 91));
+                Assert.Equal(antes + 1, grid.Rows.Count);
+
+                int fila = Fila(grid, "CODIGO", 91);
+                Elegir(grid, fila);
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.True(Entorno.Escribir(grid, fila, "CONTENIDO1", "XYZ"));
+                aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Documento registrado con éxito", aviso());
+                Assert.Equal("XYZ", Param("CONTENIDO1", 91));
+
+                Elegir(grid, Fila(grid, "CODIGO", 92));
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.StartsWith("El Registro no lo puede Modificar", Entorno.Todos(pantalla).OfType<Infragistics.Win.UltraWinStatusBar.UltraStatusBar>().Single().Text);
+                Assert.NotEqual(Activation.AllowEdit, grid.Rows[Fila(grid, "CODIGO", 92)].Activation);
+
+                Elegir(grid, Fila(grid, "CODIGO", 91));
+                var pregunta = Entorno.Responder("Yes");
+                aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Eliminar");
+                string[] respuestas = { pregunta(), aviso() };
+                Assert.NotNull(respuestas[0]);
+                Assert.Equal("Registro eliminado", respuestas[1]);
+                Assert.Null(Param("CODIGO", 91));
+                Assert.Equal(antes, grid.Rows.Count);
+            }
+            finally
+            {
+                principal.Close();
+                Entorno.Ejecutar("DELETE FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1 AND CODIGO IN (91, 92)");
+            }
+        }
+
+        [Fact]
+        public void A_new_parameter_with_a_code_already_listed_is_taken_off_the_grid()
+        {
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<FACT_Parametros_Cajas>("Parámetros", "Parámetros de cajas", out principal);
+            try
+            {
+                var grid = Entorno.Todos(pantalla).OfType<UltraGrid>().Single(g => g.Name == "ugParametrosGenerales");
+                int antes = grid.Rows.Count;
+                Entorno.Boton(pantalla, "Nuevo");
+                int nueva = grid.Rows.Count - 1;
+                var aviso = Entorno.Responder("OK");
+                Entorno.Escribir(grid, nueva, "CODIGO", "3");
+                Assert.Equal("El codigo del interes ya existe", aviso());
+                Assert.Equal(antes, grid.Rows.Count);
+                Assert.Equal(antes, Convert.ToInt32(Entorno.Escalar("SELECT COUNT(*) FROM SOL_RETAIL_PARAMETROS_CAJAS WHERE EMPRESA='01' AND SUCURSAL=1")));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void A_closed_till_takes_no_income_where_the_parameter_says_so_and_an_earlier_date_only_where_allowed()
+        {
+            CajaDeIngresos("C");
+            Parametro(1, "1");
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<SOL_INGRESOSCAJA>("Cajas", "Ingreso de caja", out principal);
+            try
+            {
+                var codigo = Control<Infragistics.Win.UltraWinEditors.UltraTextEditor>(pantalla, "txt_codigoIngreso");
+                var fecha = Control<DateTimePicker>(pantalla, "date_Fecha");
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Nuevo");
+                Assert.Equal("La caja I1 esta cerrada", aviso());
+                Assert.Equal("", codigo.Text);
+
+                Parametro(1, "0");
+                Entorno.Boton(pantalla, "Nuevo");
+                Assert.Equal("AUTOMATICO", codigo.Text);
+                Assert.False(fecha.Enabled);
+
+                Parametro(4, "1");
+                Entorno.Boton(pantalla, "Limpiar");
+                Ingreso(principal, pantalla, "40.00");
+                Assert.True(fecha.Enabled);
+                DateTime ayer = DateTime.Today.AddDays(-1).AddHours(10);
+                fecha.Value = ayer;
+                var guardado = Entorno.Responder("OK");
+                var imprimir = Entorno.Responder("No");
+                Entorno.Boton(pantalla, "Guardar");
+                string[] respuestas = { guardado(), imprimir() };
+                Assert.Equal("Transacción realizada con exito", respuestas[0]);
+                Assert.NotNull(respuestas[1]);
+                Assert.Equal(ayer, Entorno.Escalar("SELECT FECHA FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND CODCAJ='I1'"));
+            }
+            finally
+            {
+                principal.Close();
+                Parametro(1, "0");
+                Parametro(4, "0");
+            }
+        }
+
+        [Fact]
+        public void An_entry_that_does_not_balance_is_refused_and_takes_no_number()
+        {
+            CajaDeIngresos("A");
+            long antes = Convert.ToInt64(Entorno.Escalar("SELECT ACTUAL FROM BCO_CONSECUTIVOS WHERE CIA='01' AND SUC=1 AND DOC='350004'"));
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<SOL_INGRESOSCAJA>("Cajas", "Ingreso de caja", out principal);
+            try
+            {
+                Ingreso(principal, pantalla, "80.00");
+                VerAsiento(pantalla);
+                var lineas = Control<UserControls.UCASIENTODETALLEFAC>(pantalla, "ucAsientos").uwgContabilidad;
+                Assert.True(Entorno.Escribir(lineas, Fila(lineas, "MOV_CTA", "1.1.02.001"), "MOV_CREDITO", "70"));
+                var aviso = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("El asiento contable del ingreso no cuadra", aviso());
+                Assert.Equal(0L, Entorno.Escalar("SELECT COUNT(*) FROM SOL_CAJA_MOV WHERE CIA='01' AND SUC=1 AND CODCAJ='I1'"));
+                Assert.Equal(antes, Convert.ToInt64(Entorno.Escalar("SELECT ACTUAL FROM BCO_CONSECUTIVOS WHERE CIA='01' AND SUC=1 AND DOC='350004'")));
+            }
+            finally { principal.Close(); }
         }
     }
 }
