@@ -72,3 +72,20 @@ CREATE TABLE IF NOT EXISTS BCO_INFD (
   INFD_CONCIL TINYINT(1) NOT NULL DEFAULT 0,
   PRIMARY KEY (INFD_CIA, INFD_CTA, INFD_COD, INFD_LIN)
 );
+
+DELIMITER //
+-- A journal line of a bank document: debit and credit not negative, and a posting account of the
+-- company's chart.
+CREATE OR REPLACE PROCEDURE BCO_VALIDA_LINEA_ASIENTO(IN p_cia VARCHAR(10), IN p_cta VARCHAR(30),
+  IN p_debito DECIMAL(18,2), IN p_credito DECIMAL(18,2))
+BEGIN
+  DECLARE v_msg VARCHAR(200);
+  IF IFNULL(p_debito, 0) < 0 OR IFNULL(p_credito, 0) < 0 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Los valores del asiento no pueden ser negativos';
+  END IF;
+  IF NOT EXISTS (SELECT 1 FROM CON_CUENTAS WHERE CIA = p_cia AND CODIGO = p_cta AND MOVIMIENTO = 'SI') THEN
+    SET v_msg = CONCAT('La cuenta contable "', p_cta, '" del asiento no existe o no es de movimiento');
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
+  END IF;
+END //
+DELIMITER ;

@@ -432,15 +432,8 @@ CREATE OR REPLACE PROCEDURE DOC_frmCheque_DETALLEASIENTO(IN p_suc INT, IN p_doc 
   IN p_credito DECIMAL(18,2), IN p_des VARCHAR(250), IN p_cliente VARCHAR(20))
 BEGIN
   DECLARE v_cta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cta, ''));
-  DECLARE v_msg VARCHAR(200);
   IF @CHQ_ACCION IN ('ADICIONAR', 'NUEVO', 'AGREGAR') AND (IFNULL(p_debito, 0) <> 0 OR IFNULL(p_credito, 0) <> 0) THEN
-    IF IFNULL(p_debito, 0) < 0 OR IFNULL(p_credito, 0) < 0 THEN
-      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Los valores del asiento no pueden ser negativos';
-    END IF;
-    IF NOT EXISTS (SELECT 1 FROM CON_CUENTAS WHERE CIA = @CHQ_CIA AND CODIGO = v_cta AND MOVIMIENTO = 'SI') THEN
-      SET v_msg = CONCAT('La cuenta contable "', v_cta, '" del asiento no existe o no es de movimiento');
-      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
-    END IF;
+    CALL BCO_VALIDA_LINEA_ASIENTO(@CHQ_CIA, v_cta, p_debito, p_credito);
     SET @CHQ_DEBE = @CHQ_DEBE + IFNULL(p_debito, 0), @CHQ_HABER = @CHQ_HABER + IFNULL(p_credito, 0);
     IF @CHQ_DEBE > @CHQ_TOTDEBE OR @CHQ_HABER > @CHQ_TOTHABER THEN
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Las líneas del asiento no cuadran con sus totales';

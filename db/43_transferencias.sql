@@ -257,15 +257,8 @@ CREATE OR REPLACE PROCEDURE DOC_Transferencia_DETALLEASIENTO(IN p_suc INT, IN p_
   IN p_credito DECIMAL(18,2), IN p_des VARCHAR(250), IN p_cliente VARCHAR(20))
 BEGIN
   DECLARE v_cta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cta, ''));
-  DECLARE v_msg VARCHAR(200);
   IF @TRF_ACCION IN ('ADICIONAR', 'NUEVO', 'AGREGAR') AND (IFNULL(p_debito, 0) <> 0 OR IFNULL(p_credito, 0) <> 0) THEN
-    IF IFNULL(p_debito, 0) < 0 OR IFNULL(p_credito, 0) < 0 THEN
-      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Los valores del asiento no pueden ser negativos';
-    END IF;
-    IF NOT EXISTS (SELECT 1 FROM CON_CUENTAS WHERE CIA = @TRF_CIA AND CODIGO = v_cta AND MOVIMIENTO = 'SI') THEN
-      SET v_msg = CONCAT('La cuenta contable "', v_cta, '" del asiento no existe o no es de movimiento');
-      SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
-    END IF;
+    CALL BCO_VALIDA_LINEA_ASIENTO(@TRF_CIA, v_cta, p_debito, p_credito);
     INSERT INTO BCO_DECO (DECO_CIA, DECO_CTB, DECO_DOC, DECO_COD, DECO_INDICE, DECO_CTA, DECO_DES, DECO_DEBE, DECO_HABER,
                           DECO_CCOSTO, DECO_SUC, DECO_TDOC, DECO_TDOCNO, DECO_CLIENTE)
     SELECT @TRF_CIA, @TRF_CTA, '110005', @DOC_CODIGO, IFNULL(MAX(d.DECO_INDICE), 0) + 1, v_cta, p_des,
