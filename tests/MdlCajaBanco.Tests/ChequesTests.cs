@@ -143,6 +143,7 @@ namespace MdlCajaBanco.Tests
             Entorno.Boton(pantalla, "Nuevo");
             Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), movimiento);
             Entorno.Todos(Control<UltraTextEditor>(pantalla, "uteBeneficiario")).OfType<Button>().Single(b => b.Visible).PerformClick();
+            Entorno.Filtrar(principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed), "CODIGO", Proveedor.ToString());
             ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString());
             Elegir(Control<UltraCombo>(pantalla, "CboCtaBanc"), Cuenta);
             var pestanas = Control<TabControl>(pantalla, "tabControl");

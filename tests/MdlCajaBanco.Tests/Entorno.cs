@@ -102,6 +102,19 @@ namespace MdlCajaBanco.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Searches as the user does: picks the field, types the value and presses Buscar (the list is limited,
+        /// and other tests' rows may come first).</summary>
+        public static void Filtrar(Form busqueda, string columna, string valor)
+        {
+            Application.DoEvents();
+            var filtro = Todos(busqueda).OfType<FlowLayoutPanel>().First();
+            var campo = filtro.Controls.OfType<ComboBox>().Single();
+            campo.SelectedIndex = campo.Items.IndexOf(columna);
+            filtro.Controls.OfType<TextBox>().Single().Text = valor;
+            filtro.Controls.OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+            Application.DoEvents();
+        }
+
         /// <summary>Answers the next message box with the button whose text is given, and returns its text.</summary>
         public static Func<string> Responder(string boton)
         {

@@ -113,6 +113,7 @@ namespace MdlCajaBanco.Tests
             Entorno.Boton(pantalla, "Nuevo");
             Elegir(Control<UltraCombo>(pantalla, "CboCtaBanc"), Cuenta);
             Entorno.Todos(Control<UltraTextEditor>(pantalla, "txtProveedor")).OfType<Button>().Single().PerformClick();
+            Entorno.Filtrar(principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed), "CODIGO", Proveedor.ToString());
             ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString());
             Botones(pantalla)[0].PerformClick();
             ElegirEnBusqueda(principal, "MOV_Cod", facturas);
