@@ -74,18 +74,52 @@ CREATE TABLE IF NOT EXISTS BCO_INFD (
 );
 
 DELIMITER //
--- A journal line of a bank document: debit and credit not negative, and a posting account of the
--- company's chart.
-CREATE OR REPLACE PROCEDURE BCO_VALIDA_LINEA_ASIENTO(IN p_cia VARCHAR(10), IN p_cta VARCHAR(30),
-  IN p_debito DECIMAL(18,2), IN p_credito DECIMAL(18,2))
+-- The next number of the active consecutive of the company, branch and bank document (cheques, debit notes,
+-- transfers), kept as the last one used.
+CREATE OR REPLACE PROCEDURE BCO_CONSECUTIVO_SIGUIENTE(IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(10),
+  OUT p_cod VARCHAR(20))
+BEGIN
+  DECLARE v_actual BIGINT;
+  DECLARE v_maximo BIGINT;
+  DECLARE v_activo TINYINT(1);
+  SELECT c.ACTUAL, c.MAXIMO, c.ACTIVO INTO v_actual, v_maximo, v_activo
+    FROM BCO_CONSECUTIVOS c
+   WHERE c.CIA = p_cia AND c.SUC = p_suc AND c.DOC = p_doc
+     FOR UPDATE;
+  IF IFNULL(v_activo, 0) = 0 THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El documento no tiene un consecutivo automático activo: escriba el número';
+  END IF;
+  IF v_maximo > 0 AND v_actual + 1 > v_maximo THEN
+    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Se llegó al consecutivo máximo del documento';
+  END IF;
+  UPDATE BCO_CONSECUTIVOS SET ACTUAL = v_actual + 1 WHERE CIA = p_cia AND SUC = p_suc AND DOC = p_doc;
+  SET p_cod = CAST(v_actual + 1 AS CHAR(20));
+END //
+
+-- A journal line of the bank document p_docbco number @DOC_CODIGO of the account p_ctb (cheques, debit notes,
+-- transfers), stored in BCO_DECO with the next index: debit and credit not negative, and a posting account of
+-- the company's chart. The line's own branch, document and number default to the bank document's
+-- (AUTOMATICO = the document itself).
+CREATE OR REPLACE PROCEDURE BCO_LINEA_ASIENTO(IN p_cia VARCHAR(10), IN p_ctb VARCHAR(30), IN p_docbco VARCHAR(10),
+  IN p_succtb INT, IN p_suc INT, IN p_doc VARCHAR(10), IN p_cod VARCHAR(20), IN p_cta VARCHAR(30), IN p_gas VARCHAR(20),
+  IN p_debito DECIMAL(18,2), IN p_credito DECIMAL(18,2), IN p_des VARCHAR(250), IN p_cliente VARCHAR(20))
 BEGIN
   DECLARE v_msg VARCHAR(200);
+  DECLARE v_cta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cta, ''));
   IF IFNULL(p_debito, 0) < 0 OR IFNULL(p_credito, 0) < 0 THEN
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Los valores del asiento no pueden ser negativos';
   END IF;
-  IF NOT EXISTS (SELECT 1 FROM CON_CUENTAS WHERE CIA = p_cia AND CODIGO = p_cta AND MOVIMIENTO = 'SI') THEN
-    SET v_msg = CONCAT('La cuenta contable "', p_cta, '" del asiento no existe o no es de movimiento');
+  IF NOT EXISTS (SELECT 1 FROM CON_CUENTAS WHERE CIA = p_cia AND CODIGO = v_cta AND MOVIMIENTO = 'SI') THEN
+    SET v_msg = CONCAT('La cuenta contable "', v_cta, '" del asiento no existe o no es de movimiento');
     SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = v_msg;
   END IF;
+  INSERT INTO BCO_DECO (DECO_CIA, DECO_CTB, DECO_DOC, DECO_COD, DECO_INDICE, DECO_CTA, DECO_DES, DECO_DEBE, DECO_HABER,
+                        DECO_CCOSTO, DECO_SUC, DECO_TDOC, DECO_TDOCNO, DECO_CLIENTE)
+  SELECT p_cia, p_ctb, p_docbco, @DOC_CODIGO, IFNULL(MAX(d.DECO_INDICE), 0) + 1, v_cta, p_des,
+         IFNULL(p_debito, 0), IFNULL(p_credito, 0), NULLIF(TRIM(IFNULL(p_gas, '')), ''),
+         IFNULL(p_suc, p_succtb), IFNULL(NULLIF(TRIM(IFNULL(p_doc, '')), ''), p_docbco),
+         IF(UPPER(TRIM(IFNULL(p_cod, ''))) IN ('', 'AUTOMATICO'), @DOC_CODIGO, p_cod), NULLIF(TRIM(IFNULL(p_cliente, '')), '')
+    FROM BCO_DECO d
+   WHERE d.DECO_CIA = p_cia AND d.DECO_CTB = p_ctb AND d.DECO_DOC = p_docbco AND d.DECO_COD = @DOC_CODIGO;
 END //
 DELIMITER ;

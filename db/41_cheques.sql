@@ -291,28 +291,6 @@ BEGIN
   END IF;
 END //
 
--- El siguiente número del consecutivo activo de la empresa, sucursal y documento (lo deja como el último
--- usado).
-CREATE OR REPLACE PROCEDURE BCO_CONSECUTIVO_SIGUIENTE(IN p_cia VARCHAR(10), IN p_suc INT, IN p_doc VARCHAR(10),
-  OUT p_cod VARCHAR(20))
-BEGIN
-  DECLARE v_actual BIGINT;
-  DECLARE v_maximo BIGINT;
-  DECLARE v_activo TINYINT(1);
-  SELECT c.ACTUAL, c.MAXIMO, c.ACTIVO INTO v_actual, v_maximo, v_activo
-    FROM BCO_CONSECUTIVOS c
-   WHERE c.CIA = p_cia AND c.SUC = p_suc AND c.DOC = p_doc
-     FOR UPDATE;
-  IF IFNULL(v_activo, 0) = 0 THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El documento no tiene un consecutivo automático activo: escriba el número';
-  END IF;
-  IF v_maximo > 0 AND v_actual + 1 > v_maximo THEN
-    SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Se llegó al consecutivo máximo del documento';
-  END IF;
-  UPDATE BCO_CONSECUTIVOS SET ACTUAL = v_actual + 1 WHERE CIA = p_cia AND SUC = p_suc AND DOC = p_doc;
-  SET p_cod = CAST(v_actual + 1 AS CHAR(20));
-END //
-
 -- Cabecera del asiento: al agregar debe cuadrar y tener valor; el número del asiento del cheque es el
 -- documento y su número (no hay módulo contable que lo numere). p_sucursal es la sucursal contable.
 CREATE OR REPLACE PROCEDURE DOC_frmCheque_ASIENTO(IN p_codigo VARCHAR(20), IN p_sucursal INT, IN p_totdebe DECIMAL(18,2),
@@ -431,21 +409,13 @@ CREATE OR REPLACE PROCEDURE DOC_frmCheque_DETALLEASIENTO(IN p_suc INT, IN p_doc 
   IN p_cuentanombre VARCHAR(150), IN p_cta VARCHAR(30), IN p_gas VARCHAR(20), IN p_debito DECIMAL(18,2),
   IN p_credito DECIMAL(18,2), IN p_des VARCHAR(250), IN p_cliente VARCHAR(20))
 BEGIN
-  DECLARE v_cta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cta, ''));
   IF @CHQ_ACCION IN ('ADICIONAR', 'NUEVO', 'AGREGAR') AND (IFNULL(p_debito, 0) <> 0 OR IFNULL(p_credito, 0) <> 0) THEN
-    CALL BCO_VALIDA_LINEA_ASIENTO(@CHQ_CIA, v_cta, p_debito, p_credito);
     SET @CHQ_DEBE = @CHQ_DEBE + IFNULL(p_debito, 0), @CHQ_HABER = @CHQ_HABER + IFNULL(p_credito, 0);
     IF @CHQ_DEBE > @CHQ_TOTDEBE OR @CHQ_HABER > @CHQ_TOTHABER THEN
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Las líneas del asiento no cuadran con sus totales';
     END IF;
-    INSERT INTO BCO_DECO (DECO_CIA, DECO_CTB, DECO_DOC, DECO_COD, DECO_INDICE, DECO_CTA, DECO_DES, DECO_DEBE, DECO_HABER,
-                          DECO_CCOSTO, DECO_SUC, DECO_TDOC, DECO_TDOCNO, DECO_CLIENTE)
-    SELECT @CHQ_CIA, @CHQ_CTA, @CHQ_DOC, @DOC_CODIGO, IFNULL(MAX(d.DECO_INDICE), 0) + 1, v_cta, p_des,
-           IFNULL(p_debito, 0), IFNULL(p_credito, 0), NULLIF(TRIM(IFNULL(p_gas, '')), ''),
-           IFNULL(p_suc, @CHQ_SUCCTB), IFNULL(NULLIF(TRIM(IFNULL(p_doc, '')), ''), @CHQ_DOC),
-           IF(UPPER(TRIM(IFNULL(p_cod, ''))) IN ('', 'AUTOMATICO'), @DOC_CODIGO, p_cod), NULLIF(TRIM(IFNULL(p_cliente, '')), '')
-      FROM BCO_DECO d
-     WHERE d.DECO_CIA = @CHQ_CIA AND d.DECO_CTB = @CHQ_CTA AND d.DECO_DOC = @CHQ_DOC AND d.DECO_COD = @DOC_CODIGO;
+    CALL BCO_LINEA_ASIENTO(@CHQ_CIA, @CHQ_CTA, @CHQ_DOC, @CHQ_SUCCTB, p_suc, p_doc, p_cod, p_cta, p_gas, p_debito,
+                           p_credito, p_des, p_cliente);
   END IF;
 END //
 

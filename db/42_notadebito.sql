@@ -167,9 +167,6 @@ BEGIN
   DECLARE v_cia VARCHAR(10) DEFAULT @NCND_CIA;
   DECLARE v_suc INT DEFAULT @NCND_SUC;
   DECLARE v_cod VARCHAR(20) DEFAULT UPPER(TRIM(IFNULL(p_codigo, '')));
-  DECLARE v_actual BIGINT;
-  DECLARE v_maximo BIGINT;
-  DECLARE v_activo TINYINT(1);
   DECLARE v_monto DECIMAL(18,2);
   DECLARE v_nulo TINYINT(1);
   IF v_cia IS NULL THEN
@@ -186,18 +183,7 @@ BEGIN
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Seleccione el proveedor';
     END IF;
     IF v_cod IN ('', 'AUTOMATICO') THEN
-      SELECT c.ACTUAL, c.MAXIMO, c.ACTIVO INTO v_actual, v_maximo, v_activo
-        FROM BCO_CONSECUTIVOS c
-       WHERE c.CIA = v_cia AND c.SUC = v_suc AND c.DOC = p_doc
-         FOR UPDATE;
-      IF IFNULL(v_activo, 0) = 0 THEN
-        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El documento no tiene un consecutivo automático activo: escriba el número';
-      END IF;
-      IF v_maximo > 0 AND v_actual + 1 > v_maximo THEN
-        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Se llegó al consecutivo máximo del documento';
-      END IF;
-      UPDATE BCO_CONSECUTIVOS SET ACTUAL = v_actual + 1 WHERE CIA = v_cia AND SUC = v_suc AND DOC = p_doc;
-      SET v_cod = CAST(v_actual + 1 AS CHAR(20));
+      CALL BCO_CONSECUTIVO_SIGUIENTE(v_cia, v_suc, p_doc, v_cod);
     END IF;
     IF EXISTS (SELECT 1 FROM BCO_MOV WHERE MOV_CIA = v_cia AND MOV_CTA = p_cta AND MOV_DOC = p_doc AND MOV_COD = v_cod) THEN
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Ya existe un documento con ese número en la cuenta';
@@ -255,17 +241,9 @@ CREATE OR REPLACE PROCEDURE DOC_BancosNCND_DETALLEASIENTO(IN p_suc INT, IN p_doc
   IN p_cuentanombre VARCHAR(150), IN p_cta VARCHAR(30), IN p_gas VARCHAR(20), IN p_debito DECIMAL(18,2),
   IN p_credito DECIMAL(18,2), IN p_des VARCHAR(250), IN p_cliente VARCHAR(20))
 BEGIN
-  DECLARE v_cta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cta, ''));
   IF @NCND_ACCION IN ('AGREGAR', 'NUEVO', 'ADICIONAR') AND (IFNULL(p_debito, 0) <> 0 OR IFNULL(p_credito, 0) <> 0) THEN
-    CALL BCO_VALIDA_LINEA_ASIENTO(@NCND_CIA, v_cta, p_debito, p_credito);
-    INSERT INTO BCO_DECO (DECO_CIA, DECO_CTB, DECO_DOC, DECO_COD, DECO_INDICE, DECO_CTA, DECO_DES, DECO_DEBE, DECO_HABER,
-                          DECO_CCOSTO, DECO_SUC, DECO_TDOC, DECO_TDOCNO)
-    SELECT @NCND_CIA, @NCND_CTA, @NCND_DOC, @DOC_CODIGO, IFNULL(MAX(d.DECO_INDICE), 0) + 1, v_cta, p_des,
-           IFNULL(p_debito, 0), IFNULL(p_credito, 0), NULLIF(TRIM(IFNULL(p_gas, '')), ''),
-           IFNULL(p_suc, @NCND_SUCCTB), IFNULL(NULLIF(TRIM(IFNULL(p_doc, '')), ''), @NCND_DOC),
-           IF(UPPER(TRIM(IFNULL(p_cod, ''))) IN ('', 'AUTOMATICO'), @DOC_CODIGO, p_cod)
-      FROM BCO_DECO d
-     WHERE d.DECO_CIA = @NCND_CIA AND d.DECO_CTB = @NCND_CTA AND d.DECO_DOC = @NCND_DOC AND d.DECO_COD = @DOC_CODIGO;
+    CALL BCO_LINEA_ASIENTO(@NCND_CIA, @NCND_CTA, @NCND_DOC, @NCND_SUCCTB, p_suc, p_doc, p_cod, p_cta, p_gas, p_debito,
+                           p_credito, p_des, NULL);
   END IF;
 END //
 

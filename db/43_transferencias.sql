@@ -162,9 +162,6 @@ BEGIN
   DECLARE v_doc VARCHAR(10) DEFAULT '110005';
   DECLARE v_cta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cta, ''));
   DECLARE v_cod VARCHAR(20) DEFAULT UPPER(TRIM(IFNULL(p_codigo, '')));
-  DECLARE v_actual BIGINT;
-  DECLARE v_maximo BIGINT;
-  DECLARE v_activo TINYINT(1);
   IF v_accion IN ('ADICIONAR', 'NUEVO', 'AGREGAR') THEN
     IF v_cia IS NULL THEN
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Falta la empresa del documento';
@@ -182,18 +179,7 @@ BEGIN
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'El asiento contable no cuadra';
     END IF;
     IF v_cod IN ('', 'AUTOMATICO') THEN
-      SELECT c.ACTUAL, c.MAXIMO, c.ACTIVO INTO v_actual, v_maximo, v_activo
-        FROM BCO_CONSECUTIVOS c
-       WHERE c.CIA = v_cia AND c.SUC = v_suc AND c.DOC = v_doc
-         FOR UPDATE;
-      IF IFNULL(v_activo, 0) = 0 THEN
-        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Las transferencias no tienen un consecutivo automático activo: escriba el número';
-      END IF;
-      IF v_maximo > 0 AND v_actual + 1 > v_maximo THEN
-        SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Se llegó al consecutivo máximo de las transferencias';
-      END IF;
-      UPDATE BCO_CONSECUTIVOS SET ACTUAL = v_actual + 1 WHERE CIA = v_cia AND SUC = v_suc AND DOC = v_doc;
-      SET v_cod = CAST(v_actual + 1 AS CHAR(20));
+      CALL BCO_CONSECUTIVO_SIGUIENTE(v_cia, v_suc, v_doc, v_cod);
     END IF;
     IF EXISTS (SELECT 1 FROM BCO_MOV WHERE MOV_CIA = v_cia AND MOV_CTA = v_cta AND MOV_DOC = v_doc AND MOV_COD = v_cod) THEN
       SIGNAL SQLSTATE '45000' SET MESSAGE_TEXT = 'Ya existe una transferencia con ese número en la cuenta';
@@ -256,17 +242,9 @@ CREATE OR REPLACE PROCEDURE DOC_Transferencia_DETALLEASIENTO(IN p_suc INT, IN p_
   IN p_cuentanombre VARCHAR(150), IN p_cta VARCHAR(30), IN p_gas VARCHAR(20), IN p_debito DECIMAL(18,2),
   IN p_credito DECIMAL(18,2), IN p_des VARCHAR(250), IN p_cliente VARCHAR(20))
 BEGIN
-  DECLARE v_cta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cta, ''));
   IF @TRF_ACCION IN ('ADICIONAR', 'NUEVO', 'AGREGAR') AND (IFNULL(p_debito, 0) <> 0 OR IFNULL(p_credito, 0) <> 0) THEN
-    CALL BCO_VALIDA_LINEA_ASIENTO(@TRF_CIA, v_cta, p_debito, p_credito);
-    INSERT INTO BCO_DECO (DECO_CIA, DECO_CTB, DECO_DOC, DECO_COD, DECO_INDICE, DECO_CTA, DECO_DES, DECO_DEBE, DECO_HABER,
-                          DECO_CCOSTO, DECO_SUC, DECO_TDOC, DECO_TDOCNO, DECO_CLIENTE)
-    SELECT @TRF_CIA, @TRF_CTA, '110005', @DOC_CODIGO, IFNULL(MAX(d.DECO_INDICE), 0) + 1, v_cta, p_des,
-           IFNULL(p_debito, 0), IFNULL(p_credito, 0), NULLIF(TRIM(IFNULL(p_gas, '')), ''),
-           IFNULL(p_suc, @TRF_SUCCTB), IFNULL(NULLIF(TRIM(IFNULL(p_doc, '')), ''), '110005'),
-           IF(UPPER(TRIM(IFNULL(p_cod, ''))) IN ('', 'AUTOMATICO'), @DOC_CODIGO, p_cod), NULLIF(TRIM(IFNULL(p_cliente, '')), '')
-      FROM BCO_DECO d
-     WHERE d.DECO_CIA = @TRF_CIA AND d.DECO_CTB = @TRF_CTA AND d.DECO_DOC = '110005' AND d.DECO_COD = @DOC_CODIGO;
+    CALL BCO_LINEA_ASIENTO(@TRF_CIA, @TRF_CTA, '110005', @TRF_SUCCTB, p_suc, p_doc, p_cod, p_cta, p_gas, p_debito,
+                           p_credito, p_des, p_cliente);
   END IF;
 END //
 
