@@ -74,28 +74,6 @@ namespace MdlCajaBanco.Tests
             return Entorno.Todos(pantalla).OfType<T>().Single(c => c.Name == nombre);
         }
 
-        /// <summary>Picks a row of a combo as the user does: choose it in the list and close the list.</summary>
-        private static void Elegir(UltraCombo combo, string texto)
-        {
-            var lista = Entorno.Todos(combo).OfType<ComboBox>().Single();
-            lista.SelectedIndex = lista.Items.Cast<object>().Select(lista.GetItemText).ToList().IndexOf(texto);
-            typeof(ComboBox).GetMethod("OnDropDownClosed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(lista, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        /// <summary>The search window the screen opened: rows chosen by a column value, then Aceptar.</summary>
-        private static void ElegirEnBusqueda(Form principal, string columna, params string[] valores)
-        {
-            var busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed);
-            Application.DoEvents();
-            var filas = busqueda.sp_bus.Rows.Cast<UltraGridRow>().Where(r => valores.Contains(Convert.ToString(r.Cells[columna].Value))).ToList();
-            Assert.Equal(valores.Length, filas.Count);
-            foreach (var fila in filas) fila.Selected = true;
-            busqueda.sp_bus.ActiveRow = filas[0];
-            busqueda.Devolver();
-            Application.DoEvents();
-        }
 
         /// <summary>Answers the next message boxes in turn with the buttons given; returns their texts.</summary>
         private static Func<List<string>> Responder(params string[] botones)
@@ -141,11 +119,11 @@ namespace MdlCajaBanco.Tests
         {
             var pantalla = Entorno.Abrir<BCO_ChequesCxp>("Pagos CxP", "Cheques valores por pagar / anticipos", out principal);
             Entorno.Boton(pantalla, "Nuevo");
-            Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), movimiento);
+            Entorno.Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), movimiento);
             Entorno.Todos(Control<UltraTextEditor>(pantalla, "uteBeneficiario")).OfType<Button>().Single(b => b.Visible).PerformClick();
-            Entorno.Filtrar(principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed), "CODIGO", Proveedor.ToString());
-            ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString());
-            Elegir(Control<UltraCombo>(pantalla, "CboCtaBanc"), Cuenta);
+            Entorno.Filtrar(principal, "CODIGO", Proveedor.ToString());
+            Entorno.ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString());
+            Entorno.Elegir(Control<UltraCombo>(pantalla, "CboCtaBanc"), Cuenta);
             var pestanas = Control<TabControl>(pantalla, "tabControl");
             pestanas.SelectedTab = pestanas.TabPages.Cast<TabPage>().Single(p => p.Text == "Movimientos");
             Entorno.Todos(pantalla).OfType<Button>().Single(b => b.Text == "Buscar documentos").PerformClick();
@@ -193,7 +171,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal("501", Valor("SELECT cod FROM Archivos_BCO WHERE doc='110001' AND nombre='factura-941'"));
 
                 Entorno.Boton(pantalla, "Buscar");
-                ElegirEnBusqueda(principal, "CODIGO", "501");
+                Entorno.ElegirEnBusqueda(principal, "CODIGO", "501");
                 Assert.Equal("501", Control<UltraTextEditor>(pantalla, "txt_codigo").Text);
                 Assert.Equal("PAGO FACTURAS 941 Y 942", Control<UltraTextEditor>(pantalla, "uteNota").Text);
                 Assert.Equal("PAPELERA CHEQUES S.A.", Control<UltraTextEditor>(pantalla, "uteBeneficiario").Text);
@@ -219,7 +197,7 @@ namespace MdlCajaBanco.Tests
 
                 // Eliminar reverses it; a printed cheque not yet cashed asks once more.
                 Entorno.Boton(pantalla, "Buscar");
-                ElegirEnBusqueda(principal, "CODIGO", "501");
+                Entorno.ElegirEnBusqueda(principal, "CODIGO", "501");
                 preguntas = Responder("Yes", "Yes");
                 Entorno.Boton(pantalla, "Eliminar");
                 Assert.Equal(new[] { "Desea Reversar el Recibo", "Este Cheque consta como girado y no Cobrado, ¿desea reversarlo de todas maneras?" }, preguntas());
@@ -239,8 +217,8 @@ namespace MdlCajaBanco.Tests
             {
                 var pantalla = Entorno.Abrir<BCO_AtencionOP>("Movimientos", "Atención de O/P", out principal);
                 Entorno.Boton(pantalla, "Buscar");
-                ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString(), Taller.ToString());
-                Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), "PAGO A PROVEEDORES");
+                Entorno.ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString(), Taller.ToString());
+                Entorno.Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), "PAGO A PROVEEDORES");
                 var ordenes = Control<UltraGrid>(pantalla, "uwg_CXP");
                 Assert.Equal(new[] { "OP-951", "OP-952", "OP-953" }, ordenes.Rows.Cast<UltraGridRow>().Select(r => Convert.ToString(r.Cells["No orden"].Value)).OrderBy(o => o));
 

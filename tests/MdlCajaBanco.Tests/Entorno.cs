@@ -1,6 +1,8 @@
 using System;
 using System.Linq;
 using System.Windows.Forms;
+using Common_UI.Busqueda;
+using Infragistics.Win.UltraWinGrid;
 using MdlCajaBanco;
 using MySqlConnector;
 using Utilidad.Conexiones;
@@ -102,10 +104,34 @@ namespace MdlCajaBanco.Tests
             Application.DoEvents();
         }
 
+        /// <summary>Picks a row of a combo as the user does: choose it in the list and close the list.</summary>
+        public static void Elegir(UltraCombo combo, string texto)
+        {
+            var lista = Entorno.Todos(combo).OfType<ComboBox>().Single();
+            lista.SelectedIndex = lista.Items.Cast<object>().Select(lista.GetItemText).ToList().IndexOf(texto);
+            typeof(ComboBox).GetMethod("OnDropDownClosed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
+                .Invoke(lista, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        /// <summary>The search window the screen opened: rows chosen by a column value, then Aceptar.</summary>
+        public static void ElegirEnBusqueda(Form principal, string columna, params string[] valores)
+        {
+            var busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed);
+            Application.DoEvents();
+            var filas = busqueda.sp_bus.Rows.Cast<UltraGridRow>().Where(r => valores.Contains(Convert.ToString(r.Cells[columna].Value))).ToList();
+            Assert.Equal(valores.Length, filas.Count);
+            foreach (var fila in filas) fila.Selected = true;
+            busqueda.sp_bus.ActiveRow = filas[0];
+            busqueda.Devolver();
+            Application.DoEvents();
+        }
+
         /// <summary>Searches as the user does: picks the field, types the value and presses Buscar (the list is limited,
         /// and other tests' rows may come first).</summary>
-        public static void Filtrar(Form busqueda, string columna, string valor)
+        public static void Filtrar(Form principal, string columna, string valor)
         {
+            var busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed);
             Application.DoEvents();
             var filtro = Todos(busqueda).OfType<FlowLayoutPanel>().First();
             var campo = filtro.Controls.OfType<ComboBox>().Single();

@@ -65,28 +65,6 @@ namespace MdlCajaBanco.Tests
             return Entorno.Todos(pantalla).OfType<T>().Single(c => c.Name == nombre);
         }
 
-        /// <summary>Picks a row of a combo as the user does: choose it in the list and close the list.</summary>
-        private static void Elegir(UltraCombo combo, string texto)
-        {
-            var lista = Entorno.Todos(combo).OfType<ComboBox>().Single();
-            lista.SelectedIndex = lista.Items.Cast<object>().Select(lista.GetItemText).ToList().IndexOf(texto);
-            typeof(ComboBox).GetMethod("OnDropDownClosed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
-                .Invoke(lista, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
-        /// <summary>The search window the screen opened: rows chosen by a column value, then Aceptar.</summary>
-        private static void ElegirEnBusqueda(Form principal, string columna, params string[] valores)
-        {
-            var busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed);
-            Application.DoEvents();
-            var filas = busqueda.sp_bus.Rows.Cast<UltraGridRow>().Where(r => valores.Contains(Convert.ToString(r.Cells[columna].Value))).ToList();
-            Assert.Equal(valores.Length, filas.Count);
-            foreach (var fila in filas) fila.Selected = true;
-            busqueda.sp_bus.ActiveRow = filas[0];
-            busqueda.Devolver();
-            Application.DoEvents();
-        }
 
         private static DataTable Asiento(BCO_NotaDebito_Cxp pantalla)
         {
@@ -111,12 +89,12 @@ namespace MdlCajaBanco.Tests
         {
             var pantalla = Entorno.Abrir<BCO_NotaDebito_Cxp>("Movimientos", "Notas de débito", out principal);
             Entorno.Boton(pantalla, "Nuevo");
-            Elegir(Control<UltraCombo>(pantalla, "CboCtaBanc"), Cuenta);
+            Entorno.Elegir(Control<UltraCombo>(pantalla, "CboCtaBanc"), Cuenta);
             Entorno.Todos(Control<UltraTextEditor>(pantalla, "txtProveedor")).OfType<Button>().Single().PerformClick();
-            Entorno.Filtrar(principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed), "CODIGO", Proveedor.ToString());
-            ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString());
+            Entorno.Filtrar(principal, "CODIGO", Proveedor.ToString());
+            Entorno.ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString());
             Botones(pantalla)[0].PerformClick();
-            ElegirEnBusqueda(principal, "MOV_Cod", facturas);
+            Entorno.ElegirEnBusqueda(principal, "MOV_Cod", facturas);
             return pantalla;
         }
 
@@ -175,7 +153,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(700m, SaldoCuenta());
 
                 Entorno.Boton(pantalla, "Buscar");
-                ElegirEnBusqueda(principal, "CODIGO", "71");
+                Entorno.ElegirEnBusqueda(principal, "CODIGO", "71");
                 Assert.Equal("71", Control<UltraTextEditor>(pantalla, "txt_codigo").Text);
                 Assert.Equal("PAGO FACTURA 931", Control<UltraTextEditor>(pantalla, "txt_obs").Text);
                 Assert.Equal("SUMINISTROS NOTA S.A.", Control<UltraTextEditor>(pantalla, "txtProveedor").Text);
