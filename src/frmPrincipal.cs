@@ -18,6 +18,7 @@ namespace MdlCajaBanco
             _datos = datos;
             Text = "Caja y Bancos - " + acceso.Empresa + " / " + acceso.Nombresuc + " / " + acceso.Usuario;
             IsMdiContainer = true;
+            Size = new System.Drawing.Size(1200, 800);
             WindowState = FormWindowState.Maximized;
             MainMenuStrip = _menu;
             Controls.Add(_menu);
