@@ -120,6 +120,26 @@ namespace UserControls.Reportes.Rpt
             return Tabla(nombre, y, fila);
         }
 
+        /// <summary>Las bandas de un listado: el membrete de IMAGEN con las etiquetas dadas, los títulos de las
+        /// columnas en cada página, una fila por registro y el pie dado (null: los totales de las columnas).</summary>
+        internal static void Listado(XtraReport reporte, Columna[] columnas, XRControl pie, params XRControl[] etiquetas)
+        {
+            var encabezado = new ReportHeaderBand { Name = "ReportHeader" };
+            Membrete(encabezado, "IMAGEN");
+            encabezado.Controls.AddRange(etiquetas);
+
+            var titulos = new PageHeaderBand { Name = "PageHeader" };
+            titulos.Controls.Add(Titulos("tblTitulos", 0f, columnas));
+
+            var detalle = new DetailBand { Name = "Detail" };
+            detalle.Controls.Add(Fila("tblDetalle", 0f, columnas));
+
+            var final = new ReportFooterBand { Name = "ReportFooter" };
+            final.Controls.Add(pie ?? Totales("tblTotales", 0f, columnas, SummaryRunning.Report, "Total"));
+
+            reporte.Bands.AddRange(new Band[] { encabezado, titulos, detalle, final });
+        }
+
         private static XRTable Tabla(string nombre, float y, XRTableRow fila)
         {
             float ancho = 0f;

@@ -46,31 +46,16 @@ namespace UserControls.Reportes.Rpt.CajaBanco
         {
             DataMember = "BCOCAJ_COBROS";
 
-            var encabezado = new ReportHeaderBand { Name = "ReportHeader" };
-            DisenoReporte.Membrete(encabezado, "IMAGEN");
             lblUsuario = DisenoReporte.Etiqueta("lblUsuario", "", 560f, 0f, 290f, TextAlignment.TopRight);
             lblDesde = DisenoReporte.Etiqueta("lblDesde", "", 170f, 40f, 100f);
             lblHasta = DisenoReporte.Etiqueta("lblHasta", "", 340f, 40f, 100f);
-            encabezado.Controls.AddRange(new XRControl[]
-            {
+            DisenoReporte.Listado(this, Columnas, DisenoReporte.Fila("tblResumen", 0f, Resumen),
                 lblUsuario,
                 DisenoReporte.Etiqueta("lblTitulo", "LISTADO DE COBROS", 110f, 20f, 600f),
                 DisenoReporte.Etiqueta("lblTituloDesde", "Desde:", 110f, 40f, 60f),
                 lblDesde,
                 DisenoReporte.Etiqueta("lblTituloHasta", "Hasta:", 280f, 40f, 60f),
-                lblHasta
-            });
-
-            var titulos = new PageHeaderBand { Name = "PageHeader" };
-            titulos.Controls.Add(DisenoReporte.Titulos("tblTitulos", 0f, Columnas));
-
-            var detalle = new DetailBand { Name = "Detail" };
-            detalle.Controls.Add(DisenoReporte.Fila("tblDetalle", 0f, Columnas));
-
-            var pie = new ReportFooterBand { Name = "ReportFooter" };
-            pie.Controls.Add(DisenoReporte.Fila("tblResumen", 0f, Resumen));
-
-            Bands.AddRange(new Band[] { encabezado, titulos, detalle, pie });
+                lblHasta);
         }
     }
 }

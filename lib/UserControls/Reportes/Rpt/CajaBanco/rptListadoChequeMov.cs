@@ -29,27 +29,10 @@ namespace UserControls.Reportes.Rpt.CajaBanco
         {
             DataMember = "CHEQ_MOV";
 
-            var encabezado = new ReportHeaderBand { Name = "ReportHeader" };
-            DisenoReporte.Membrete(encabezado, "IMAGEN");
             lblFechaCorte = DisenoReporte.Etiqueta("lblFechaCorte", "", 110f, 40f, 600f);
             lblFiltro = DisenoReporte.Etiqueta("lblFiltro", "", 110f, 60f, 600f);
-            encabezado.Controls.AddRange(new XRControl[]
-            {
-                DisenoReporte.Etiqueta("lblTitulo", "LISTADO DE CHEQUES RECIBIDOS", 110f, 20f, 600f),
-                lblFechaCorte,
-                lblFiltro
-            });
-
-            var titulos = new PageHeaderBand { Name = "PageHeader" };
-            titulos.Controls.Add(DisenoReporte.Titulos("tblTitulos", 0f, Columnas));
-
-            var detalle = new DetailBand { Name = "Detail" };
-            detalle.Controls.Add(DisenoReporte.Fila("tblDetalle", 0f, Columnas));
-
-            var pie = new ReportFooterBand { Name = "ReportFooter" };
-            pie.Controls.Add(DisenoReporte.Totales("tblTotales", 0f, Columnas, SummaryRunning.Report, "Total"));
-
-            Bands.AddRange(new Band[] { encabezado, titulos, detalle, pie });
+            DisenoReporte.Listado(this, Columnas, null,
+                DisenoReporte.Etiqueta("lblTitulo", "LISTADO DE CHEQUES RECIBIDOS", 110f, 20f, 600f), lblFechaCorte, lblFiltro);
         }
     }
 }

@@ -30,27 +30,10 @@ namespace UserControls.Reportes.Rpt.CajaBanco
         {
             DataMember = "CHEQUES_IMP";
 
-            var encabezado = new ReportHeaderBand { Name = "ReportHeader" };
-            DisenoReporte.Membrete(encabezado, "IMAGEN");
             lblUsuario = DisenoReporte.Etiqueta("lblUsuario", "", 560f, 0f, 250f, TextAlignment.TopRight);
             lblFechaCorte = DisenoReporte.Etiqueta("lblFechaCorte", "", 110f, 40f, 600f);
-            encabezado.Controls.AddRange(new XRControl[]
-            {
-                lblUsuario,
-                DisenoReporte.Etiqueta("lblTitulo", "LISTADO DE CHEQUES", 110f, 20f, 600f),
-                lblFechaCorte
-            });
-
-            var titulos = new PageHeaderBand { Name = "PageHeader" };
-            titulos.Controls.Add(DisenoReporte.Titulos("tblTitulos", 0f, Columnas));
-
-            var detalle = new DetailBand { Name = "Detail" };
-            detalle.Controls.Add(DisenoReporte.Fila("tblDetalle", 0f, Columnas));
-
-            var pie = new ReportFooterBand { Name = "ReportFooter" };
-            pie.Controls.Add(DisenoReporte.Totales("tblTotales", 0f, Columnas, SummaryRunning.Report, "Total"));
-
-            Bands.AddRange(new Band[] { encabezado, titulos, detalle, pie });
+            DisenoReporte.Listado(this, Columnas, null,
+                lblUsuario, DisenoReporte.Etiqueta("lblTitulo", "LISTADO DE CHEQUES", 110f, 20f, 600f), lblFechaCorte);
         }
     }
 }
