@@ -45,6 +45,9 @@ namespace MdlCajaBanco.Parametros
             Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn7 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("GRUPO");
             Infragistics.Win.UltraWinDataSource.UltraDataColumn ultraDataColumn8 = new Infragistics.Win.UltraWinDataSource.UltraDataColumn("CUENTA_CONTABLE");
             this.uwg_gen = new Infragistics.Win.UltraWinGrid.UltraGrid();
+            this.txtFormatoCta = new Infragistics.Win.UltraWinEditors.UltraTextEditor();
+            this.txtFormatoCta.ButtonsRight.Add(new Infragistics.Win.UltraWinEditors.EditorButton("FORMATOCTA"));
+            this.txtFormatoCta.EditorButtonClick += new Infragistics.Win.UltraWinEditors.EditorButtonEventHandler(this.txtFormatoCta_EditorButtonClick);
             this.ultraDataSource7 = new Infragistics.Win.UltraWinDataSource.UltraDataSource(this.components);
             ((System.ComponentModel.ISupportInitialize)(this.utbm_menu)).BeginInit();
             ((System.ComponentModel.ISupportInitialize)(this.stb_mensages)).BeginInit();
@@ -138,6 +141,7 @@ namespace MdlCajaBanco.Parametros
             ultraGridColumn4.Width = 110;
             ultraGridColumn5.AutoCompleteMode = Infragistics.Win.AutoCompleteMode.Append;
             ultraGridColumn5.DefaultCellValue = "";
+            ultraGridColumn5.EditorComponent = this.txtFormatoCta;
             ultraGridColumn5.Header.Editor = null;
             ultraGridColumn5.Header.VisiblePosition = 4;
             ultraGridColumn5.MaxLength = 50;
@@ -249,6 +253,7 @@ namespace MdlCajaBanco.Parametros
         #endregion
 
         private Infragistics.Win.UltraWinGrid.UltraGrid uwg_gen;
+        private Infragistics.Win.UltraWinEditors.UltraTextEditor txtFormatoCta;
         private Infragistics.Win.UltraWinDataSource.UltraDataSource ultraDataSource7;
     }
 }

@@ -55,8 +55,20 @@ namespace MdlCajaBanco.Tests
 
                 Entorno.Boton(pantalla, "Modificar");
                 Assert.True(Entorno.Escribir(grid, Fila(grid, 72), "NOMBRE", "BANCO CAMBIADO"));
+                // The format cell's button opens the format window; its mask goes to the cell.
+                var vista = Entorno.Vista(grid);
+                vista.CurrentCell = vista["FORMATO CTA.", Fila(grid, 72)];
+                vista.BeginEdit(true);
+                vista.EditingControl.Controls.OfType<Button>().Single().PerformClick();
+                Application.DoEvents();
+                var formato = principal.MdiChildren.OfType<MdlCajaBanco.Formulario.frmGenFormatoCta>().Single();
+                Entorno.Todos(formato).OfType<TextBox>().First().Text = "4,2";
+                Entorno.Todos(formato).OfType<Button>().Single(b => b.Text == "Aceptar").PerformClick();
+                Application.DoEvents();
+                Assert.Equal("####-##", grid.Rows[Fila(grid, 72)].Cells["FORMATO CTA."].Value);
                 Entorno.Boton(pantalla, "Guardar");
                 Assert.Equal("BANCO CAMBIADO", Banco("DES", 72));
+                Assert.Equal("####-##", Banco("FORMCTA", 72));
                 Assert.Equal("BANCO NUEVO", Banco("DES", 71));
 
                 // The group account comes from the account search; a detail account is refused.

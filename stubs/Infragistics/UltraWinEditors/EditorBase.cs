@@ -85,6 +85,9 @@ namespace Infragistics.Win.UltraWinEditors
 
         protected virtual void OnEditorButtonClick(EditorButtonEventArgs e) { EditorButtonClick?.Invoke(this, e); }
 
+        /// <summary>A click on one of the buttons shown for this editor in a grid cell.</summary>
+        internal void PerformEditorButtonClick(EditorButtonBase boton, object celda) { OnEditorButtonClick(new EditorButtonEventArgs(boton, celda)); }
+
         private void RebuildButtons()
         {
             foreach (var b in shownButtons) { Controls.Remove(b); b.Dispose(); }

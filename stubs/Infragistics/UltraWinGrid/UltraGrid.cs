@@ -22,6 +22,7 @@ namespace Infragistics.Win.UltraWinGrid
         private bool committing;
         private int editingColumn = -1;
         private Control editorHooked;
+        private readonly List<Button> cellEditorButtons = new List<Button>();
         private UltraGridRow dirtyRow;
         private bool templateRow;
         /// <summary>Tag of the DataGridView's add row (AllowAddNew): editing it adds a row to the data source.</summary>
@@ -482,10 +483,22 @@ namespace Infragistics.Win.UltraWinGrid
                 }
             }
             if (e.Control is ComboBox cb) cb.DropDownStyle = ComboBoxStyle.DropDownList;
+            // A column edited with an editor component shows that editor's buttons in the cell; a click
+            // leaves the cell (it stays active) and raises the editor's EditorButtonClick.
+            if (col?.EditorComponent is UltraWinEditors.EditorControlBase editor && e.Control is TextBox)
+                foreach (var eb in editor.ButtonsRight.Where(b => b.Visible))
+                {
+                    var boton = new Button { Text = "...", Dock = DockStyle.Right, Width = 22, TabStop = false };
+                    boton.Click += (s, a) => { var celda = editingCell; if (EndCurrentEdit()) editor.PerformEditorButtonClick(eb, celda); };
+                    e.Control.Controls.Add(boton);
+                    cellEditorButtons.Add(boton);
+                }
         }
 
         private void UnhookEditor()
         {
+            foreach (var boton in cellEditorButtons) boton.Parent?.Controls.Remove(boton);
+            cellEditorButtons.Clear();
             if (editorHooked == null) return;
             editorHooked.TextChanged -= Editor_TextChanged;
             editorHooked.KeyDown -= Editor_KeyDown;
