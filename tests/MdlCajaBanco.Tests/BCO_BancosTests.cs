@@ -81,11 +81,8 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal("No puede seleccionar una cuenta de detalle", mensaje());
                 Entorno.BotonDeCelda(grid, Fila(grid, 71), "GRUPO");
                 busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Single(b => !b.IsDisposed);
-                Application.DoEvents();
                 // The typed value filters the column chosen in the window.
-                Entorno.Todos(busqueda).OfType<ComboBox>().Single().SelectedItem = "DESCRIPCION";
-                Entorno.Todos(busqueda).OfType<TextBox>().Single().Text = "bancos";
-                Entorno.Todos(busqueda).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+                Entorno.Filtrar(principal, "DESCRIPCION", "bancos");
                 Assert.Equal(new[] { "1.1.01" }, busqueda.sp_bus.Rows.Cast<UltraGridRow>().Select(r => r.Cells["CODIGO"].Value.ToString()));
                 busqueda.sp_bus.ActiveRow = busqueda.sp_bus.Rows.Cast<UltraGridRow>().First(r => r.Cells["CODIGO"].Value.ToString() == "1.1.01");
                 busqueda.Devolver();

@@ -241,10 +241,7 @@ namespace MdlCajaBanco.Tests
                 var entidad = Control<UltraComboEditor>(pantalla, "txt_desEntidad");
                 BotonDeEditor(entidad);
                 var busqueda = principal.MdiChildren.OfType<SegurosBusqueda>().Single();
-                Application.DoEvents();
-                Entorno.Todos(busqueda).OfType<ComboBox>().Single().SelectedItem = "RAZON SOCIAL";
-                Entorno.Todos(busqueda).OfType<TextBox>().Single().Text = "ENTIDAD CRUCE PRUEBA";
-                Entorno.Todos(busqueda).OfType<Button>().Single(b => b.Text == "Buscar").PerformClick();
+                Entorno.Filtrar(principal, "RAZON SOCIAL", "ENTIDAD CRUCE PRUEBA");
                 Elegir(busqueda, "CODIGO", "94102");
                 Assert.Equal("ENTIDAD CRUCE PRUEBA", entidad.Text);
 

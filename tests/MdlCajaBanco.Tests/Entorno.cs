@@ -107,7 +107,7 @@ namespace MdlCajaBanco.Tests
         /// <summary>Picks a row of a combo as the user does: choose it in the list and close the list.</summary>
         public static void Elegir(UltraCombo combo, string texto)
         {
-            var lista = Entorno.Todos(combo).OfType<ComboBox>().Single();
+            var lista = Todos(combo).OfType<ComboBox>().Single();
             lista.SelectedIndex = lista.Items.Cast<object>().Select(lista.GetItemText).ToList().IndexOf(texto);
             typeof(ComboBox).GetMethod("OnDropDownClosed", System.Reflection.BindingFlags.NonPublic | System.Reflection.BindingFlags.Instance)
                 .Invoke(lista, new object[] { EventArgs.Empty });
