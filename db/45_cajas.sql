@@ -252,6 +252,7 @@ END //
 --     (2 and 3 return resp = 1)
 --   4, 5 RELACION_N (COD_CAJA, COD_USUARIO, *_INSERTA) new assignments and ACTU_RCAJAS (SECUENCIAL, COD_CAJA,
 --     COD_USUARIO, *_MODIFICA) changed ones: the screen puts both kinds under one OPCION, so both do both
+--   6 SECUENCIAL: delete the user's till assignment
 --   8 CODCAJ: delete the till
 --   9 DOC, CODMOV (voucher number), FCHMOV: void the voucher and its entry
 --   no OPCION: nothing was marked to save
@@ -462,6 +463,11 @@ BEGIN
          WHERE SECUENCIAL = BCO_A_ENTERO(SOL_XML_VALOR(p_xml, CONCAT(v_ruta, 'SECUENCIAL'))) AND CIA = v_cia AND SUC = v_suc;
         SET v_i = v_i + 1;
       END WHILE;
+      COMMIT;
+
+    WHEN v_opcion = 6 THEN
+      DELETE FROM SOL_CAJAS_USUARIOS
+       WHERE CIA = v_cia AND SUC = v_suc AND SECUENCIAL = BCO_A_ENTERO(SOL_XML_VALOR(p_xml, '/INSTRUCCION/FILTROS/SECUENCIAL'));
       COMMIT;
 
     WHEN v_opcion = 8 THEN

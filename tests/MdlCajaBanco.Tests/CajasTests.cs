@@ -170,7 +170,7 @@ namespace MdlCajaBanco.Tests
         }
 
         [Fact]
-        public void A_user_found_by_the_search_is_given_a_till_and_moved_to_another()
+        public void A_user_found_by_the_search_is_given_a_till_moved_to_another_and_removed()
         {
             SinCajas("R1", "R2");
             Entorno.Ejecutar("INSERT IGNORE INTO SEG_USUARIO (USUARIO, NOMBRE, CIA, SUC) VALUES ('CAJERO1', 'CAJERO DE PRUEBA', '01', 1)");
@@ -207,6 +207,13 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal("Datos guardados con exito", aviso());
                 Assert.Equal("R2", Entorno.Escalar("SELECT COD_CAJA FROM SOL_CAJAS_USUARIOS WHERE CIA='01' AND SUC=1 AND COD_USUARIO='CAJERO1'"));
                 Assert.Equal("CAJA R2 DE PRUEBA", grid.Rows[Fila(grid, "CODIGO_USU", "CAJERO1")].Cells["DESC_CAJA"].Value);
+
+                Elegir(grid, Fila(grid, "CODIGO_USU", "CAJERO1"));
+                aviso = Entorno.Responder("Yes");
+                Entorno.Boton(pantalla, "Eliminar");
+                Assert.Equal("Esta se seguro que desea eliminar el registro", aviso());
+                Assert.Null(Entorno.Escalar("SELECT COD_CAJA FROM SOL_CAJAS_USUARIOS WHERE CIA='01' AND SUC=1 AND COD_USUARIO='CAJERO1'"));
+                Assert.Equal(antes, grid.Rows.Count);
             }
             finally
             {

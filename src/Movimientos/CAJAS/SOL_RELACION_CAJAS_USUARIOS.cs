@@ -330,12 +330,13 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                     // selection; the two are expected to point to the same row.
                     int Fila = this.gridRelacion.ActiveRow.Index;
 
-                    // A non-empty SECUENCIAL means the row came from the server: it is only
-                    // disabled here. Rows without one exist only in the grid and are deleted
-                    // outright.
+                    // A non-empty SECUENCIAL means the row came from the server: the assignment is
+                    // deleted there and the row disabled until the reload. Rows without one exist
+                    // only in the grid and are deleted outright.
                     if (!this.gridRelacion.DisplayLayout.Bands[0].Layout.Rows[Fila].Cells["SECUENCIAL"].Value.ToString().Equals(""))
                     {
                         int secuencia = Convert.ToInt32(this.gridRelacion.DisplayLayout.Bands[0].Layout.Rows[Fila].Cells["SECUENCIAL"].Value);
+                        Traer_Filtrado("SOL_RETAIL_CAJAMOV_AME", new object[] { this.XmlEliminar(6, secuencia) });
                         this.gridRelacion.Rows[Fila].Activation = Activation.Disabled;
                         this.gridRelacion.UpdateData();
                     }
