@@ -135,7 +135,7 @@ namespace MdlCajaBanco.Movimientos
                 var data = udd_ctaBan.DataSource as DataTable;
 
                 DataRow[] result =
-                    data.Select(string.Format("codigoEntidad = {0}AND [Numero Cta]={1}",
+                    data.Select(string.Format("codigoEntidad = {0}AND [Numero Cta]='{1}'",
                         ugTrans.ActiveRow.Cells["codBeneficiario"].Value, _codigo));
 
                 foreach (var r in result)

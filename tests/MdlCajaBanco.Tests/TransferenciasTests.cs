@@ -43,7 +43,7 @@ namespace MdlCajaBanco.Tests
                              "(9301, '01', '0912345678', 'PAPELERIA NUÑEZ', 'A', 105), (9302, '01', '0990012345001', 'SERVICIOS ANDINOS SA', 'A', 105)");
             Entorno.Ejecutar("DELETE FROM SOL_SEGURO_REFERENCIAS_BANCARIAS WHERE codigoEntidad IN (9301, 9302)");
             Entorno.Ejecutar("INSERT INTO SOL_SEGURO_REFERENCIAS_BANCARIAS (codigoEntidad, tipoCuenta, numeroCuenta, cod_banco) VALUES " +
-                             "(9301, '001', '2200112233', 92), (9301, '002', '2200998877', 91), (9302, '002', '3300445566', 92)");
+                             "(9301, '001', '2200112233', 92), (9301, '002', '1002003004', 91), (9302, '002', '3300445566', 92)");
             Entorno.Ejecutar("DELETE FROM CXP_MOV WHERE MOV_CIA='01' AND MOV_COD IN ('TRF-9301', 'TRF-9302')");
             Entorno.Ejecutar("INSERT INTO CXP_MOV (MOV_CIA, MOV_SUC, MOV_DOC, MOV_COD, MOV_CLASE, MOV_TIPMOV, MOV_PROV, MOV_NUMFACT, MOV_FECHA, " +
                              "MOV_MONTO, MOV_SALDO, MOV_CTACONTABLE) VALUES " +
@@ -142,8 +142,8 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal("BANCO DESTINO  AHORROS  2200112233", filas["9301"].Cells["cuentaA"].Value);
                 Assert.Equal("Proveedor, Fact: 0000457", filas["9301"].Cells["observacion"].Value);
                 // The first provider is paid to his other account, chosen among his own accounts.
-                Assert.True(Entorno.Escribir(grid, filas["9301"].Index, "cuentaA", "BANCO PAGADOR  CORRIENTE  2200998877"));
-                Assert.Equal("2200998877", filas["9301"].Cells["ctaB"].Value);
+                Assert.True(Entorno.Escribir(grid, filas["9301"].Index, "cuentaA", "BANCO PAGADOR  CORRIENTE  1002003004"));
+                Assert.Equal("1002003004", filas["9301"].Cells["ctaB"].Value);
                 Assert.Equal(750.50, Convert.ToDouble(Control<UltraNumericEditor>(pantalla, "txt_monto").Value));
 
                 var guardado = Entorno.Responder("OK");
@@ -158,7 +158,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(3L, Escalar("SELECT COUNT(*) FROM BCO_DECO WHERE DECO_CIA='01' AND DECO_CTB=@p0 AND DECO_COD='701'", Cuenta));
                 Assert.Equal(750.50m, Escalar("SELECT DECO_HABER FROM BCO_DECO WHERE DECO_CIA='01' AND DECO_CTB=@p0 AND DECO_COD='701' AND DECO_CTA='1.1.01.002'", Cuenta));
                 Assert.Equal(0m, Escalar("SELECT SUM(MOV_SALDO) FROM CXP_MOV WHERE MOV_CIA='01' AND MOV_COD IN ('TRF-9301', 'TRF-9302')"));
-                Assert.Equal("2200998877", Escalar("SELECT PAG_CTABENEF FROM BCO_MOV_PAGOS WHERE PAG_CTA=@p0 AND PAG_COD='701' AND PAG_BENEF='9301'", Cuenta));
+                Assert.Equal("1002003004", Escalar("SELECT PAG_CTABENEF FROM BCO_MOV_PAGOS WHERE PAG_CTA=@p0 AND PAG_COD='701' AND PAG_BENEF='9301'", Cuenta));
                 // The balance goes down by the transfer, once.
                 Assert.Equal(9249.50m, Escalar("SELECT CTA_SALACT FROM BCO_CTAS WHERE CTA_CIA='01' AND CTA_COD=@p0", Cuenta));
                 Assert.Equal(0, grid.Rows.Count);
