@@ -16,6 +16,11 @@ namespace MdlCajaBanco
         {
             _acceso = acceso;
             _datos = datos;
+            // The screens read and build dates as day/month/year; numbers keep the machine's culture.
+            var cultura = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.CurrentCulture.Clone();
+            cultura.DateTimeFormat.DateSeparator = "/";
+            cultura.DateTimeFormat.ShortDatePattern = "dd/MM/yyyy";
+            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentCulture = cultura;
             Text = "Caja y Bancos - " + acceso.Empresa + " / " + acceso.Nombresuc + " / " + acceso.Usuario;
             IsMdiContainer = true;
             Size = new System.Drawing.Size(1200, 800);

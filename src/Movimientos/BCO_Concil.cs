@@ -317,8 +317,8 @@ namespace MdlCajaBanco.Movimientos
                         MdiParent = MdiParent,
                         Dock = DockStyle.Bottom,
                         Procedimiento = "BCO_CTAS_CS1",
-                        NumeroColumnaCampoConsulta = 2,
-                        NumeroColumnaValorConsulta = 3,
+                        NumeroColumnaCampoConsulta = 3,
+                        NumeroColumnaValorConsulta = 4,
                         DatosBusqueda = new object[] { _acceso.Empresa, _acceso.Metodo, Convert.ToDateTime(dtp_fecreg.Value), "0", "%", "True" }
                     };
                 if (WindowState == FormWindowState.Maximized)
@@ -379,8 +379,8 @@ namespace MdlCajaBanco.Movimientos
                         if (_ultimacon >= Convert.ToDateTime(dtp_fecreg.Value))
                         {
                             MessageBox.Show("La fecha es menor o igual a la fecha de la ultima conciliacion", "Mensaje del sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
-                            // The date is rebuilt from day, month and year text, so the current
-                            // culture's order must be day/month/year. Setting Value here fires
+                            // The date is rebuilt from day, month and year text, in the
+                            // day/month/year order the main window sets. Setting Value here fires
                             // this handler again with the next day.
                             dtp_fecreg.Value = Convert.ToDateTime(_ultimacon.Day + "/" + _ultimacon.Month + "/" + _ultimacon.Year).AddDays(1);                           
                             return;

@@ -151,6 +151,7 @@ namespace MdlCajaBanco.Tests
             using (var dialogos = new Dialogos("OK"))
             {
                 BotonDeEditor(Campo<UltraTextEditor>(pantalla, "txt_codcta"));
+                Entorno.Filtrar(principal, "CUENTA", cuenta);
                 Elegir(principal, "CUENTA", cuenta);
                 Assert.Equal(new[] { "Seleccione la fecha a conciliar" }, dialogos.Textos);
             }
@@ -162,6 +163,27 @@ namespace MdlCajaBanco.Tests
             Pulsar(Campo<Control>(pantalla, "btn_cargar"));
             Campo<UltraCombo>(pantalla, "cbo_banc").Value = informe;
             Application.DoEvents();
+        }
+
+        [Fact]
+        public void A_date_on_or_before_the_last_reconciliation_is_replaced_by_the_next_day()
+        {
+            Cuenta("TCON-04", 87, 0m, 0m);
+            var ultima = new DateTime(DateTime.Today.Year - 1, 12, 20);
+            Entorno.Ejecutar("UPDATE BCO_CTAS SET CTA_FCHA_CONCI_DEF=@p0 WHERE CTA_CIA='01' AND CTA_COD='TCON-04'", ultima);
+            frmPrincipal principal;
+            var pantalla = Conciliacion("TCON-04", "", out principal);
+            try
+            {
+                var fecha = Campo<UltraDateTimeEditor>(pantalla, "dtp_fecreg");
+                using (var dialogos = new Dialogos("OK"))
+                {
+                    fecha.Value = ultima.AddDays(-5);
+                    Assert.Equal(new[] { "La fecha es menor o igual a la fecha de la ultima conciliacion" }, dialogos.Textos);
+                }
+                Assert.Equal(ultima.AddDays(1), Convert.ToDateTime(fecha.Value).Date);
+            }
+            finally { principal.Close(); }
         }
 
         private static UltraGridRow Fila(UltraGrid grid, string documento, string numero)
