@@ -162,17 +162,17 @@ BEGIN
   END IF;
 END //
 
--- Documentos de un informe (p_cod) para mostrarlos: DOCUMENTO con el texto del banco que la pantalla
--- vuelve a convertir al grabar (CHE, DEPO, N/D, N/C, TRAN), NUMERO, FECHA, MONTO.
+-- Documentos del informe p_cod de la cuenta p_cta para mostrarlos: DOCUMENTO con el texto del banco que
+-- la pantalla vuelve a convertir al grabar (CHE, DEPO, N/D, N/C, TRAN), NUMERO, FECHA, MONTO.
 CREATE OR REPLACE PROCEDURE sol_consulta_cta_(IN p_cia VARCHAR(10), IN p_suc INT, IN p_cod VARCHAR(20),
-  IN p_dato VARCHAR(20))
+  IN p_cta VARCHAR(30))
 BEGIN
   SELECT CASE d.INFD_DOC WHEN '110001' THEN 'CHE' WHEN '110002' THEN 'DEPO' WHEN '110003' THEN 'N/D'
                          WHEN '110004' THEN 'N/C' WHEN '110005' THEN 'TRAN' ELSE IFNULL(d.INFD_DOC, '') END AS DOCUMENTO,
          d.INFD_NUMDOC AS NUMERO, d.INFD_FECH AS FECHA, CAST(d.INFD_MONDOC AS DOUBLE) AS MONTO
     FROM BCO_INFD d
-   WHERE d.INFD_CIA = p_cia AND d.INFD_COD = p_cod
-   ORDER BY d.INFD_CTA, d.INFD_LIN;
+   WHERE d.INFD_CIA = p_cia AND d.INFD_CTA = p_cta AND d.INFD_COD = p_cod
+   ORDER BY d.INFD_LIN;
 END //
 
 -- Elimina un informe: MENSAJE y OPCION (SI = eliminado). No se elimina si ya tiene documentos

@@ -2168,11 +2168,8 @@ namespace MdlCajaBanco.Movimientos
         /// </summary>
         public void Recogerdatosdet(string estado, int tabla)
         {
-            // The detail is taken from the imported grid: _spGenWg is pointed at _uwgArcImportado
-            // before the loop. From then on the field no longer refers to the designer's detail
-            // grid.
-            _spGenWg = _uwgArcImportado;
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow UltraGri in _spGenWg.DisplayLayout.Bands[0].Layout.Rows)
+            // The detail is taken from the imported grid.
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow UltraGri in _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows)
             {
                 // The ten values fill the ten columns of table 1 created by crear_dataset(9, 10,
                 // 8). Index 6 is the date (DateTime) and index 7 the amount (double), so the order
@@ -2395,7 +2392,7 @@ namespace MdlCajaBanco.Movimientos
             _txtObs.Text = Convert.ToString(ds.Tables[0].Rows[0][2]);
             _dtpFecreg.Value = Convert.ToDateTime(ds.Tables[0].Rows[0][1]);
 
-            object[] objArgs = {_acceso.Empresa, _acceso.Metodo, Convert.ToString(ds.Tables[0].Rows[0][0]), "" };
+            object[] objArgs = {_acceso.Empresa, _acceso.Metodo, Convert.ToString(ds.Tables[0].Rows[0][0]), _txtCodcta.Text };
             _tabSolicitud.SelectedTab = _tabSolicitud.Tabs[1];
             _spGenWg.DataSource = _traerFiltrado("sol_consulta_cta_", objArgs);
             // Both grids are bound to the same result set, so Recogerdatosdet saves exactly these

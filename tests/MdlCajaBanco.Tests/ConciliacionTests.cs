@@ -256,14 +256,16 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(2.5m, Entorno.Escalar("SELECT INFD_MONDOC FROM BCO_INFD WHERE INFD_CTA='TINF-01' AND INFD_DOC='110003' AND INFD_NUMDOC='ND-9'"));
                 Assert.Equal(new DateTime(2026, 11, 20), Entorno.Escalar("SELECT INFD_FECH FROM BCO_INFD WHERE INFD_CTA='TINF-01' AND INFD_NUMDOC='1001'"));
 
-                // Buscar: the account, then its statement.
+                // Buscar: the account, then its statement, whose own lines the detail tab shows (not another account's EC-NOV).
+                Cuenta("TINF-02", 83, 0m, 0m);
+                Informe("TINF-02", "EC-NOV", new DateTime(2026, 11, 30), 0m, false, "110001", "2001", 1m, "110001", "2002", 2m);
                 Entorno.Boton(pantalla, "Buscar");
                 Elegir(principal, "CUENTA", "TINF-01");
                 Elegir(principal, "CODIGO", "EC-NOV");
                 Assert.Equal("EC-NOV", Campo<UltraTextEditor>(pantalla, "_txtCod").Text);
                 Assert.Equal("ESTADO DE NOVIEMBRE", Campo<UltraTextEditor>(pantalla, "_txtObs").Text);
                 Assert.Equal(new DateTime(2026, 11, 30), Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "_dtpFecreg").Value);
-                Assert.Equal(3, Campo<UltraGrid>(pantalla, "_spGenWg").Rows.Count);
+                Assert.Equal(3, Entorno.Todos(pantalla).OfType<UltraGrid>().Single(g => g.Name == "_spGenWg").Rows.Count);
 
                 using (var dialogos = new Dialogos("OK"))
                 {
