@@ -223,7 +223,8 @@ namespace MdlCajaBanco.Tests
                 var aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
                 Assert.Equal("Debe ingresar el número de cuenta bancaria", aviso());
-                Teclear(codigo, Cuenta);
+                Teclear(codigo, "70700001");
+                Teclear(codigo, "7A70-0001");
                 Elegir(Control<UltraCombo>(pantalla, "cbo_cta"), "1.1.01.002");
                 Teclear(Control<UltraNumericEditor>(pantalla, "txt_saldoinicial"), "1500");
                 Teclear(Control<UltraNumericEditor>(pantalla, "txt_montosobregiro"), "200");

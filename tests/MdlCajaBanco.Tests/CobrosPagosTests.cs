@@ -194,6 +194,7 @@ namespace MdlCajaBanco.Tests
                 Entorno.Boton(pantalla, "Modificar");
                 Assert.True(mora.Enabled);
                 mora.Text = "10.5";
+                mora.Text = "DOCE";
                 var aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
                 Assert.Equal("Exoneracion de mora Modificado con exito", aviso());

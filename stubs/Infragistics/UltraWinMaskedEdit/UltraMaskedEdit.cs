@@ -1,6 +1,8 @@
 // Stand-in for Infragistics (Infragistics.Win.UltraWinMaskedEdit), written from this project's callers only.
 using System;
 using System.Globalization;
+using System.Linq;
+using System.Text;
 using System.Windows.Forms;
 using Infragistics.Win.UltraWinEditors;
 
@@ -10,13 +12,15 @@ namespace Infragistics.Win.UltraWinMaskedEdit
     public enum MaskMode { Raw, IncludeLiterals, IncludePromptChars, IncludeBoth }
 
     /// <summary>
-    /// A TextBox driven by InputMask/EditAs: the mask length limits typing; Value is a DateTime (mask like
+    /// A TextBox driven by InputMask/EditAs: the mask length limits typing, '#' places take digits only and the
+    /// literals between them are put in as the user types, a numeric mask ('n') refuses what is not a number; Value is a DateTime (mask like
     /// "dd/mm/yyyy", DBNull when empty or invalid), a double (EditAs Double, decimals from the mask) or the text.
     /// </summary>
     public class UltraMaskedEdit : TextEditorControlBase
     {
         private string inputMask;
         private EditAsType editAs;
+        private string shown = "";
 
         public UltraMaskedEdit()
         {
@@ -103,8 +107,34 @@ namespace Infragistics.Win.UltraWinMaskedEdit
             }
         }
 
+        /// <summary>The text as the mask takes it, or null when the mask refuses it.</summary>
+        private string Masked(string t)
+        {
+            var m = Mask;
+            if (m.Contains("n"))
+            {
+                var nf = CultureInfo.CurrentCulture.NumberFormat;
+                return t.All(c => char.IsDigit(c) || "+- ".IndexOf(c) >= 0 || c == PromptChar || (nf.NumberDecimalSeparator + nf.NumberGroupSeparator).IndexOf(c) >= 0) ? t : null;
+            }
+            if (!m.Contains("#")) return t;
+            var s = new StringBuilder();
+            int i = 0;
+            foreach (char c in m)
+            {
+                if (i == t.Length) break;
+                if (c != '#') { s.Append(c); if (t[i] == c) i++; }
+                else if (char.IsDigit(t[i])) s.Append(t[i++]);
+                else return null;
+            }
+            return s.ToString();
+        }
+
         protected override void OnInnerTextChanged()
         {
+            var t = Masked(TextBox.Text) ?? shown;
+            if (t != TextBox.Text) { TextBox.Text = t; TextBox.SelectionStart = t.Length; return; }
+            if (t == shown) return;
+            shown = t;
             base.OnInnerTextChanged();
             OnValueChanged(EventArgs.Empty);
         }
