@@ -157,13 +157,8 @@ namespace MdlCajaBanco.Reportes
                                                       ucListado.txt_beneficiario.Text,               ucListado.txt_Cobrador.Text,
                                                       ucListado.txt_cuenta.Text,                     ucListado.txt_tipoCta.Text,
                                                       ucListado.uos_estado.Value.ToString()                    };
-                    // In transfer mode the method stops here after building the parameters, so no
-                    // query runs and no report opens.
-                    OcultarSplash();
-                    return;
                 }
-
-                parametros = new object[]    {    _acceso.Empresa,                               _acceso.Metodo,                       
+                else parametros = new object[]    {    _acceso.Empresa,                               _acceso.Metodo,                       
                                                       ucListado.dtp_desde.Value,                     ucListado.dtp_hasta.Value,
                                                       filtro,                                     cuentas,
                                                       tipoMovimiento,                                ucListado.uos_grupo.Value.ToString(),
@@ -171,7 +166,7 @@ namespace MdlCajaBanco.Reportes
                                                       ucListado.uos_estado.Value.ToString() };
                 // The query is expected to return at least two tables; fewer raises an exception
                 // that ends up in the error message.
-                var ds = _traerFiltrado("SOL_BCO_CHEQUES_IMP", parametros);
+                var ds = _traerFiltrado(_tipoReport == 2 ? "SOL_BCO_TRANSFERENCIAS_IMP" : "SOL_BCO_CHEQUES_IMP", parametros);
                 // Table names are what the report binds to, so they must match the report's data
                 // members.
                 ds.Tables[0].TableName = "CHEQUES_IMP";
@@ -179,6 +174,7 @@ namespace MdlCajaBanco.Reportes
                 var rpt = new UserControls.Reportes.Rpt.CajaBanco.rptListadoCheques();
                 rpt.DataSource = ds;
                 rpt.lblUsuario.Text = _acceso.Usuario.ToString();
+                if (_tipoReport == 2) rpt.lblTitulo.Text = "LISTADO DE TRANSFERENCIAS BANCARIAS";
                 rpt.lblFechaCorte.Text = $"Fecha de Corte --> Desde : {ucListado.dtp_desde.DateTime:dd/MM/yyyy} Hasta : {ucListado.dtp_hasta.DateTime:dd/MM/yyyy}";
                 // Builds the document before preview so the data and the label texts set above are
                 // rendered.

@@ -10,11 +10,13 @@ using Common_UI.Busqueda;
 using Infragistics.Win.UltraWinEditors;
 using Infragistics.Win.UltraWinGrid;
 using MdlCajaBanco.Movimientos;
+using MdlCajaBanco.Reportes;
+using UserControls;
 using Xunit;
 
 namespace MdlCajaBanco.Tests
 {
-    /// <summary>Movimientos > Transferencias (documento 110005).</summary>
+    /// <summary>Movimientos > Transferencias (documento 110005) and Reportes > Listado de transferencias.</summary>
     public class TransferenciasTests
     {
         private const string Cuenta = "9100000001";
@@ -115,6 +117,16 @@ namespace MdlCajaBanco.Tests
             };
             reloj.Start();
             return () => { reloj.Stop(); return titulo; };
+        }
+
+        /// <summary>The text of the report preview that just opened; the preview is closed.</summary>
+        private static string VistaPrevia()
+        {
+            Application.DoEvents();
+            Form vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
+            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
+            vista.Close();
+            return texto;
         }
 
         private static void CerrarVistasPrevias()
@@ -244,6 +256,42 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(300m, Escalar("SELECT MOV_MONTOT FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0 AND MOV_DOC='110005' AND MOV_COD='9001'", Cuenta));
                 Assert.Equal(300m, Escalar("SELECT SUM(DECO_DEBE) FROM BCO_DECO WHERE DECO_CIA='01' AND DECO_CTB=@p0 AND DECO_COD='9001'", Cuenta));
                 Assert.Equal(80m, Escalar("SELECT MOV_SALDO FROM CXP_MOV WHERE MOV_CIA='01' AND MOV_COD='TRF-9303'"));
+            }
+            finally
+            {
+                CerrarVistasPrevias();
+                principal.Close();
+            }
+        }
+
+        [Fact]
+        public void A_saved_transfer_is_in_the_transfer_listing_unless_another_destination_account_is_asked()
+        {
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_Transferencias>("Movimientos", "Transferencias", out principal);
+            try
+            {
+                Entorno.Boton(pantalla, "Nuevo");
+                Control<UltraCombo>(pantalla, "ucbCtaDebe").Value = Cuenta;
+                Control<UltraCombo>(pantalla, "ucbTmov").Value = "000001";
+                ElegirDocumentos(principal, pantalla, "9302");
+                var guardado = Entorno.Responder("OK");
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Movimiento guardado con éxito", guardado());
+                CerrarVistasPrevias();
+                principal.Close();
+
+                var listado = Entorno.Abrir<RPTListadoCheques>("Reportes", "Listado de transferencias", out principal);
+                var filtros = Control<ListadoChkTrans>(listado, "ucListado");
+                filtros.txt_cuenta.Text = "3300445566";
+                Entorno.Boton(listado, "Imprimir");
+                string texto = VistaPrevia();
+                Assert.Contains("LISTADO DE TRANSFERENCIAS BANCARIAS", texto);
+                Assert.Matches(Cuenta + @"\s+701\s+\S+\s+SERVICIOS ANDINOS SA.*VIGENTE\s+450\.50", texto);
+
+                filtros.txt_cuenta.Text = "2200112233";
+                Entorno.Boton(listado, "Imprimir");
+                Assert.DoesNotContain("SERVICIOS ANDINOS SA", VistaPrevia());
             }
             finally
             {

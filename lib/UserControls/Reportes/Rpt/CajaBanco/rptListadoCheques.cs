@@ -4,13 +4,15 @@ using DevExpress.XtraReports.UI;
 namespace UserControls.Reportes.Rpt.CajaBanco
 {
     /// <summary>
-    /// Listado de cheques emitidos (documento 110001) de las cuentas y movimientos elegidos
-    /// (RPTListadoCheques): filas de CHEQUES_IMP, membrete de IMAGEN.
+    /// Listado de cheques emitidos (documento 110001) o de transferencias (110005) de las cuentas y movimientos
+    /// elegidos (RPTListadoCheques): filas de CHEQUES_IMP, membrete de IMAGEN.
     /// </summary>
     public class rptListadoCheques : XtraReport
     {
         /// <summary>Usuario que imprime.</summary>
         public XRLabel lblUsuario;
+        /// <summary>Título del listado (cheques, salvo que el llamador lo cambie).</summary>
+        public XRLabel lblTitulo;
         /// <summary>Rango de fechas del listado.</summary>
         public XRLabel lblFechaCorte;
 
@@ -31,9 +33,9 @@ namespace UserControls.Reportes.Rpt.CajaBanco
             DataMember = "CHEQUES_IMP";
 
             lblUsuario = DisenoReporte.Etiqueta("lblUsuario", "", 560f, 0f, 250f, TextAlignment.TopRight);
+            lblTitulo = DisenoReporte.Etiqueta("lblTitulo", "LISTADO DE CHEQUES", 110f, 20f, 600f);
             lblFechaCorte = DisenoReporte.Etiqueta("lblFechaCorte", "", 110f, 40f, 600f);
-            DisenoReporte.Listado(this, Columnas, null,
-                lblUsuario, DisenoReporte.Etiqueta("lblTitulo", "LISTADO DE CHEQUES", 110f, 20f, 600f), lblFechaCorte);
+            DisenoReporte.Listado(this, Columnas, null, lblUsuario, lblTitulo, lblFechaCorte);
         }
     }
 }
