@@ -123,7 +123,40 @@ namespace MdlCajaBanco.Reportes
 
         public override void metExportarFormaBase()
         {
-
+            try
+            {
+                MostrarSplash(this);
+                if (uosOpcion.Value == null)
+                {
+                    MessageBox.Show("Debe de seleccionar una opcion para el reporte", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                    OcultarSplash();
+                    return;
+                }
+                // Same query and parameters as Imprimir.
+                DataSet ds = _traerFiltrado("SOL_BCOCAJ_MOV_CHEQUES", new object[] {
+                    _acceso.Empresa.ToString(),
+                    _doc,
+                    dtpDesde.DateTime.ToString("yyyy-MM-dd"),
+                    dtpHasta.DateTime.ToString("yyyy-MM-dd"),
+                    uosOpcion.Value.ToString()
+                });
+                if (ds.Tables.Count == 0)
+                {
+                    OcultarSplash();
+                    return;
+                }
+                // The hidden grid is the export source: the file holds the cheques the preview lists.
+                gridControl1.DataSource = ds.Tables[0];
+                gridControl1.RefreshDataSource();
+                CargaDeExcel.ExportExcel(gridControl1, string.Format("ListadoChequesRecibidos_{0:ddMMyyyyHHmmss}.xlsx", DateTime.Now));
+                OcultarSplash();
+                mensaje("Reporte procesado");
+            }
+            catch (Exception e)
+            {
+                OcultarSplash();
+                MessageBox.Show(e.Message, "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+            }
         }
 
         #endregion

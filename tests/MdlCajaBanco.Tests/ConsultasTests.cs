@@ -242,6 +242,24 @@ namespace MdlCajaBanco.Tests
         }
 
         [Fact]
+        public void Received_cheques_are_exported_to_the_file_the_user_chooses()
+        {
+            SembrarRecibos();
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<frmListadoChequesCobro>("Reportes", "Listado de cheques recibidos", out principal);
+            try
+            {
+                Rango(pantalla, "dtpDesde", "dtpHasta", 5);
+                Campo<UltraOptionSet>(pantalla, "uosOpcion").Value = "T";
+                string[] filas = Exportar(pantalla);
+                Assert.Contains("CHEQUE", filas[0]);
+                Assert.Contains(filas, f => f.Contains("CLIENTE CONSULTAS UNO|BANCO DE CONSULTAS|0012345|000777|DEPOSITADO|200"));
+                Assert.Contains(filas, f => f.Contains("CLIENTE CONSULTAS DOS|BANCO DE CONSULTAS|0099999|000888|PENDIENTE|120"));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
         public void The_advances_statement_lists_the_ticked_entities_and_exports_the_movements()
         {
             string[] proveedores = SembrarProveedores();
