@@ -177,6 +177,7 @@ namespace MdlCajaBanco.Tests
             Entorno.Ejecutar("DELETE FROM SOL_CAJAS_USUARIOS WHERE COD_USUARIO='CAJERO1'");
             NuevaCaja("R1", "CAJA R1 DE PRUEBA", "A");
             NuevaCaja("R2", "CAJA R2 DE PRUEBA", "A");
+            Entorno.Ejecutar("INSERT INTO SOL_CAJAS_USUARIOS (CIA, SUC, COD_CAJA, COD_USUARIO) VALUES ('01', 1, 'R1', 'CAJERO2') ON DUPLICATE KEY UPDATE COD_CAJA = 'R1'");
             frmPrincipal principal;
             var pantalla = Entorno.Abrir<SOL_RELACION_CAJAS_USUARIOS>("Cajas", "Cajas por usuario", out principal);
             try
@@ -202,10 +203,13 @@ namespace MdlCajaBanco.Tests
                 Entorno.Boton(pantalla, "Modificar");
                 int fila = Fila(grid, "CODIGO_USU", "CAJERO1");
                 Assert.True(Entorno.Escribir(grid, fila, "COD_CAJA", "R2"));
+                // The same till picked again on another stored row moves that user too.
+                Assert.True(Entorno.Escribir(grid, Fila(grid, "CODIGO_USU", "CAJERO2"), "COD_CAJA", "R2"));
                 aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
                 Assert.Equal("Datos guardados con exito", aviso());
                 Assert.Equal("R2", Entorno.Escalar("SELECT COD_CAJA FROM SOL_CAJAS_USUARIOS WHERE CIA='01' AND SUC=1 AND COD_USUARIO='CAJERO1'"));
+                Assert.Equal("R2", Entorno.Escalar("SELECT COD_CAJA FROM SOL_CAJAS_USUARIOS WHERE CIA='01' AND SUC=1 AND COD_USUARIO='CAJERO2'"));
                 Assert.Equal("CAJA R2 DE PRUEBA", grid.Rows[Fila(grid, "CODIGO_USU", "CAJERO1")].Cells["DESC_CAJA"].Value);
             }
             finally

@@ -219,6 +219,11 @@ namespace MdlCajaBanco.Tests
                 Entorno.Boton(pantalla, "Buscar");
                 Entorno.ElegirEnBusqueda(principal, "CODIGO", Proveedor.ToString(), Taller.ToString());
                 Entorno.Elegir(Control<UltraCombo>(pantalla, "cbo_mov"), "PAGO A PROVEEDORES");
+                // The chosen type and today's date show: written in a colour other than the editors' background.
+                var tipo = Entorno.Todos(Control<UltraCombo>(pantalla, "cbo_mov")).OfType<ComboBox>().Single();
+                var fecha = Entorno.Todos(Control<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtp_fecreg")).OfType<DateTimePicker>().Single();
+                Assert.Equal(new[] { "PAGO A PROVEEDORES", DateTime.Today.ToString("dd/MM/yyyy") }, new[] { tipo.Text, fecha.Text });
+                Assert.All(new Control[] { tipo, fecha }, c => Assert.NotEqual(c.BackColor.ToArgb(), c.ForeColor.ToArgb()));
                 var ordenes = Control<UltraGrid>(pantalla, "uwg_CXP");
                 Assert.Equal(new[] { "OP-951", "OP-952", "OP-953" }, ordenes.Rows.Cast<UltraGridRow>().Select(r => Convert.ToString(r.Cells["No orden"].Value)).OrderBy(o => o));
 

@@ -202,6 +202,14 @@ namespace Infragistics.Win.UltraWinGrid
 
         public override void ResetText() { SelectRow(null); }
 
+        /// <summary>A grid cell took this value from the list: it becomes the Value, and RowSelected is raised even when its row was already the selected one.</summary>
+        internal void SelectValue(object value)
+        {
+            var oldRow = selected;
+            Value = value;
+            if (selected != null && selected == oldRow) OnRowSelected(new RowSelectedEventArgs(selected));
+        }
+
         protected virtual void OnValueChanged(EventArgs e) { ValueChanged?.Invoke(this, e); }
         protected virtual void OnEditorButtonClick(EditorButtonEventArgs e) { EditorButtonClick?.Invoke(this, e); }
 

@@ -557,14 +557,14 @@ namespace Infragistics.Win.UltraWinGrid
             finally { committing = false; }
         }
 
-        /// <summary>An UltraCombo used as the column's editor takes the chosen value, so its ValueChanged/RowSelected run,
-        /// and its list closes on it (AfterCloseUp).</summary>
+        /// <summary>An UltraCombo used as the column's editor takes the chosen value, so its ValueChanged/RowSelected run
+        /// (RowSelected for each pick), and its list closes on it (AfterCloseUp).</summary>
         private static void SyncEditorCombo(UltraGridCell cell, object value)
         {
             var combo = (cell.EditorControl ?? cell.Column.EditorControl ?? cell.Column.EditorComponent) as UltraCombo;
             if (combo != null)
             {
-                combo.Value = value is DBNull ? null : value;
+                combo.SelectValue(value is DBNull ? null : value);
                 combo.CerrarLista();
             }
             var dropDown = (cell.ValueList ?? cell.Column.ValueList) as UltraDropDown;

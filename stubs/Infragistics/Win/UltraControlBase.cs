@@ -2,6 +2,7 @@
 // A plain WinForms Control that hosts one real inner control and forwards its key/mouse events.
 using System;
 using System.ComponentModel;
+using System.Drawing;
 using System.Windows.Forms;
 
 namespace Infragistics.Win
@@ -70,6 +71,15 @@ namespace Infragistics.Win
             // Editors paint their own background, so a transparent one stays on this control only.
             if (inner != null && BackColor.A == 255) inner.BackColor = BackColor;
         }
+
+        /// <summary>The text colour set on this control, else WindowText: the controls draw their text in their own colour,
+        /// so the ForeColor of the container they sit in does not reach them.</summary>
+        public override Color ForeColor
+        {
+            get { return foreColorSet ? base.ForeColor : SystemColors.WindowText; }
+            set { foreColorSet = !value.IsEmpty; base.ForeColor = value; }
+        }
+        private bool foreColorSet;
 
         protected override void OnForeColorChanged(EventArgs e)
         {
