@@ -1,5 +1,6 @@
 using System;
 using System.Data;
+using System.Drawing;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -438,6 +439,23 @@ namespace MdlCajaBanco.Tests
                 Assert.Null(TipoDeMovimiento("DESCRIPCION", "000002"));
                 Assert.False(Hay(grid, "CODIGO", "000002"));
                 Assert.Equal("PAGO VARIOS", TipoDeMovimiento("DESCRIPCION", "000001"));
+            }
+            finally { principal.Close(); }
+        }
+
+        [Fact]
+        public void Movement_types_show_the_toolbar_where_nothing_covers_its_buttons()
+        {
+            frmPrincipal principal;
+            var pantalla = Entorno.Abrir<BCO_TipMov>("Parámetros", "Tipos de movimientos", out principal);
+            try
+            {
+                ToolStrip barra = Entorno.Todos(pantalla).OfType<ToolStrip>().Single();
+                Rectangle nuevo = barra.Items.Cast<ToolStripItem>().Single(b => b.Text == "Nuevo").Bounds;
+                Point centro = barra.PointToScreen(new Point(nuevo.X + nuevo.Width / 2, nuevo.Y + nuevo.Height / 2));
+                Control encima = pantalla;
+                for (Control c = pantalla; c != null; c = c.GetChildAtPoint(c.PointToClient(centro), GetChildAtPointSkip.Invisible)) encima = c;
+                Assert.Same(barra, encima);
             }
             finally { principal.Close(); }
         }

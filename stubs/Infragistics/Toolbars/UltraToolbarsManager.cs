@@ -1,6 +1,6 @@
 // Stand-in for Infragistics (Infragistics.Win.UltraWinToolbars), written from this project's callers only.
-// Rendered for real: a ToolStrip in the container's top UltraToolbarsDockArea (created when missing),
-// one ToolStripButton per tool of each toolbar, kept in sync with SharedProps, raising ToolClick.
+// Rendered for real: a ToolStrip in the container's UltraToolbarsDockArea the designer sized (else the top one,
+// created when missing), one ToolStripButton per tool of each toolbar, kept in sync with SharedProps, raising ToolClick.
 using System;
 using System.Collections;
 using System.Collections.Generic;
@@ -173,7 +173,7 @@ namespace Infragistics.Win.UltraWinToolbars
         IEnumerator IEnumerable.GetEnumerator() { return toolbars.GetEnumerator(); }
     }
 
-    /// <summary>An edge strip of the form; the top one hosts the toolbar and keeps the strip's height.</summary>
+    /// <summary>An edge strip of the form; the one hosting the toolbar keeps the strip's height.</summary>
     public class UltraToolbarsDockArea : Control
     {
         public UltraToolbarsDockArea() { SetStyle(ControlStyles.SupportsTransparentBackColor, true); }
@@ -181,6 +181,8 @@ namespace Infragistics.Win.UltraWinToolbars
         private DockedPosition? position;
         internal ToolStrip Strip;
         internal bool ShowStrip;
+        internal int DesignedHeight;
+        private bool fitting;
 
         public UltraToolbarsManager ToolbarsManager { get; set; }
         public DockedPosition DockedPosition
@@ -203,7 +205,6 @@ namespace Infragistics.Win.UltraWinToolbars
             }
         }
 
-        // The buttons wrap onto more rows when the form is narrow; the area grows to show them all.
         private int StripHeight { get { return ShowStrip ? Math.Max(Strip.GetPreferredSize(new Size(Math.Max(Width, 1), 0)).Height, 25) : 0; } }
 
         protected override void OnResize(EventArgs e)
@@ -214,11 +215,12 @@ namespace Infragistics.Win.UltraWinToolbars
 
         private void BeginInvokeIfReady(Action a) { if (IsHandleCreated) BeginInvoke(a); else a(); }
 
-        internal void UpdateHeight() { Height = StripHeight; }
+        internal void UpdateHeight() { fitting = true; Height = Strip != null ? StripHeight : DesignedHeight; fitting = false; }
 
         protected override void SetBoundsCore(int x, int y, int width, int height, BoundsSpecified specified)
         {
             // The designer code sizes the area (often to height 0); with a toolbar inside, the toolbar decides.
+            if (!fitting && (specified & BoundsSpecified.Height) != 0) DesignedHeight = height;
             if (Strip != null) height = StripHeight;
             base.SetBoundsCore(x, y, width, height, specified);
         }
@@ -226,13 +228,19 @@ namespace Infragistics.Win.UltraWinToolbars
 
     public class UltraToolbarsManager : Component, ISupportInitialize
     {
-        private readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Fill, ImageScalingSize = new Size(16, 16), CanOverflow = false, LayoutStyle = ToolStripLayoutStyle.Flow };
+        private readonly ToolStrip strip = new ToolStrip { GripStyle = ToolStripGripStyle.Hidden, Dock = DockStyle.Fill, ImageScalingSize = new Size(16, 16), LayoutStyle = ToolStripLayoutStyle.HorizontalStackWithOverflow };
         private readonly Dictionary<ToolBase, List<ToolStripItem>> items = new Dictionary<ToolBase, List<ToolStripItem>>();
         private Control container;
         private UltraToolbarsDockArea area;
         private bool initializing, enabled = true, hideToolbars;
 
-        public UltraToolbarsManager() { Tools = new RootToolsCollection(this); Toolbars = new UltraToolbarsCollection(this); }
+        public UltraToolbarsManager()
+        {
+            Tools = new RootToolsCollection(this);
+            Toolbars = new UltraToolbarsCollection(this);
+            // Mono places a button coming back from the overflow by the overflow's old list; a second pass puts it in the row.
+            strip.LayoutCompleted += (s, e) => strip.LayoutEngine.Layout(strip, new LayoutEventArgs(strip, null));
+        }
         public UltraToolbarsManager(IContainer container) : this() { container?.Add(this); }
 
         public event ToolClickEventHandler ToolClick;
@@ -294,20 +302,25 @@ namespace Infragistics.Win.UltraWinToolbars
             area.UpdateHeight();
         }
 
+        /// <summary>The toolbar goes to the top or bottom area the designer gave a height, else to the top one.</summary>
         private void EnsureArea()
         {
-            if (area != null && !area.IsDisposed && area.Parent == container) return;
-            area = null;
+            UltraToolbarsDockArea top = null, sized = null;
             foreach (Control c in container.Controls)
             {
                 var a = c as UltraToolbarsDockArea;
-                if (a != null && (a.ToolbarsManager == null || a.ToolbarsManager == this) && a.DockedPosition == DockedPosition.Top) { area = a; break; }
+                if (a == null || a.IsDisposed || (a.ToolbarsManager != null && a.ToolbarsManager != this)) continue;
+                if (top == null && a.DockedPosition == DockedPosition.Top) top = a;
+                if (sized == null && a.DesignedHeight > 0 && (a.DockedPosition == DockedPosition.Top || a.DockedPosition == DockedPosition.Bottom)) sized = a;
             }
-            if (area == null)
+            var chosen = sized ?? top;
+            if (chosen == null)
             {
-                area = new UltraToolbarsDockArea { Dock = DockStyle.Top };
-                container.Controls.Add(area);
+                chosen = new UltraToolbarsDockArea { Dock = DockStyle.Top };
+                container.Controls.Add(chosen);
             }
+            if (area != null && area != chosen) { area.Strip = null; area.UpdateHeight(); }
+            area = chosen;
             area.ToolbarsManager = this;
             area.Strip = strip;
             if (strip.Parent != area) area.Controls.Add(strip);
