@@ -5,10 +5,13 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinEditors
 {
-    /// <summary>One RadioButton per item of Items; Value is the checked item's DataValue (null when none).</summary>
+    /// <summary>
+    /// One RadioButton per item of Items, laid in rows from ItemOrigin with the item spacings, each as wide as its
+    /// text; Value is the checked item's DataValue (null when none).
+    /// </summary>
     public class UltraOptionSet : UltraControlBase
     {
-        private readonly FlowLayoutPanel panel = new FlowLayoutPanel { WrapContents = true, AutoScroll = false };
+        private readonly Panel panel = new Panel();
         private readonly ValueListItemsCollection items = new ValueListItemsCollection();
         private int checkedIndex = -1;
         private bool updating;
@@ -17,6 +20,7 @@ namespace Infragistics.Win.UltraWinEditors
         {
             Size = new Size(120, 40);
             items.Changed += (s, e) => Rebuild();
+            panel.Layout += (s, e) => Arrange();
             HostInner(panel);
         }
 
@@ -65,7 +69,7 @@ namespace Infragistics.Win.UltraWinEditors
                 panel.Controls.Clear();
                 foreach (var item in items)
                 {
-                    var rb = new RadioButton { Text = item.DisplayText, AutoSize = true, Tag = item, Margin = new Padding(3 + ItemSpacingHorizontal, 2 + ItemSpacingVertical, 3, 2) };
+                    var rb = new OptionButton { Text = item.DisplayText, Tag = item };
                     rb.CheckedChanged += (s, e) =>
                     {
                         var r = (RadioButton)s;
@@ -76,6 +80,30 @@ namespace Infragistics.Win.UltraWinEditors
             }
             finally { updating = false; }
             ShowChecked();
+        }
+
+        private void Arrange()
+        {
+            int x = ItemOrigin.X, y = ItemOrigin.Y;
+            foreach (Control rb in panel.Controls)
+            {
+                // The glyph (13 px), a 3 px gap, the text and 3 px after it.
+                var size = new Size(TextRenderer.MeasureText(rb.Text, rb.Font, Size.Empty, TextFormatFlags.NoPadding).Width + 19, rb.Font.Height + 3);
+                if (x > ItemOrigin.X && x + size.Width > panel.ClientSize.Width) { x = ItemOrigin.X; y += size.Height + ItemSpacingVertical; }
+                rb.Bounds = new Rectangle(new Point(x, y), size);
+                x += size.Width + ItemSpacingHorizontal;
+            }
+        }
+
+        /// <summary>An item drawn as the option set draws it: the glyph, then its text on one line right after it.</summary>
+        private class OptionButton : RadioButton
+        {
+            protected override void OnPaint(PaintEventArgs e)
+            {
+                ControlPaint.DrawRadioButton(e.Graphics, 0, (Height - 13) / 2, 13, 13, (Checked ? ButtonState.Checked : ButtonState.Normal) | (Enabled ? ButtonState.Normal : ButtonState.Inactive));
+                TextRenderer.DrawText(e.Graphics, Text, Font, new Rectangle(16, 0, Width - 16, Height), Enabled ? ForeColor : SystemColors.GrayText, TextFormatFlags.NoPadding | TextFormatFlags.VerticalCenter | TextFormatFlags.SingleLine);
+                if (Focused && ShowFocusCues) ControlPaint.DrawFocusRectangle(e.Graphics, new Rectangle(15, 0, Width - 15, Height));
+            }
         }
 
         private void ShowChecked()
