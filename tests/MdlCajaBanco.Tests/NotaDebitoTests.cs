@@ -18,7 +18,7 @@ namespace MdlCajaBanco.Tests
     public class NotaDebitoTests
     {
         private const string Cuenta = "ND-T01";
-        private const int Proveedor = 9301;
+        private const int Proveedor = 9311;
 
         /// <summary>A bank account of its own (its ledger account 1.1.01.002), automatic numbering of the notes, the
         /// movement type of the note, a provider and three open invoices of that provider.</summary>
