@@ -366,46 +366,13 @@ END //
 -- ---------------------------------------------------------------------------------------------------
 -- Listado de transferencias (RPTListadoCheques con 2)
 -- ---------------------------------------------------------------------------------------------------
--- Transferencias (documento p_doc) de la sucursal entre dos fechas, de las cuentas y tipos de movimiento dados
--- (listas separadas por coma), en las columnas del listado de cheques (SOL_BCO_CHEQUES_IMP): T0 CUENTA,
--- CODIGO, FECHA, BENEFICIARIO, COBRADOR, MOVIMIENTO, ESTADO, MONTO, ordenadas por cuenta (p_grupo C) o por
--- tipo de movimiento (M); T1 el membrete (IMAGEN). p_benef y p_cobrador filtran por parte del nombre;
--- p_cuenta y p_tipocta por parte de la cuenta destino y de su tipo (código o AHORROS / CORRIENTE) de algún
--- pago de la transferencia; p_estado T todas, V vigentes, A anuladas.
+-- Transferencias (documento p_doc): el listado de movimientos (BCO_LISTADO_MOVIMIENTOS, 41_cheques.sql) con la
+-- cuenta destino p_cuenta y su tipo p_tipocta.
 CREATE OR REPLACE PROCEDURE SOL_BCO_TRANSFERENCIAS_IMP(IN p_cia VARCHAR(10), IN p_suc INT, IN p_desde DATETIME,
   IN p_hasta DATETIME, IN p_doc VARCHAR(10), IN p_cuentas TEXT, IN p_tmovs TEXT, IN p_grupo VARCHAR(5),
   IN p_benef VARCHAR(150), IN p_cobrador VARCHAR(150), IN p_cuenta VARCHAR(30), IN p_tipocta VARCHAR(30),
   IN p_estado VARCHAR(5))
-BEGIN
-  DECLARE v_estado VARCHAR(5) DEFAULT UPPER(TRIM(IFNULL(p_estado, 'T')));
-  DECLARE v_cuenta VARCHAR(30) DEFAULT TRIM(IFNULL(p_cuenta, ''));
-  DECLARE v_tipocta VARCHAR(30) DEFAULT TRIM(IFNULL(p_tipocta, ''));
-  SELECT x.CUENTA, x.CODIGO, x.FECHA, x.BENEFICIARIO, x.COBRADOR, x.MOVIMIENTO, x.ESTADO, x.MONTO
-    FROM (SELECT m.MOV_CIA, m.MOV_CTA AS CUENTA, m.MOV_DOC, m.MOV_COD AS CODIGO, m.MOV_FEC AS FECHA,
-                 COALESCE((SELECT COALESCE(NULLIF(TRIM(e.razonSocial), ''),
-                                           NULLIF(TRIM(CONCAT_WS(' ', e.nombres, e.apellidoPaterno, e.apellidoMaterno)), ''))
-                             FROM SOL_SEGURO_ENTIDAD e WHERE CAST(e.codigo AS CHAR(20)) = m.MOV_BENEF LIMIT 1),
-                          m.MOV_BENEF) AS BENEFICIARIO,
-                 m.MOV_COBRADOR AS COBRADOR,
-                 COALESCE((SELECT t.DESCRIPCION FROM BCO_TIPOS_MOVIMIENTO t
-                            WHERE t.CIA = m.MOV_CIA AND t.DOC = m.MOV_DOC AND t.CODIGO = m.MOV_TMOV), m.MOV_TMOV) AS MOVIMIENTO,
-                 IF(m.MOV_NULO = 1, 'ANULADO', 'VIGENTE') AS ESTADO, m.MOV_MONTOT AS MONTO, m.MOV_NULO
-            FROM BCO_MOV m
-           WHERE m.MOV_CIA = p_cia AND m.MOV_SUC = p_suc AND m.MOV_DOC = p_doc
-             AND m.MOV_FEC >= DATE(p_desde) AND m.MOV_FEC < DATE(p_hasta) + INTERVAL 1 DAY
-             AND FIND_IN_SET(m.MOV_CTA, REPLACE(IFNULL(p_cuentas, ''), ' ', '')) > 0
-             AND FIND_IN_SET(IFNULL(m.MOV_TMOV, ''), REPLACE(IFNULL(p_tmovs, ''), ' ', '')) > 0) x
-   WHERE IFNULL(x.BENEFICIARIO, '') LIKE CONCAT('%', TRIM(IFNULL(p_benef, '')), '%')
-     AND IFNULL(x.COBRADOR, '') LIKE CONCAT('%', TRIM(IFNULL(p_cobrador, '')), '%')
-     AND (v_cuenta = '' AND v_tipocta = ''
-          OR EXISTS (SELECT 1 FROM BCO_MOV_PAGOS g
-                      WHERE g.PAG_CIA = x.MOV_CIA AND g.PAG_CTA = x.CUENTA AND g.PAG_DOC = x.MOV_DOC AND g.PAG_COD = x.CODIGO
-                        AND IFNULL(g.PAG_CTABENEF, '') LIKE CONCAT('%', v_cuenta, '%')
-                        AND CONCAT_WS(' ', g.PAG_TIPOCTA, CASE g.PAG_TIPOCTA WHEN '001' THEN 'AHORROS' WHEN '002' THEN 'CORRIENTE' END)
-                            LIKE CONCAT('%', v_tipocta, '%')))
-     AND (v_estado NOT IN ('V', 'A') OR x.MOV_NULO = IF(v_estado = 'A', 1, 0))
-   ORDER BY IF(UPPER(TRIM(IFNULL(p_grupo, 'C'))) = 'M', x.MOVIMIENTO, x.CUENTA), x.FECHA, LENGTH(x.CODIGO), x.CODIGO;
-  CALL BCO_IMAGEN_EMPRESA(p_cia, p_suc);
-END //
+  CALL BCO_LISTADO_MOVIMIENTOS(p_cia, p_suc, p_desde, p_hasta, p_doc, p_cuentas, p_tmovs, p_grupo, p_benef, p_cobrador,
+                               p_cuenta, p_tipocta, p_estado) //
 
 DELIMITER ;

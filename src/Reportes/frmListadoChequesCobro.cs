@@ -68,32 +68,8 @@ namespace MdlCajaBanco.Reportes
         {
             try
             {
-                MostrarSplash(this);
-                // The splash is hidden before each early return so it does not stay on screen.
-                if (uosOpcion.Value == null)
-                {
-                    MessageBox.Show("Debe de seleccionar una opcion para el reporte", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    OcultarSplash();
-                    return;
-                }
-
-                // Parameters go in this order: company, document code, from date, to date, option.
-                // Dates are formatted yyyy-MM-dd so the sent text does not depend on the machine
-                // culture.
-                DataSet ds = _traerFiltrado("SOL_BCOCAJ_MOV_CHEQUES", new object[] {
-               _acceso.Empresa.ToString(),
-                _doc,
-                dtpDesde.DateTime.ToString("yyyy-MM-dd"),
-                dtpHasta.DateTime.ToString("yyyy-MM-dd"),
-                uosOpcion.Value.ToString()
-             });
-
-                // An empty result just closes the splash, without any message to the user.
-                if (ds.Tables.Count == 0)
-                {
-                    OcultarSplash();
-                    return;
-                }
+                DataSet ds = Consultar();
+                if (ds == null) return;
                 // The report binds to the tables by these names, so at least two tables must come
                 // back. With only one, Tables[1] throws and the catch shows the message.
                 ds.Tables[0].TableName = "CHEQ_MOV";
@@ -121,30 +97,45 @@ namespace MdlCajaBanco.Reportes
             }
         }
 
+        /// <summary>The cheques of the range and option, with the splash shown; null (splash hidden) when no option is chosen or nothing comes back.</summary>
+        private DataSet Consultar()
+        {
+            MostrarSplash(this);
+            // The splash is hidden before each early return so it does not stay on screen.
+            if (uosOpcion.Value == null)
+            {
+                MessageBox.Show("Debe de seleccionar una opcion para el reporte", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
+                OcultarSplash();
+                return null;
+            }
+
+            // Parameters go in this order: company, document code, from date, to date, option.
+            // Dates are formatted yyyy-MM-dd so the sent text does not depend on the machine
+            // culture.
+            DataSet ds = _traerFiltrado("SOL_BCOCAJ_MOV_CHEQUES", new object[] {
+           _acceso.Empresa.ToString(),
+            _doc,
+            dtpDesde.DateTime.ToString("yyyy-MM-dd"),
+            dtpHasta.DateTime.ToString("yyyy-MM-dd"),
+            uosOpcion.Value.ToString()
+         });
+
+            // An empty result just closes the splash, without any message to the user.
+            if (ds.Tables.Count == 0)
+            {
+                OcultarSplash();
+                return null;
+            }
+            return ds;
+        }
+
         public override void metExportarFormaBase()
         {
             try
             {
-                MostrarSplash(this);
-                if (uosOpcion.Value == null)
-                {
-                    MessageBox.Show("Debe de seleccionar una opcion para el reporte", "Administrador", MessageBoxButtons.OK, MessageBoxIcon.Exclamation);
-                    OcultarSplash();
-                    return;
-                }
                 // Same query and parameters as Imprimir.
-                DataSet ds = _traerFiltrado("SOL_BCOCAJ_MOV_CHEQUES", new object[] {
-                    _acceso.Empresa.ToString(),
-                    _doc,
-                    dtpDesde.DateTime.ToString("yyyy-MM-dd"),
-                    dtpHasta.DateTime.ToString("yyyy-MM-dd"),
-                    uosOpcion.Value.ToString()
-                });
-                if (ds.Tables.Count == 0)
-                {
-                    OcultarSplash();
-                    return;
-                }
+                DataSet ds = Consultar();
+                if (ds == null) return;
                 // The hidden grid is the export source: the file holds the cheques the preview lists.
                 gridControl1.DataSource = ds.Tables[0];
                 gridControl1.RefreshDataSource();

@@ -265,14 +265,6 @@ namespace MdlCajaBanco.Tests
             Application.DoEvents();
         }
 
-        private static string Vista()
-        {
-            var vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
-            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
-            vista.Close();
-            return texto;
-        }
-
         [Fact]
         public void A_cash_income_is_saved_with_its_entry_and_number_printed_found_again_and_voided()
         {
@@ -298,7 +290,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal("Transacción realizada con exito", respuestas[0]);
                 Assert.NotNull(respuestas[1]);
                 long numero = antes + 1;
-                string comprobante = Vista();
+                string comprobante = Entorno.VistaPrevia();
                 Assert.Contains("350004-" + numero, comprobante);
                 Assert.Contains("PAGADOR JUAN", comprobante);
                 Assert.Contains("COBRO DE PRUEBA", comprobante);
@@ -353,7 +345,7 @@ namespace MdlCajaBanco.Tests
 
                 Control<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "dtp_desde").Value = DateTime.Today.AddDays(-5);
                 Control<Button>(pantalla, "bton_imprimir").PerformClick();
-                string listado = Vista();
+                string listado = Entorno.VistaPrevia();
                 Assert.Contains("990001", listado);
                 Assert.Contains("990002", listado);
                 Assert.DoesNotContain("990003", listado);

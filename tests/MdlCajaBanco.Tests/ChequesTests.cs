@@ -74,7 +74,6 @@ namespace MdlCajaBanco.Tests
             return Entorno.Todos(pantalla).OfType<T>().Single(c => c.Name == nombre);
         }
 
-
         /// <summary>Answers the next message boxes in turn with the buttons given; returns their texts.</summary>
         private static Func<List<string>> Responder(params string[] botones)
         {
@@ -96,14 +95,6 @@ namespace MdlCajaBanco.Tests
             };
             reloj.Start();
             return () => { reloj.Stop(); return textos; };
-        }
-
-        private static string VistaPrevia()
-        {
-            var vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
-            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
-            vista.Close();
-            return texto;
         }
 
         /// <summary>The grid of the payables tab the movement type shows.</summary>
@@ -184,7 +175,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(new[] { "Este recibo esta aplicado a Cuentas por Cobrar" }, preguntas());
 
                 Entorno.Boton(pantalla, "Vista Previa");
-                string vista = VistaPrevia();
+                string vista = Entorno.VistaPrevia();
                 Assert.Contains("PAPELERA CHEQUES S.A.", vista);
                 Assert.Matches(new Regex(@"Cheque No\.:\s*501"), vista);
                 Assert.Equal(false, Valor("SELECT MOV_IMPRESO FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0 AND MOV_COD='501'", Cuenta));
@@ -192,7 +183,7 @@ namespace MdlCajaBanco.Tests
                 preguntas = Responder("Yes");
                 Entorno.Boton(pantalla, "Imprimir");
                 Assert.Equal(new[] { "Desea Imprimir el Cheque y Comprobante de Egreso " }, preguntas());
-                Assert.Contains("PAGO FACTURAS 941 Y 942", VistaPrevia());
+                Assert.Contains("PAGO FACTURAS 941 Y 942", Entorno.VistaPrevia());
                 Assert.Equal(true, Valor("SELECT MOV_IMPRESO FROM BCO_MOV WHERE MOV_CIA='01' AND MOV_CTA=@p0 AND MOV_COD='501'", Cuenta));
 
                 // Eliminar reverses it; a printed cheque not yet cashed asks once more.
@@ -386,14 +377,14 @@ namespace MdlCajaBanco.Tests
                 filtros.txt_beneficiario.Text = "papelera";
                 filtros.uos_estado.Value = "V";
                 Entorno.Boton(pantalla, "Imprimir");
-                string listado = VistaPrevia();
+                string listado = Entorno.VistaPrevia();
                 Assert.Contains("LISTADO DE CHEQUES", listado);
                 Assert.Matches(new Regex(@"CHQ-T01\s+501\s+\S+\s+PAPELERA CHEQUES S\.A\..*VIGENTE\s+300\.00"), listado);
                 Assert.DoesNotMatch(new Regex(@"CHQ-T01\s+50[23]\s"), listado);
 
                 filtros.uos_estado.Value = "A";
                 Entorno.Boton(pantalla, "Imprimir");
-                listado = VistaPrevia();
+                listado = Entorno.VistaPrevia();
                 Assert.Matches(new Regex(@"CHQ-T01\s+502\s.*ANULADO\s+80\.00"), listado);
                 Assert.DoesNotMatch(new Regex(@"CHQ-T01\s+50[13]\s"), listado);
             }

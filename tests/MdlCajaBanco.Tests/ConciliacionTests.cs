@@ -213,15 +213,6 @@ namespace MdlCajaBanco.Tests
             return Convert.ToBoolean(fila.Cells["CHECK"].Value);
         }
 
-        /// <summary>The text of the preview window left open, which is closed.</summary>
-        private static string VistaPrevia()
-        {
-            Form vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
-            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
-            vista.Close();
-            return texto;
-        }
-
         [Fact]
         public void A_statement_is_read_from_excel_saved_found_again_and_deleted()
         {
@@ -335,7 +326,7 @@ namespace MdlCajaBanco.Tests
 
                 // The simulation lists what is left unmarked on each side.
                 Pulsar(Campo<Control>(pantalla, "Simulacion"));
-                string simulacion = VistaPrevia();
+                string simulacion = Entorno.VistaPrevia();
                 Assert.Contains("Simulación de Conciliacion a : " + DateTime.Today.ToString("dd/MM/yyyy"), simulacion);
                 Assert.Contains("2003", simulacion);
                 Assert.Contains("ND-1", simulacion);
@@ -411,7 +402,7 @@ namespace MdlCajaBanco.Tests
                     "CON-" + DateTime.Today.Month + "-" + DateTime.Today.Year));
 
                 // The printed reconciliation: balances and what is still pending on each side.
-                string impreso = VistaPrevia();
+                string impreso = Entorno.VistaPrevia();
                 Assert.Contains("Conciliado a : " + DateTime.Today.ToString("dd/MM/yyyy"), impreso);
                 Assert.Contains("3002", impreso);
                 Assert.Contains("ND-3", impreso);
@@ -442,7 +433,7 @@ namespace MdlCajaBanco.Tests
                 Campo<UltraDateTimeEditor>(pantalla, "dtp_desde").Value = hoy.AddDays(-10);
                 Campo<UltraDateTimeEditor>(pantalla, "dtp_hasta").Value = hoy;
                 Entorno.Boton(pantalla, "Imprimir");
-                string impreso = VistaPrevia();
+                string impreso = Entorno.VistaPrevia();
                 Assert.Contains("EC-R1", impreso);
                 Assert.Contains("INFORME EC-R1", impreso);
                 Assert.Contains("BANCO TRPT-01", impreso);

@@ -20,16 +20,6 @@ namespace MdlCajaBanco.Tests
             return Entorno.Todos(pantalla).OfType<T>().Single(c => c.Name == nombre);
         }
 
-        /// <summary>The text of the report preview that just opened; the preview is closed.</summary>
-        private static string VistaPrevia()
-        {
-            Application.DoEvents();
-            Form vista = Application.OpenForms.Cast<Form>().Last(f => f.Name == "ReportPreview");
-            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
-            vista.Close();
-            return texto;
-        }
-
         private static bool HayVistaPrevia()
         {
             Application.DoEvents();
@@ -190,7 +180,7 @@ namespace MdlCajaBanco.Tests
                 pagador.Value = Convert.ToInt32(pagadores[0]);
                 Assert.Equal("CLIENTE CONSULTAS UNO", pagador.Text);
                 Entorno.Boton(pantalla, "Imprimir");
-                string texto = VistaPrevia();
+                string texto = Entorno.VistaPrevia();
                 Assert.Contains("EMPRESA DEMO", texto);
                 Assert.Contains("RC4901", texto);
                 Assert.Contains("RC4902", texto);
@@ -200,7 +190,7 @@ namespace MdlCajaBanco.Tests
                 Campo<UltraOptionSet>(pantalla, "uosEstadoReciboCaja").Value = "E";
                 Campo<UltraTextEditor>(pantalla, "uteNoTarjCred").Text = "4111222233334444";
                 Entorno.Boton(pantalla, "Imprimir");
-                texto = VistaPrevia();
+                texto = Entorno.VistaPrevia();
                 Assert.Contains("RC4901", texto);
                 Assert.DoesNotContain("RC4902", texto);
                 Assert.Contains("1 recibos", texto);
@@ -221,14 +211,14 @@ namespace MdlCajaBanco.Tests
                 var opcion = Campo<UltraOptionSet>(pantalla, "uosOpcion");
                 opcion.Value = 102;
                 Entorno.Boton(pantalla, "Imprimir");
-                string texto = VistaPrevia();
+                string texto = Entorno.VistaPrevia();
                 Assert.Contains("Solo Pendientes", texto);
                 Assert.Contains("000888", texto);
                 Assert.DoesNotContain("000777", texto);
 
                 opcion.Value = "T";
                 Entorno.Boton(pantalla, "Imprimir");
-                texto = VistaPrevia();
+                texto = Entorno.VistaPrevia();
                 Assert.Contains("000777", texto);
                 Assert.Contains("DEPOSITADO", texto);
                 Assert.Contains("000888", texto);
@@ -276,7 +266,7 @@ namespace MdlCajaBanco.Tests
 
                 Marcar(pantalla, proveedores[0]);
                 Entorno.Boton(pantalla, "Imprimir");
-                string texto = VistaPrevia();
+                string texto = Entorno.VistaPrevia();
                 Assert.Contains("Estado De Anticipos De Proveedores", texto);
                 Assert.Contains("PROVEEDOR CONSULTAS UNO", texto);
                 Assert.DoesNotContain("PROVEEDOR CONSULTAS DOS", texto);
@@ -303,7 +293,7 @@ namespace MdlCajaBanco.Tests
                 Entorno.Todos(pantalla).OfType<DevExpress.XtraEditors.RadioGroup>().Single().SelectedIndex = 1;
                 Marcar(pantalla, proveedores[0]);
                 Entorno.Boton(pantalla, "Imprimir");
-                string texto = VistaPrevia();
+                string texto = Entorno.VistaPrevia();
                 Assert.Contains("ESTADO DE CUENTA DE PROVEEDORES", texto);
                 Assert.Contains("PROVEEDOR CONSULTAS UNO", texto);
                 Assert.Contains("FAC-4901", texto);
@@ -329,7 +319,7 @@ namespace MdlCajaBanco.Tests
                 Marcar(pantalla, proveedores[0]);
                 Marcar(pantalla, proveedores[1]);
                 Entorno.Boton(pantalla, "Imprimir");
-                string texto = VistaPrevia();
+                string texto = Entorno.VistaPrevia();
                 Assert.Contains("Listado de Anticipos de Proveedores", texto);
                 Assert.Contains("ANTICIPO OBRA", texto);
                 Assert.Contains("ANTICIPO OTRO", texto);

@@ -133,16 +133,6 @@ namespace MdlCajaBanco.Tests
             return () => { reloj.Stop(); return textos; };
         }
 
-        /// <summary>El texto de la vista previa abierta del recibo; la cierra.</summary>
-        private static string VistaPrevia()
-        {
-            Application.DoEvents();
-            Form vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
-            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
-            vista.Close();
-            return texto;
-        }
-
         /// <summary>Al terminar una prueba: sin vistas previas abiertas, mensajes por contestar ni las cuentas de
         /// sobrantes de estas pruebas (la pantalla de parámetros contables las mostraría).</summary>
         private static void Terminar()
@@ -190,7 +180,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(new[] { "Desea Imprimir el Cruce" }, respuestas());
                 Assert.Equal("Registro Grabado", Estado(pantalla));
                 string codigo = UltimoCruce("210005");
-                string recibo = VistaPrevia();
+                string recibo = Entorno.VistaPrevia();
                 Assert.Matches(@"Cruce No\.:\s+" + codigo + @"\s", recibo);
                 Assert.Contains("PROVEEDOR CRUCE SIN ENTIDAD", recibo);
                 Assert.Contains("FACTURA POR PAGAR FCC", recibo);
@@ -276,7 +266,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(50m, Convert.ToDecimal(Grilla(Pestana(uc, "Anticipos")).Rows.Single().Cells["Este Pago"].Value));
 
                 Entorno.Boton(pantalla, "Imprimir");
-                string recibo = VistaPrevia();
+                string recibo = Entorno.VistaPrevia();
                 Assert.Contains("ENTIDAD CRUCE PRUEBA", recibo);
                 Assert.Contains("ADMINISTRATIVA POR PAGAR ACE", recibo);
                 Assert.Contains("ANTICIPO POR COBRAR NCE", recibo);

@@ -141,6 +141,16 @@ namespace MdlCajaBanco.Tests
             Application.DoEvents();
         }
 
+        /// <summary>The text of the report preview that just opened; the preview is closed.</summary>
+        public static string VistaPrevia()
+        {
+            Application.DoEvents();
+            Form vista = Application.OpenForms.Cast<Form>().Last(f => f.Name == "ReportPreview");
+            string texto = Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
+            vista.Close();
+            return texto;
+        }
+
         /// <summary>Answers the next message box with the button whose text is given, and returns its text.</summary>
         public static Func<string> Responder(string boton)
         {

@@ -65,7 +65,6 @@ namespace MdlCajaBanco.Tests
             return Entorno.Todos(pantalla).OfType<T>().Single(c => c.Name == nombre);
         }
 
-
         private static DataTable Asiento(BCO_NotaDebito_Cxp pantalla)
         {
             return Control<UCASIENTODETALLE>(pantalla, "ucAsiento").TablaContabilidadDataSource;
@@ -74,14 +73,6 @@ namespace MdlCajaBanco.Tests
         private static double Suma(DataTable asiento, string columna, string cuenta = null)
         {
             return asiento.Rows.Cast<DataRow>().Where(f => cuenta == null || Convert.ToString(f["MOV_CTA"]) == cuenta).Sum(f => Convert.ToDouble(f[columna]));
-        }
-
-        private static string VistaPrevia()
-        {
-            var vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
-            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
-            vista.Close();
-            return texto;
         }
 
         /// <summary>Opens the screen, starts a note on the test account for the provider and adds the invoices with the +.</summary>
@@ -141,7 +132,7 @@ namespace MdlCajaBanco.Tests
                 Entorno.Boton(pantalla, "Guardar");
                 Assert.Equal("Desea imprimir el recibo", pregunta());
                 // The voucher printed right after saving carries the number the consecutive gave.
-                string comprobante = VistaPrevia();
+                string comprobante = Entorno.VistaPrevia();
                 Assert.Matches(new Regex(@"Número:\s+71\s"), comprobante);
                 Assert.Contains("SUMINISTROS NOTA S.A.", comprobante);
 
@@ -165,7 +156,7 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(300d, Suma(asiento, "MOV_DEBITO", "2.1.01.001"));
 
                 Entorno.Boton(pantalla, "Imprimir");
-                Assert.Contains("PAGO FACTURA 931", VistaPrevia());
+                Assert.Contains("PAGO FACTURA 931", Entorno.VistaPrevia());
 
                 // Eliminar reverses it: the invoice and the account get the amount back.
                 pregunta = Entorno.Responder("Yes");

@@ -119,16 +119,6 @@ namespace MdlCajaBanco.Tests
             return () => { reloj.Stop(); return titulo; };
         }
 
-        /// <summary>The text of the report preview that just opened; the preview is closed.</summary>
-        private static string VistaPrevia()
-        {
-            Application.DoEvents();
-            Form vista = Application.OpenForms.Cast<Form>().Single(f => f.Name == "ReportPreview");
-            string texto = Entorno.Todos(vista).OfType<TextBox>().Single(t => t.Name == "txtVistaPrevia").Text;
-            vista.Close();
-            return texto;
-        }
-
         private static void CerrarVistasPrevias()
         {
             foreach (Form f in Application.OpenForms.Cast<Form>().Where(f => Entorno.Todos(f).Any(c => c.Name == "txtVistaPrevia")).ToList())
@@ -285,13 +275,13 @@ namespace MdlCajaBanco.Tests
                 var filtros = Control<ListadoChkTrans>(listado, "ucListado");
                 filtros.txt_cuenta.Text = "3300445566";
                 Entorno.Boton(listado, "Imprimir");
-                string texto = VistaPrevia();
+                string texto = Entorno.VistaPrevia();
                 Assert.Contains("LISTADO DE TRANSFERENCIAS BANCARIAS", texto);
                 Assert.Matches(Cuenta + @"\s+701\s+\S+\s+SERVICIOS ANDINOS SA.*VIGENTE\s+450\.50", texto);
 
                 filtros.txt_cuenta.Text = "2200112233";
                 Entorno.Boton(listado, "Imprimir");
-                Assert.DoesNotContain("SERVICIOS ANDINOS SA", VistaPrevia());
+                Assert.DoesNotContain("SERVICIOS ANDINOS SA", Entorno.VistaPrevia());
             }
             finally
             {
