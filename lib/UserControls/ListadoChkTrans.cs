@@ -19,29 +19,29 @@ namespace UserControls
     {
         private const string Marca = "CHECK";
 
-        public UltraGroupBox ultraGroupBox5 = new UltraGroupBox { Text = "Filtros", Location = new Point(3, 3), Size = new Size(497, 104) };
-        public UltraGroupBox ultraGroupBox1 = new UltraGroupBox { Text = "Agrupar por / Estado", Location = new Point(3, 110), Size = new Size(497, 62) };
-        public UltraGroupBox ultraGroupBox2 = new UltraGroupBox { Text = "Cuentas y tipos de movimiento", Location = new Point(3, 175), Size = new Size(497, 300) };
+        public UltraGroupBox ultraGroupBox5 = new UltraGroupBox { Text = "Filtros", Location = new Point(3, 3), Size = new Size(432, 104) };
+        public UltraGroupBox ultraGroupBox1 = new UltraGroupBox { Text = "Agrupar por / Estado", Location = new Point(3, 110), Size = new Size(432, 62) };
+        public UltraGroupBox ultraGroupBox2 = new UltraGroupBox { Text = "Cuentas y tipos de movimiento", Location = new Point(3, 175), Size = new Size(432, 300) };
         public UltraDateTimeEditor dtp_desde = new UltraDateTimeEditor { Location = new Point(85, 20), Size = new Size(110, 21) };
-        public UltraDateTimeEditor dtp_hasta = new UltraDateTimeEditor { Location = new Point(300, 20), Size = new Size(110, 21) };
-        public UltraTextEditor txt_beneficiario = new UltraTextEditor { Location = new Point(85, 47), Size = new Size(160, 21) };
-        public UltraTextEditor txt_Cobrador = new UltraTextEditor { Location = new Point(300, 47), Size = new Size(190, 21) };
+        public UltraDateTimeEditor dtp_hasta = new UltraDateTimeEditor { Location = new Point(290, 20), Size = new Size(110, 21) };
+        public UltraTextEditor txt_beneficiario = new UltraTextEditor { Location = new Point(85, 47), Size = new Size(130, 21) };
+        public UltraTextEditor txt_Cobrador = new UltraTextEditor { Location = new Point(290, 47), Size = new Size(136, 21) };
         public UltraLabel lblCta = new UltraLabel { Text = "Cuenta destino", Location = new Point(8, 77), Size = new Size(76, 18) };
-        public UltraTextEditor txt_cuenta = new UltraTextEditor { Location = new Point(85, 74), Size = new Size(160, 21) };
-        public UltraLabel lblTipoCuenta = new UltraLabel { Text = "Tipo cuenta", Location = new Point(250, 77), Size = new Size(50, 18) };
-        public UltraTextEditor txt_tipoCta = new UltraTextEditor { Location = new Point(300, 74), Size = new Size(190, 21) };
+        public UltraTextEditor txt_cuenta = new UltraTextEditor { Location = new Point(85, 74), Size = new Size(130, 21) };
+        public UltraLabel lblTipoCuenta = new UltraLabel { Text = "Tipo cuenta", Location = new Point(222, 77), Size = new Size(66, 18) };
+        public UltraTextEditor txt_tipoCta = new UltraTextEditor { Location = new Point(290, 74), Size = new Size(136, 21) };
         public UltraOptionSet uos_grupo = new UltraOptionSet { Location = new Point(8, 18), Size = new Size(225, 38) };
-        public UltraOptionSet uos_estado = new UltraOptionSet { Location = new Point(235, 18), Size = new Size(258, 38) };
-        public UltraGrid ug_cuenta = new UltraGrid { Location = new Point(6, 18), Size = new Size(240, 274) };
-        public UltraGrid ug_tipoMov = new UltraGrid { Location = new Point(251, 18), Size = new Size(240, 274) };
+        public UltraOptionSet uos_estado = new UltraOptionSet { Location = new Point(235, 18), Size = new Size(190, 38) };
+        public UltraGrid ug_cuenta = new UltraGrid { Location = new Point(6, 18), Size = new Size(208, 274) };
+        public UltraGrid ug_tipoMov = new UltraGrid { Location = new Point(218, 18), Size = new Size(208, 274) };
 
         public ListadoChkTrans()
         {
-            Size = new Size(505, 480);
+            Size = new Size(438, 480);
             ultraGroupBox5.Controls.AddRange(new Control[]
             {
-                Etiqueta("Desde", 8, 23), dtp_desde, Etiqueta("Hasta", 250, 23), dtp_hasta,
-                Etiqueta("Beneficiario", 8, 50), txt_beneficiario, Etiqueta("Cobrador", 250, 50), txt_Cobrador,
+                Etiqueta("Desde", 8, 23), dtp_desde, Etiqueta("Hasta", 222, 23), dtp_hasta,
+                Etiqueta("Beneficiario", 8, 50), txt_beneficiario, Etiqueta("Cobrador", 222, 50), txt_Cobrador,
                 lblCta, txt_cuenta, lblTipoCuenta, txt_tipoCta
             });
             ultraGroupBox1.Controls.AddRange(new Control[] { uos_grupo, uos_estado });
