@@ -1,4 +1,6 @@
 using System;
+using System.Globalization;
+using System.Threading;
 using System.Windows.Forms;
 using Utilidad.Conexiones;
 using Utilidad_Vo;
@@ -17,10 +19,10 @@ namespace MdlCajaBanco
             _acceso = acceso;
             _datos = datos;
             // The screens read and build dates as day/month/year; numbers keep the machine's culture.
-            var cultura = (System.Globalization.CultureInfo)System.Globalization.CultureInfo.CurrentCulture.Clone();
+            var cultura = (CultureInfo)CultureInfo.CurrentCulture.Clone();
             cultura.DateTimeFormat.DateSeparator = "/";
             cultura.DateTimeFormat.ShortDatePattern = "dd/MM/yyyy";
-            System.Threading.Thread.CurrentThread.CurrentCulture = System.Globalization.CultureInfo.DefaultThreadCurrentCulture = cultura;
+            Thread.CurrentThread.CurrentCulture = CultureInfo.DefaultThreadCurrentCulture = cultura;
             Text = "Caja y Bancos - " + acceso.Empresa + " / " + acceso.Nombresuc + " / " + acceso.Usuario;
             IsMdiContainer = true;
             Size = new System.Drawing.Size(1200, 800);
