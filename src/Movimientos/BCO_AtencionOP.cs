@@ -105,9 +105,9 @@ namespace MdlCajaBanco.Movimientos
                 if (CboCtaBanc.Value != null) { 
                 
                     // The row is looked up by both account and CODDOCUMENTO. If dsCtaBco has no
-                    // matching row, indexing [0] throws, and the catch below shows the exception
-                    // text instead of changing the cell.
-                    bool aut = Convert.ToBoolean(dsCtaBco.Tables[0].Select("CTAC_CTA='" + CboCtaBanc.Value?.ToString() + "' AND CTAC_CODDOC='" + CODDOCUMENTO + "'")[0]["CTAC_ACTIVO"]);
+                    // matching row, the account is treated as manually numbered.
+                    DataRow[] filasCta = dsCtaBco.Tables[0].Select("CTAC_CTA='" + CboCtaBanc.Value?.ToString() + "' AND CTAC_CODDOC='" + CODDOCUMENTO + "'");
+                    bool aut = filasCta.Length > 0 && Convert.ToBoolean(filasCta[0]["CTAC_ACTIVO"]);
                     if (aut)
                     {
                         // The literal "AUTOMATICO" goes into the cheque number and is locked
