@@ -359,9 +359,8 @@ namespace MdlCajaBanco.Movimientos
 
                 Datos.CargarCombo(cbo_banco, ds, 0, "DESCRIPCION", "CODIGO");
 
-                // The bank list uses the company just chosen, but the ledger-account catalogue is
-                // requested with acceso.Empresa.
-                object[] adicionalCatGen = new object[] { acceso.Empresa, acceso.Metodo, "CTA_DDET" };
+                // The bank list and the ledger-account catalogue both use the company just chosen.
+                object[] adicionalCatGen = new object[] { cboCia.Value, acceso.Metodo, "CTA_DDET" };
                 var dsCBO = new DataSet();
                 dsCBO = _traerFiltrado("BCO_CATCTAYMASK", adicionalCatGen);
                 if (dsCBO != null)
