@@ -298,7 +298,7 @@ END //
 -- ---------------------------------------------------------------------------------------------------
 -- Saldo actual de la cuenta p_cta: el saldo inicial más los depósitos (110002) y notas de crédito (110004)
 -- menos los demás movimientos que afectan saldo y no están anulados (la misma regla del saldo según libros
--- de la conciliación). Quien llama manda lo que movió (la nota: el doble de su total; EST 0 = egreso); el
+-- de la conciliación). Quien llama manda lo que movió (la nota: su total; EST 0 = egreso); el
 -- saldo se vuelve a sumar de los movimientos, así sale igual aunque se llame otra vez por el mismo
 -- documento (al modificarlo) o tras una anulación.
 CREATE OR REPLACE PROCEDURE BCO_CTASALDO_ACT(IN p_cia VARCHAR(10), IN p_suc INT, IN p_cta VARCHAR(30), IN p_monto DOUBLE,
@@ -454,7 +454,7 @@ BEGIN
      AND k.COB_NULO = 0;
   UPDATE BCO_MOV SET MOV_NULO = 1
    WHERE MOV_CIA = p_cia AND MOV_CTA = p_docbcocta AND MOV_DOC = p_docbco AND MOV_COD = p_docbcocod;
-  CALL BCO_CTASALDO_ACT(p_cia, p_suc, p_docbcocta, v_monto * 2, 0);
+  CALL BCO_CTASALDO_ACT(p_cia, p_suc, p_docbcocta, v_monto, 0);
 END //
 
 DELIMITER ;

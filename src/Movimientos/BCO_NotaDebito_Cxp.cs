@@ -1170,7 +1170,7 @@ namespace MdlCajaBanco.Movimientos
             // the voucher up by that code.
             txt_codigo.Text = dsAgregar.Tables["BANCO"].Rows[0]["Codigo"].ToString();
             //grabo el movimiento, ahora actualizo el saldo contable
-            object[] parametros = { _acceso.Empresa, _acceso.Metodo, CboCtaBanc.Value, Convert.ToDouble(txt_total.Value) * 2, false };
+            object[] parametros = { _acceso.Empresa, _acceso.Metodo, CboCtaBanc.Value, Convert.ToDouble(txt_total.Value), false };
             // The account balance is updated in a separate call after the movement is saved.
             _ds = _traerFiltrado("BCO_CTASALDO_ACT", parametros);
 
