@@ -464,26 +464,18 @@ namespace MdlCajaBanco.Movimientos
             var dtOp = ugTrans.DataSource as DataTable;
             var dsOp = DsAsiCalculo;
             bool modify = false;
-            // Both tables are sorted by provider and compared position by position. At the first
-            // mismatch that source row is deleted, and from then on any extra source rows are
-            // kept.
+            // Both tables are sorted by provider, and each source row with no grid row of the same
+            // cod, doc and suc is deleted.
             dtOp.DefaultView.Sort = "codBeneficiario asc";
             dtOp = dtOp.DefaultView.ToTable();
             dsOp.DefaultView.Sort = "MOV_Prov asc";
             dsOp = dsOp.DefaultView.ToTable();
-            for (int i = 0; i < dsOp.Rows.Count; i++)
+            for (int i = dsOp.Rows.Count - 1; i >= 0; i--)
             {
-                int j = i;
-                if (i < dtOp.Rows.Count)
-                {
-                    if (Convert.ToString(dsOp.Rows[i]["MOV_Prov"]) == Convert.ToString(dtOp.Rows[i]["codBeneficiario"])) continue;
-                    modify = true;
-                    dsOp.Rows[i].Delete();
-                }
-                else
-                {
-                    if(!modify)dsOp.Rows[j].Delete();
-                }
+                var drG = dtOp.Select(string.Format("cod ='{0} ' and doc ='{1}' and suc ={2}", dsOp.Rows[i]["MOV_Cod"], dsOp.Rows[i]["MOV_Doc"], dsOp.Rows[i]["MOV_Suc"]));
+                if (drG.Length > 0) continue;
+                modify = true;
+                dsOp.Rows[i].Delete();
             }
             DsAsiCalculo = dsOp.Copy();
             var ds1 = new DataSet();
@@ -504,6 +496,7 @@ namespace MdlCajaBanco.Movimientos
             // reduced to a single row.
             if (AccionVar != AccionEnum.ADICIONAR) return;
             var dbTotDiv = ds1.Tables[0].Compute("sum([Este pago])", $"Mov_TipMov='{ucbTmov.Value}'");
+            if (ds1.Tables[0].Rows.Count == 0) return;
             var ctadev = ds1.Tables[0].Rows[0]["Mov_CtaContable"].ToString();
             if (dbTotDiv == null) return;
             ds1.Tables[0].Rows[0]["Este pago"] = dbTotDiv;
