@@ -18,9 +18,9 @@ namespace MdlCajaBanco.Movimientos
             {
                 (((Infragistics.Win.UltraWinGrid.UltraCombo)sender)).Text = "";
                 grid.ActiveRow.Cells["TIPDOCGEN"].Value = "";
-                // This throws if the row's Tag is null; the catch below only shows the message.
+                // A row whose Tag is null is treated as not new.
                 // Rows tagged "NUEVO" keep that tag so they are not marked "MODIFICAR".
-                if ((grid.ActiveRow).Tag.Equals("NUEVO") != true)
+                if ("NUEVO".Equals((grid.ActiveRow).Tag) != true)
                     grid.ActiveRow.Tag = "MODIFICAR";
 
                 (grid).Tag = "MANIPULADO";
