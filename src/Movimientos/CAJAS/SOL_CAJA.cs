@@ -30,8 +30,8 @@ namespace MdlCajaBanco.Movimientos.CAJAS
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
         /// <summary>
         /// This flag is static and shared by every instance. It is set to "NO" when a code change
-        /// on a register with dependents is undone, and a "NO" here makes a save in MODIFICAR mode
-        /// send nothing.
+        /// on a register with dependents is undone; a save in MODIFICAR mode still sends the rows
+        /// marked for update.
         /// </summary>
         private static string SePMod = "SI";
         /// <summary>
@@ -176,7 +176,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                     return;
 
                 DataSet result = new DataSet();
-                // If the matching flag is "NO", no procedure is called. The result stays empty,
+                // If sePGuar is "NO" in NUEVO mode, no procedure is called. The result stays empty,
                 // but the ACCION reset and the reload below still run.
                 if (acction.Equals("NUEVO") && sePGuar.Equals("SI"))
                 {
@@ -186,7 +186,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                     // Only rows whose ACCION is "NUEVO" go into this request.
                     result = Traer_Filtrado("SOL_RETAIL_CAJAMOV_AME", new object[] { XmlGuardar() });
                 }
-                else if (acction.Equals("MODIFICAR") && SePMod.Equals("SI"))
+                else if (acction.Equals("MODIFICAR"))
                 {
 
                     if (MessageBox.Show("Esta se seguro que desea guardar los cambios", "Mensaje de sistema",
@@ -530,7 +530,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             if (AccionVar == AccionEnum.Editar)
             {
                 DataSet result = new DataSet();
-                int index = gridCajas.ActiveRow.Index;
+                int index = e.Cell.Row.Index;
                 var codigo1 = gridCajas.Rows[index].Cells["COD_MOD"].Value.ToString();
                 result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(6, codigo1) });
                 if (result.Tables.Count > 0 && result.Tables[0].Rows.Count > 0)
