@@ -564,7 +564,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                 // loading leave ACCION as it is.
                 if (this.AccionVar == AccionEnum.Modificar)
                 {
-                    int Fila = this.gridRelacion.ActiveRow.Index;
+                    int Fila = e.Cell.Row.Index;
                     this.gridRelacion.Rows[Fila].Cells["ACCION"].Value = "MODIFICAR";
                     gridRelacion.UpdateData();
                 }
