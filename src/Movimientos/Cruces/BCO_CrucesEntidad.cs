@@ -481,9 +481,9 @@ namespace MdlCajaBanco.Movimientos.Cruces
         {
             try
             {
-                // The cruce is marked applied before validation starts, so on a save that passes
-                // validation the Aplicado value sent is always true.
-                uckeAplicado.Checked = true;
+                // The applied mark is cleared before validation starts; it is set below only when
+                // the payable and receivable totals match.
+                uckeAplicado.Checked = false;
 
                 #region Validaciones
 
