@@ -381,7 +381,7 @@ namespace MdlCajaBanco.Movimientos.Cruces
         {
             try
             {
-                uckeAplicado.Checked = true;
+                uckeAplicado.Checked = false;
                 String res;
                 // A date on or before the closing date of the blocked accounting period is
                 // rejected. When the initial load returned no closing date, _mesBloqueo keeps
