@@ -84,7 +84,7 @@ namespace MdlCajaBanco.Movimientos
             for (var i = first_column_number; i <= last_column_number; i++)
             {
                 var column = new DataColumn(
-                    _internalWorkBook.Worksheets[0].Rows[first_row_number].Cells[i].Value.ToString());
+                    Convert.ToString(_internalWorkBook.Worksheets[0].Rows[first_row_number].Cells[i].Value));
 
                 table.Columns.Add(column);
             }
