@@ -26,8 +26,8 @@ namespace DevExpress.XtraPrinting
         public string Text => string.Join(Environment.NewLine, Lines);
     }
 
-    /// <summary>The pages of a report's document. AddRange takes another report's pages, or the report
-    /// itself; either way that report's document is created first when it has no pages yet.</summary>
+    /// <summary>The pages of a report's document. AddRange takes another report's pages; that report's
+    /// document is created first when it has no pages yet.</summary>
     public class PageList : IEnumerable<Page>
     {
         private readonly List<Page> _pages = new List<Page>();
@@ -40,12 +40,6 @@ namespace DevExpress.XtraPrinting
             if (pages == null || pages == this) return;
             if (pages.Count == 0 && pages._owner != null) pages._owner.CreateDocument();
             _pages.AddRange(pages._pages.ToList());
-        }
-        public void AddRange(DevExpress.XtraReports.UI.XtraReport report)
-        {
-            if (report == null) return;
-            if (report.Pages.Count == 0) report.CreateDocument();
-            AddRange(report.Pages);
         }
         internal void Add(Page page) => _pages.Add(page);
         internal void Clear() => _pages.Clear();

@@ -1001,15 +1001,15 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                 }
                 var debe = ucbancosCheque.AsientoTotalDebe;
                 var haber = ucbancosCheque.AsientoTotalHaber;
-                // Debit and credit are compared as unrounded doubles and are rounded to two
-                // decimals only when written to ASIENTO. Any difference at all stops the save.
-                if (debe != haber)
+                // Debit and credit are compared rounded to two decimals, as they are written to
+                // ASIENTO. Any difference in cents stops the save.
+                if (Math.Round(debe, 2) != Math.Round(haber, 2))
                 {
                     string mensaje = "El Asiento Contable no Cuadra";
                     MessageBox.Show(mensaje, @"Atención", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     throw new Exception(mensaje);
                 }
-                if (debe == haber)
+                if (Math.Round(debe, 2) == Math.Round(haber, 2))
                     uckeContabilizado.Checked = true;
 
                 // The save payload uses one-row tables. Each value is set as the column default,
@@ -1367,8 +1367,8 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                 InvokeChkAsi citecho = new InvokeChkAsi(obj, _traerFiltrado, "Comprobante de Egreso", _acceso.Usuario.ToString());
 
                 XtraReport Recibo = new XtraReport();
-                Recibo.Pages.AddRange(citecho.GetComprobante());
-                Recibo.Pages.AddRange(citecho.GetDocumento());
+                Recibo.Pages.AddRange(citecho.GetComprobante().Pages);
+                Recibo.Pages.AddRange(citecho.GetDocumento().Pages);
                 ReportPrintTool imprimir = new ReportPrintTool(Recibo) { AutoShowParametersPanel = false };
                 imprimir.ShowPreview();
 
