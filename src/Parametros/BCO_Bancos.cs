@@ -397,7 +397,8 @@ namespace MdlCajaBanco.Parametros
                 DataSet source = (DataSet)this.uwg_gen.DataSource;
                 // AcceptChanges drops the deleted rows from the bound set so they are not reported
                 // again as deletions on the next save.
-                source.AcceptChanges();
+                foreach (DataTable tablaFuente in source.Tables)
+                    foreach (DataRow borrada in tablaFuente.Select(null, null, DataViewRowState.Deleted)) borrada.AcceptChanges();
 
                 this.uwg_gen.UpdateData();
                 this.uwg_gen.Update();
