@@ -92,7 +92,10 @@ namespace MdlCajaBanco.Parametros
             try
             {
                 if (e.KeyValue == Convert.ToChar(Keys.Delete))
+                {
+                    e.Handled = uwg_Documentos.Selected.Rows.Count > 0;
                     metEliminarFormaBase();
+                }
             }
             catch (Exception ex) { mensaje(ex.Message); }
 
