@@ -95,7 +95,10 @@ namespace MdlCajaBanco.Parametros
             {
                 // Delete in the grid goes through the same confirmed path as the toolbar delete.
                 if (e.KeyValue == Convert.ToChar(Keys.Delete))
+                {
+                    e.Handled = true;
                     metEliminarFormaBase();
+                }
             }
             catch (Exception ex)
             {
