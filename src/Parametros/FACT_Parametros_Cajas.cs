@@ -124,6 +124,12 @@ namespace MdlCajaBanco.Parametros
             }
 
         }
+        private bool HaySeleccionBloqueada()
+        {
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow item in ugParametrosGenerales.Selected.Rows)
+                if (item.Cells["IDENTIFICADOR"].Value.Equals(true)) return true;
+            return false;
+        }
         private void ugParametrosGenerales_InitializeLayout(object sender, Infragistics.Win.UltraWinGrid.InitializeLayoutEventArgs e)
         {
             e.Layout.Bands[0].Columns["ESTADO"].EditorControl = cbo_Estado;
@@ -302,9 +308,9 @@ namespace MdlCajaBanco.Parametros
                     MessageBox.Show("Debe seleccionar la fila del registro que desea eliminar", "Mensaje de sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-                // The lock flag is read from the active row only, while the batch below is built
-                // from all selected rows.
-                if (ugParametrosGenerales.DisplayLayout.Bands[0].Layout.ActiveRow.Cells["IDENTIFICADOR"].Value.Equals(true))
+                // The lock flag is read from the active row and from every selected row, since the
+                // batch below is built from all selected rows.
+                if (ugParametrosGenerales.DisplayLayout.Bands[0].Layout.ActiveRow.Cells["IDENTIFICADOR"].Value.Equals(true) || HaySeleccionBloqueada())
                 {
                     MessageBox.Show("El Registro no lo puede Modificar o Eliminar, consulte con el Administrador del Sistema", "Mensaje de sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     mensaje("El Registro no lo puede Eliminar, consulte con el Administrador del Sistema.");
