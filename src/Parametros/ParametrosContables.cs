@@ -308,11 +308,16 @@ namespace MdlCajaBanco.Parametros
                     MessageBoxIcon.Question);
             if (resul == DialogResult.Yes)
             {
+                if (ugParametros.DisplayLayout.Bands[0].Layout.ActiveRow == null)
+                {
+                    mensaje("Debe seleccionar un registro");
+                    return;
+                }
                 var ds = new DataSet();
                 var ta = Clases.EstructurasTablas.ParametrosContables;
                 ds.Tables.Add(ta);
                 var fila = ta.NewRow();
-                // Assumes a row is active. With no active row this throws, and the method has no
+                // Reads the active row, which was checked above. The method has no
                 // catch.
                 fila["Codigo"] =
                     Convert.ToInt32(ugParametros.DisplayLayout.Bands[0].Layout.ActiveRow.Cells["Codigo"].Value);
