@@ -192,6 +192,7 @@ namespace MdlCajaBanco.Proveedores
             (ute_numCta).Text = "";
             
             (ucb_ciudad).ResetText();
+            provincia = 0;
             (ucb_TipoId).ResetText();
             (ucb_tipoCta).ResetText();
             (ucb_banco ).ResetText();
@@ -553,8 +554,8 @@ namespace MdlCajaBanco.Proveedores
                     dtD.Columns.Add("codigo", typeof(object)).AllowDBNull = true;
 
                     // The address row is added only once a city has been picked, because provincia
-                    // is set only by ucb_ciudad_ValueChanged. It is never reset when the form is
-                    // cleared, so a value from an earlier record can still be above zero.
+                    // is set only by ucb_ciudad_ValueChanged. It is reset to zero when the form or
+                    // the city is cleared.
                     if (provincia > 0)
                     {
                         DataRow rowD = dtD.NewRow();
@@ -763,6 +764,8 @@ namespace MdlCajaBanco.Proveedores
             // values and the combo's value holds only the city code.
             if(ucb_ciudad.SelectedRow != null)
                 provincia =Convert.ToInt32( ucb_ciudad.SelectedRow.Cells["codigoProvincia"].Value);
+            else
+                provincia = 0;
         }
 
         private void ute_NumeroId_Leave(object sender, EventArgs e)
@@ -798,7 +801,7 @@ namespace MdlCajaBanco.Proveedores
             // Types 164 and 123 must have exactly 13 digits; type 125 must have exactly 10. Any
             // other type skips the length check but still goes through
             // ValidarNumeroIdentificacion.
-            if (ucb_TipoId.Value.ToString() == "164" || ucb_TipoId.Value.ToString() == "123")
+            if (Convert.ToString(ucb_TipoId.Value) == "164" || Convert.ToString(ucb_TipoId.Value) == "123")
             {
                 tipoId = "RUC";
                 if (longitud < 13 || longitud > 13)
@@ -812,7 +815,7 @@ namespace MdlCajaBanco.Proveedores
             else
             {
                 tipoId = "CEDULA";
-                if (ucb_TipoId.Value.ToString() == "125")
+                if (Convert.ToString(ucb_TipoId.Value) == "125")
                     if (longitud < 10 || longitud > 10)
                     {
                         MessageBox.Show(" CEDULA INCORRECTA ",
@@ -824,14 +827,14 @@ namespace MdlCajaBanco.Proveedores
             // When the check fails for a type other than 164, 123 or 125, no message is shown.
             if (ValidaRUC.ValidarNumeroIdentificacion(ute_NumeroId.Text) == false)
             {
-                if (ucb_TipoId.Value.ToString() == "164" || ucb_TipoId.Value.ToString() == "123")
+                if (Convert.ToString(ucb_TipoId.Value) == "164" || Convert.ToString(ucb_TipoId.Value) == "123")
                 {
                     MessageBox.Show(" " + tipoId + " INCORRECT0 ",
                     "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     ute_NumeroId.Focus();
                 }
                 else
-                    if (ucb_TipoId.Value.ToString() == "125")
+                    if (Convert.ToString(ucb_TipoId.Value) == "125")
                 {
                     MessageBox.Show(" " + tipoId + " INCORRECTA ",
                     "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
