@@ -156,9 +156,9 @@ namespace MdlCajaBanco.Movimientos.Cruces
         {
             try
             {
-                // Save first marks the offset as processed. The checks below may set the status
-                // boxes again before the data set is built from them.
-                uckeAplicado.Checked = true;
+                // Save first clears the processed mark; the checks below set it only when the
+                // payable and receivable totals match.
+                uckeAplicado.Checked = false;
                 string mensaje;
                 // A date equal to the lock date is also rejected. For example, with the period
                 // closed on 31 March, a 31 March offset is refused and a 1 April offset is
