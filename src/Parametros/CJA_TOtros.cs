@@ -258,7 +258,10 @@ namespace MdlCajaBanco.Parametros
                 // The Delete key goes through the same confirmation and host call as the toolbar
                 // delete, not the grid's own row removal.
                 if (e.KeyValue == Convert.ToChar(Keys.Delete))
+                {
+                    e.Handled = true;
                     metEliminarFormaBase();
+                }
             }
             catch (Exception Error)
             {
