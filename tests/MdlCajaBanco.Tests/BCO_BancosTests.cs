@@ -90,12 +90,17 @@ namespace MdlCajaBanco.Tests
                 Entorno.Boton(pantalla, "Guardar");
                 Assert.Equal("1.1.01", Banco("GRUPO", 71));
 
+                // An edit still unsaved when another bank is deleted goes with the next save.
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.True(Entorno.Escribir(grid, Fila(grid, 72), "NOMBRE", "BANCO EDITADO"));
                 grid.Rows[Fila(grid, 71)].Selected = true;
                 var pregunta = Entorno.Responder("Yes");
                 Entorno.Boton(pantalla, "Eliminar");
                 Assert.NotNull(pregunta());
                 Assert.Null(Banco("DES", 71));
                 Assert.Equal(antes, grid.Rows.Count);
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("BANCO EDITADO", Banco("DES", 72));
             }
             finally { principal.Close(); }
         }

@@ -147,6 +147,10 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal("No se puede modificar, hay registros que dependen de esta caja.", aviso());
                 Assert.Equal("T7", grid.Rows[fila].Cells["CODIGO"].Value);
                 Assert.True(Entorno.Escribir(grid, fila, "DESCRIPCION", "CAJA CON USUARIO CAMBIADA"));
+                // A code refused after the description changed leaves that change to be saved.
+                aviso = Entorno.Responder("OK");
+                Entorno.Escribir(grid, fila, "CODIGO", "T6");
+                Assert.Equal("No se puede modificar, hay registros que dependen de esta caja.", aviso());
                 var pregunta = Entorno.Responder("Yes");
                 aviso = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");

@@ -100,6 +100,10 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal(true, grid.Rows[Fila(grid, "CODIGO", "990002")].Cells["CAJAS"].Value);
 
                 grid.Rows[Fila(grid, "CODIGO", "990001")].Selected = true;
+                var negada = Entorno.Responder("No");
+                Tecla(grid, Keys.Delete);
+                Assert.NotNull(negada());
+                Assert.True(Hay(grid, "CODIGO", "990001"));
                 var pregunta = Entorno.Responder("Yes");
                 Tecla(grid, Keys.Delete);
                 Assert.NotNull(pregunta());

@@ -217,6 +217,16 @@ namespace MdlCajaBanco.Tests
                 ElegirDocumentos(principal, pantalla, "9301", "9303");
                 Assert.Equal(380.0, Convert.ToDouble(Control<UltraNumericEditor>(pantalla, "txt_monto").Value));
 
+                // Both payees taken out with the Delete key stay out; they are chosen again.
+                foreach (UltraGridRow pagada in grid.Rows) pagada.Selected = true;
+                var quitarTodas = Entorno.Responder("Yes");
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
+                    .Invoke(Entorno.Vista(grid), new object[] { new KeyEventArgs(Keys.Delete) });
+                Assert.NotNull(quitarTodas());
+                Assert.Equal(0, grid.Rows.Count);
+                ElegirDocumentos(principal, pantalla, "9301", "9303");
+                Assert.Equal(2, grid.Rows.Count);
+
                 var sinCuenta = Entorno.Responder("OK");
                 Entorno.Boton(pantalla, "Guardar");
                 Assert.StartsWith("El Beneficiario TALLER SIN CUENTA no tiene cuenta bancaria asignada", sinCuenta());
