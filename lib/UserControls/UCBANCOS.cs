@@ -594,13 +594,13 @@ namespace UserControls
         {
             documentos.Pagina = new TabPage(documentos.Titulo);
             documentos.Grilla = new UltraGrid { Dock = DockStyle.Fill };
-            documentos.Buscar = new Button { Text = "Buscar documentos", AutoSize = true };
+            documentos.BuscarBoton = new Button { Text = "Buscar documentos", AutoSize = true };
             documentos.QuitarBoton = new Button { Text = "Quitar documento", AutoSize = true };
             var barra = new FlowLayoutPanel { Dock = DockStyle.Top, Height = 30, WrapContents = false };
-            barra.Controls.AddRange(new Control[] { documentos.Buscar, documentos.QuitarBoton });
+            barra.Controls.AddRange(new Control[] { documentos.BuscarBoton, documentos.QuitarBoton });
             documentos.Pagina.Controls.Add(documentos.Grilla);
             documentos.Pagina.Controls.Add(barra);
-            documentos.Buscar.Click += (s, e) => Ejecutar(() => BuscarDocumentos(documentos));
+            documentos.BuscarBoton.Click += (s, e) => Ejecutar(() => BuscarDocumentos(documentos));
             documentos.QuitarBoton.Click += (s, e) => Ejecutar(() => QuitarDocumentos(documentos));
             documentos.Grilla.InitializeLayout += (s, e) => documentos.Formato(Acciones.Nuevo(_accion));
             documentos.Grilla.AfterCellUpdate += (s, e) => Ejecutar(() => Grilla_AfterCellUpdate(documentos, e));
@@ -628,7 +628,7 @@ namespace UserControls
             bool nuevo = Acciones.Nuevo(_accion);
             foreach (Documentos documentos in _documentos)
             {
-                documentos.Buscar.Enabled = nuevo;
+                documentos.BuscarBoton.Enabled = nuevo;
                 documentos.QuitarBoton.Enabled = nuevo;
                 documentos.Formato(nuevo);
             }
@@ -696,7 +696,7 @@ namespace UserControls
             internal int Opcion { get; private set; }
             internal TabPage Pagina { get; set; }
             internal UltraGrid Grilla { get; set; }
-            internal Button Buscar { get; set; }
+            internal Button BuscarBoton { get; set; }
             internal Button QuitarBoton { get; set; }
             internal DataTable Tabla { get; private set; }
 

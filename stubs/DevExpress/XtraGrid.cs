@@ -33,7 +33,7 @@ namespace DevExpress.XtraGrid
         private void Bind()
         {
             _grid.DataSource = null;
-            _grid.DataSource = _dataSource is DataSet ? (object)Table() : _dataSource;
+            _grid.DataSource = _dataSource is DataSet ? Table() : _dataSource;
         }
 
         private DataTable Table()
@@ -54,7 +54,7 @@ namespace DevExpress.XtraGrid
             var table = Table() ?? new DataTable();
             using (var book = new XLWorkbook())
             {
-                var sheet = book.AddWorksheet(string.IsNullOrEmpty(table.TableName) ? "Hoja1" : Truncate(table.TableName));
+                var sheet = book.AddWorksheet(string.IsNullOrEmpty(table.TableName) ? "Hoja1" : SheetName(table.TableName));
                 for (int c = 0; c < table.Columns.Count; c++)
                 {
                     sheet.Cell(1, c + 1).Value = table.Columns[c].Caption;
@@ -72,7 +72,7 @@ namespace DevExpress.XtraGrid
             }
         }
 
-        private static string Truncate(string name)
+        private static string SheetName(string name)
         {
             foreach (var ch in new[] { ':', '\\', '/', '?', '*', '[', ']' }) name = name.Replace(ch, '_');
             return name.Length > 31 ? name.Substring(0, 31) : name;

@@ -14,7 +14,7 @@ namespace Utilidad.Conexiones
     public class AccesoDatos
     {
         private readonly string _cadenaConexion;
-        private readonly Dictionary<string, int> _parametros = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
+        private readonly Dictionary<string, int> _cantidadParametros = new Dictionary<string, int>(StringComparer.OrdinalIgnoreCase);
 
         public AccesoDatos(string cadenaConexion)
         {
@@ -134,8 +134,8 @@ namespace Utilidad.Conexiones
 
         private int CantidadParametros(MySqlConnection conexion, MySqlTransaction transaccion, string procedimiento)
         {
-            lock (_parametros)
-                if (_parametros.TryGetValue(procedimiento, out int guardada)) return guardada;
+            lock (_cantidadParametros)
+                if (_cantidadParametros.TryGetValue(procedimiento, out int guardada)) return guardada;
 
             using (var comando = new MySqlCommand(
                 "SELECT COUNT(*), (SELECT COUNT(*) FROM information_schema.ROUTINES WHERE ROUTINE_SCHEMA = DATABASE() AND ROUTINE_NAME = @nombre AND ROUTINE_TYPE = 'PROCEDURE') " +
@@ -149,7 +149,7 @@ namespace Utilidad.Conexiones
                     if (Convert.ToInt32(lector.GetValue(1)) == 0)
                         throw new InvalidOperationException("No existe el procedimiento " + procedimiento);
                     int cantidad = Convert.ToInt32(lector.GetValue(0));
-                    lock (_parametros) _parametros[procedimiento] = cantidad;
+                    lock (_cantidadParametros) _cantidadParametros[procedimiento] = cantidad;
                     return cantidad;
                 }
             }

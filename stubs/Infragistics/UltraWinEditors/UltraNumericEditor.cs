@@ -94,10 +94,10 @@ namespace Infragistics.Win.UltraWinEditors
             if (!string.IsNullOrEmpty(maskInput))
             {
                 var m = maskInput;
-                int brace = m.IndexOf(':');
-                if (m.StartsWith("{") && brace > 0)
+                int colon = m.IndexOf(':');
+                if (m.StartsWith("{") && colon > 0)
                 {
-                    var spec = m.Substring(brace + 1).TrimEnd('}');
+                    var spec = m.Substring(colon + 1).TrimEnd('}');
                     int dot = spec.IndexOf('.');
                     int d;
                     if (dot >= 0 && int.TryParse(spec.Substring(dot + 1), out d)) decimals = d;
