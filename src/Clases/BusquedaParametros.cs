@@ -318,7 +318,7 @@ namespace MdlCajaBanco.Clases
             CuentaDeudor = Convert.ToBoolean(dt.Rows[0]["CuentaDeudor"].ToString());
             ContabilidadCedente = Convert.ToBoolean(dt.Rows[0]["ContabilidadCedente"].ToString());
             ContabilidadDeudor = Convert.ToBoolean(dt.Rows[0]["ContabilidadDeudor"].ToString());
-            Estado = Convert.ToString(dt.Rows[0]["Estado"].ToString());
+            Estado = dt.Rows[0]["Estado"].ToString();
 
             IVAGAO = Convert.ToBoolean(dt.Rows[0]["IVAGAO"].ToString());
             IVAComision = Convert.ToBoolean(dt.Rows[0]["IVAComision"].ToString());

@@ -80,16 +80,15 @@ namespace MdlCajaBanco.Clases
         /// </summary>
         public bool siEsDetalle(string CodCta)
         {
-            bool esDetalle = false;
             DataRow[] rows = this.Cta.Select("CODIGO='" + CodCta + "'");
 
             for (int i = 0; i < rows.Length; i++)
             {
                 DataRow row = rows[i];
-                return esDetalle = Convert.ToBoolean(row["MOV"].ToString());
+                return Convert.ToBoolean(row["MOV"].ToString());
             }
 
-            return esDetalle;
+            return false;
         }
 
         /// <summary>
@@ -97,25 +96,22 @@ namespace MdlCajaBanco.Clases
         /// </summary>
         public bool siManejaCosto(string CodCta)
         {
-            bool manejaCosto = false;
             DataRow[] rows = this.Cta.Select("CODIGO='" + CodCta + "'");
 
             for (int i = 0; i < rows.Length; i++)
             {
                 DataRow row = rows[i];
-                return manejaCosto = Convert.ToBoolean(row["MAN. COS."].ToString());
+                return Convert.ToBoolean(row["MAN. COS."].ToString());
             }
 
-            return manejaCosto;
+            return false;
         }
 
         public bool consAutomatico(string cta)
         {
-            bool auto = false;
             // Requires BcoCons to be loaded and to hold a row for the account; otherwise this
             // throws rather than returning false.
-            auto = Convert.ToBoolean(this.BcoCons.Select("CTABCO='" + cta + "'")[0]["AUTOMATICO"]);
-            return auto;
+            return Convert.ToBoolean(this.BcoCons.Select("CTABCO='" + cta + "'")[0]["AUTOMATICO"]);
         }
     }
 }

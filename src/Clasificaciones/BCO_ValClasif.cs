@@ -119,16 +119,16 @@ namespace MdlCajaBanco.Clasificaciones
         /// </summary>
         public bool validar_desicion(string cadenamensaje)
         {
-            bool guardar = false;
+            bool confirmado = false;
             const string Titulo_msg = "Mensaje del Sistema";
             MessageBoxButtons botones = MessageBoxButtons.YesNo;
             MessageBoxIcon iconos = MessageBoxIcon.Asterisk;
             var respuesta = MessageBox.Show(this, cadenamensaje, Titulo_msg, botones, iconos);
             if (respuesta == DialogResult.Yes)
             {
-                guardar = true;
+                confirmado = true;
             }
-            return guardar;
+            return confirmado;
         }
 
         #endregion

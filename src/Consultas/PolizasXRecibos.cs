@@ -47,8 +47,8 @@ namespace MdlCajaBanco.Consultas
                 // later switches.
                 if (ucbBanco.DataSource == null)
                 {
-                    var dt = Traer_Filtrado("BCO_BANC_CS", new object[] { acceso.Empresa, acceso.Metodo, "0", "%", "True" });
-                    Utilidad.Datos.CargarCombo(ucbBanco, dt, 0, "DESCRIPCION", "CODIGO");
+                    var ds = Traer_Filtrado("BCO_BANC_CS", new object[] { acceso.Empresa, acceso.Metodo, "0", "%", "True" });
+                    Utilidad.Datos.CargarCombo(ucbBanco, ds, 0, "DESCRIPCION", "CODIGO");
                 }
             }
         }
@@ -159,18 +159,18 @@ namespace MdlCajaBanco.Consultas
         private void ucbBanco_InitializeLayout(object sender, InitializeLayoutEventArgs e)
         {
             UltraCombo ucb = sender as UltraCombo;
-            var colflledc = ucb.DisplayLayout.Bands[0].Columns;
+            var columnas = ucb.DisplayLayout.Bands[0].Columns;
 
             // When the combo has no bound columns yet, the "DESCRIPCION" lookup is skipped. When
             // columns are bound, that column must exist or the indexer throws.
-            if (colflledc.Count > 0)
+            if (columnas.Count > 0)
             {
-                foreach (UltraGridColumn ugc in colflledc)
+                foreach (UltraGridColumn ugc in columnas)
                     ugc.Hidden = true;
 
-                colflledc["DESCRIPCION"].Hidden = false;
-                colflledc["DESCRIPCION"].Width = 310;
-                colflledc["DESCRIPCION"].CellActivation = Activation.NoEdit;
+                columnas["DESCRIPCION"].Hidden = false;
+                columnas["DESCRIPCION"].Width = 310;
+                columnas["DESCRIPCION"].CellActivation = Activation.NoEdit;
             }
         }
     }

@@ -429,7 +429,7 @@ namespace MdlCajaBanco.Parametros
             foreach (DataRow row in source.Tables[0].Rows)
             {
                 //Cargar columnas y registros en tabla
-                this.ds.Tables[0].ImportRow((DataRow)row);
+                this.ds.Tables[0].ImportRow(row);
 
                 //Insertar parametros manuales en las columnas
                 this.ds.Tables[0].Rows[ds.Tables[0].Rows.Count - 1]["CIA"] = _acceso.Empresa;

@@ -84,20 +84,18 @@ namespace MdlCajaBanco.Parametros
                 // Cells[9] is DATO, the tenth column in the designer band. Marking it ELIMINAR
                 // tells the save procedure which rows to delete.
                 Selected r = uwgGen.Selected;
-                foreach (UltraGridRow ik in r.Rows)
+                foreach (UltraGridRow fila in r.Rows)
                 {
-                    ik.Cells[9].Value = "ELIMINAR";
-                    ik.Activate();
+                    fila.Cells[9].Value = "ELIMINAR";
+                    fila.Activate();
                 }
-
-                DataSet Eliminar = new DataSet();
 
                 // The copy is sent after AcceptChanges, so every row is Unchanged. The save side
                 // must go by the DATO flag, not by DataRowState.
                 ds.AcceptChanges();
                 // The table is renamed before copying, so Grabar gets the copy under this name.
                 ds.Tables[0].TableName = "BCO_INTCTACONT_AME";
-                Eliminar = ds.Copy();
+                DataSet Eliminar = ds.Copy();
                 // Name columns are display only and are dropped from the copy. The form's own ds
                 // keeps them for the grid.
                 Eliminar.Tables[0].Columns.Remove("Intermediario");
@@ -304,8 +302,7 @@ namespace MdlCajaBanco.Parametros
                      // DATO carrying each row's action.
                      ds.AcceptChanges();
                      ds.Tables[0].TableName = "BCO_INTCTACONT_AME";
-                     DataSet a = new DataSet();
-                     a = ds.Copy();
+                     DataSet a = ds.Copy();
                      a.Tables[0].Columns.Remove("Intermediario");
                      a.Tables[0].Columns.Remove("Cuenta Contable");
                      a.AcceptChanges();

@@ -369,9 +369,8 @@ namespace MdlCajaBanco.Parametros
             TipificarDataSet();
             try
             {
-                var eliminar = uwg_Documentos.Selected;
-                foreach (var row in from UltraGridRow row in eliminar.Rows
-                                    select row)
+                var seleccion = uwg_Documentos.Selected;
+                foreach (UltraGridRow row in seleccion.Rows)
                 {
                     InsertarDataRow(0, _acceso.Empresa, _acceso.Metodo,
                                                     row.Cells[0].Value.ToString(),

@@ -932,7 +932,7 @@ namespace MdlCajaBanco.Parametros
                     uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells[2].Text,
                     uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells[4].Value,
                     uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells[5].Value,//modelasi
-                    Datos.AccionRow((DataRowState)(_Data.Tables[0].Rows[i].RowState)),
+                    Datos.AccionRow(_Data.Tables[0].Rows[i].RowState),
                     uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells["ESTADO"].Value //estado
                     , ""//cuenta
                     , uwg_gen.DisplayLayout.Bands[0].Layout.Rows[i].Cells["GRUPOENTIDAD"].Value

@@ -46,8 +46,7 @@ namespace MdlCajaBanco.Parametros
             Cadena.Append("</FILTROS>");
             Cadena.Append("</INSTRUCCION>");
 
-            DataSet consulta = new DataSet();
-            consulta = Traer_Filtrado("SOL_RETAIL_LISTA_T", Cadena.ToString());
+            DataSet consulta = Traer_Filtrado("SOL_RETAIL_LISTA_T", Cadena.ToString());
 
             this.CargarCombox(consulta.Tables[0], "", this.CBO_TIPO_D, "DESCRIPCION", "CODIGO", (CBO_TIPO_D.Width));
         }
@@ -63,8 +62,7 @@ namespace MdlCajaBanco.Parametros
             Cadena.Append("</FILTROS>");
             Cadena.Append("</INSTRUCCION>");
 
-            DataSet Ds = new DataSet();
-            Ds = Traer_Filtrado("SOL_RETAIL_LISTA_T", Cadena.ToString());
+            DataSet Ds = Traer_Filtrado("SOL_RETAIL_LISTA_T", Cadena.ToString());
             // "Table" is the default name a DataSet gives its first result table. If it is absent,
             // the grid keeps whatever data source it already had.
             if (Ds.Tables.Contains("Table")) this.ugParametrosGenerales.DataSource = Ds.Tables[0];
@@ -81,20 +79,19 @@ namespace MdlCajaBanco.Parametros
                 Cadena.Append("</FILTROS>");
                 Cadena.Append("</INSTRUCCION>");
 
-                DataSet consulta = new DataSet();
-                consulta = Traer_Filtrado("SOL_RETAIL_SOCIO_TVAL_T", Cadena.ToString());
+                DataSet consulta = Traer_Filtrado("SOL_RETAIL_SOCIO_TVAL_T", Cadena.ToString());
 
                 this.CargarCombox(consulta.Tables[0], "", this.cbo_Estado, "DESCRIPCION", "CODIGO", (cbo_Estado.Width));
             }
             catch { }
         }
-        private void CargarCombox(DataTable ds, string Filtrado, Infragistics.Win.UltraWinGrid.UltraCombo cbo, string displayMember, string valueMember, int with)
+        private void CargarCombox(DataTable dt, string Filtrado, Infragistics.Win.UltraWinGrid.UltraCombo cbo, string displayMember, string valueMember, int width)
         {
             // Select with an empty filter returns every row. CopyToDataTable throws
             // InvalidOperationException when no rows come back, so an empty lookup list fails
             // here. CargarCboEstado swallows that error, but CargaTipoDato lets it reach the
             // caller.
-            cbo.DataSource = ds.Select(Filtrado).CopyToDataTable().DefaultView.ToTable();
+            cbo.DataSource = dt.Select(Filtrado).CopyToDataTable().DefaultView.ToTable();
             cbo.DisplayMember = displayMember;
             cbo.ValueMember = valueMember;
 
@@ -106,7 +103,7 @@ namespace MdlCajaBanco.Parametros
             }
             cbo.DisplayLayout.Bands[0].Columns[displayMember].Hidden = false;
             cbo.DisplayLayout.Bands[0].ColHeadersVisible = false;
-            cbo.DisplayLayout.Bands[0].Columns[displayMember].Width = with;
+            cbo.DisplayLayout.Bands[0].Columns[displayMember].Width = width;
         }
         private void BloqueaOpciones()
         {

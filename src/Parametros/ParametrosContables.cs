@@ -88,11 +88,10 @@ namespace MdlCajaBanco.Parametros
         public void CargarDatosCombo(DataTable dt, string filtro, Infragistics.Win.UltraWinGrid.UltraCombo Cbo, string displayMember,
             string valueMember, int width)
         {
-            var dtparaCargar = new DataTable();
             // Setting RowFilter changes the caller's DefaultView too; ToTable then copies only the
             // rows that match.
             dt.DefaultView.RowFilter = filtro;
-            dtparaCargar = dt.DefaultView.ToTable();
+            var dtparaCargar = dt.DefaultView.ToTable();
             Cbo.DataSource = dtparaCargar;
             Cbo.DisplayMember = displayMember;
             Cbo.ValueMember = valueMember;
@@ -113,14 +112,14 @@ namespace MdlCajaBanco.Parametros
         void TraerParametros()
         {
             var parametros = new object[] { acceso.Empresa, acceso.SucursalMatriz, Periodo };
-            var dt = Traer_Filtrado("SOL_FACTORING_PARAMETROS_CONTABLES_CONSULTA", parametros);
+            var ds = Traer_Filtrado("SOL_FACTORING_PARAMETROS_CONTABLES_CONSULTA", parametros);
             // Makes Tipo unique across every module's rows. A duplicate Tipo in the returned data
             // throws here, and this method has no catch of its own.
-            dt.Tables[0].Constraints.Add("UNTipo", dt.Tables[0].Columns["Tipo"], true);
+            ds.Tables[0].Constraints.Add("UNTipo", ds.Tables[0].Columns["Tipo"], true);
             // Only rows for module 'CB' are shown. ToTable copies them into a new table, so edits
-            // in the grid do not reach dt.
-            dt.Tables[0].DefaultView.RowFilter = "Modulo='CB'";
-            DataTable ParametrosConta = dt.Tables[0].DefaultView.ToTable();
+            // in the grid do not reach ds.
+            ds.Tables[0].DefaultView.RowFilter = "Modulo='CB'";
+            DataTable ParametrosConta = ds.Tables[0].DefaultView.ToTable();
             // ToTable adds the copies as new rows; accepting them leaves only the user's changes to save.
             ParametrosConta.AcceptChanges();
             ugParametros.DataSource = ParametrosConta;

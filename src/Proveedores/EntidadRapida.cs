@@ -225,14 +225,13 @@ namespace MdlCajaBanco.Proveedores
                 }
             }
 
-            DataSet ds = new DataSet();
             // The same lookup runs on leaving the ID field; it is repeated here because saving can
             // be reached without that field ever losing focus.
             object[] enviar = { "1", ute_NumeroId.Text, "True" };
 
             try
             {
-                ds = Traer_Filtrado("SOL_SEGURO_ENTIDAD_C", enviar);
+                DataSet ds = Traer_Filtrado("SOL_SEGURO_ENTIDAD_C", enviar);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     MessageBox.Show("Tipo y Número de Identificación pertenece a " + ds.Tables[0].Rows[0]["NOMBRE"].ToString(), "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
@@ -388,12 +387,11 @@ namespace MdlCajaBanco.Proveedores
             }
             Int32 largo = ute_NumeroId.Text.Length;
 
-            DataSet ds = new DataSet();
             object[] enviar = { "1", ute_NumeroId.Text, "True" };
 
             try
             {
-                ds = Traer_Filtrado("SOL_SEGURO_ENTIDAD_C", enviar);
+                DataSet ds = Traer_Filtrado("SOL_SEGURO_ENTIDAD_C", enviar);
                 if (ds.Tables[0].Rows.Count > 0)
                 {
                     MessageBox.Show("Tipo y Número de Identificación pertenece a " + ds.Tables[0].Rows[0]["NOMBRE"].ToString(), "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);

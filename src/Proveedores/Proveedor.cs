@@ -779,11 +779,10 @@ namespace MdlCajaBanco.Proveedores
             // same record's own identification.
             if (ute_Codigo.Tag.ToString() == "Nuevo")
             {
-                DataSet dse = new DataSet();
                 object[] param = { "1", ute_NumeroId.Text, "True" };
                 try
                 {
-                    dse = Traer_Filtrado("SOL_SEGURO_ENTIDAD_C", param);
+                    DataSet dse = Traer_Filtrado("SOL_SEGURO_ENTIDAD_C", param);
                     if (dse.Tables[0].Rows.Count > 0)
                     {
                         MessageBox.Show("Tipo y Número de Identificación pertenece a " + dse.Tables[0].Rows[0]["NOMBRE"]?.ToString(),

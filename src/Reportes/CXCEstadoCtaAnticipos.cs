@@ -38,7 +38,7 @@ namespace MdlCajaBanco.Reportes
                 // The entity list needs company and branch before any group is chosen, since
                 // choosing a group immediately loads it.
                 ucListaProveedor.CiaID = acceso.Empresa.ToString();
-                ucListaProveedor.SucursalContable = Convert.ToInt32(acceso.SucursalMatriz);
+                ucListaProveedor.SucursalContable = acceso.SucursalMatriz;
                 // Only Exportar stays visible; printing is reached through the base form's print
                 // action.
                 VerBtonNuevo = false;
@@ -86,17 +86,17 @@ namespace MdlCajaBanco.Reportes
                     OcultarSplash();
                     return;
                 }
-                var lblTitulo = "Estado De Anticipos De ";
+                var titulo = "Estado De Anticipos De ";
                 switch (uosGrupoEntidad.Value.ToString())
                 {
                     case "102":
-                        lblTitulo += "Brokers";
+                        titulo += "Brokers";
                         break;
                     case "105":
-                        lblTitulo += "Proveedores";
+                        titulo += "Proveedores";
                         break;
                     default:
-                        lblTitulo += "Brokers/Proveedores";
+                        titulo += "Brokers/Proveedores";
                         break;
                 }
                 // Only the detail table (index 2) goes to the grid, so the spreadsheet holds no
@@ -106,7 +106,7 @@ namespace MdlCajaBanco.Reportes
                 // The title becomes part of the file name with a timestamp, e.g. "Estado De
                 // Anticipos De Proveedores_05032024143000.xlsx"; the export path avoids the
                 // accented "Brókers" used in the printed title.
-                CargaDeExcel.ExportExcel(gridControl1, string.Format("{0}_{1:ddMMyyyyHHmmss}.xlsx", lblTitulo, DateTime.Now));
+                CargaDeExcel.ExportExcel(gridControl1, string.Format("{0}_{1:ddMMyyyyHHmmss}.xlsx", titulo, DateTime.Now));
                 OcultarSplash();
                 mensaje("Reporte procesado");
             }
@@ -131,23 +131,23 @@ namespace MdlCajaBanco.Reportes
                     OcultarSplash();
                     return;
                 }
-                var lblTitulo = "Estado De Anticipos De ";
+                var titulo = "Estado De Anticipos De ";
                 switch (uosGrupoEntidad.Value.ToString())
                 {
                     case "102":
-                        lblTitulo += "Brókers";
+                        titulo += "Brókers";
                         break;
                     case "105":
-                        lblTitulo += "Proveedores";
+                        titulo += "Proveedores";
                         break;
                     default:
-                        lblTitulo += "Brókers/Proveedores";
+                        titulo += "Brókers/Proveedores";
                         break;
                 }
                 // The report takes the whole DataSet; its bands rely on the table names and
                 // relations set in Consultar.
                 var rpt = new rptEstadoCtaProveedor { DataSource = ds };
-                rpt.lblTitulo.Text = lblTitulo;
+                rpt.lblTitulo.Text = titulo;
                 rpt.lblUsuario.Text = _acceso.Usuario.ToString();
                 // Shows the user-selected range, not the one sent to the query, although both come
                 // from the same editors.

@@ -34,7 +34,7 @@ namespace MdlCajaBanco.Reportes
                 _leer              = leer;
                 ucListaProveedor.Leer           = leer;
                 ucListaProveedor.CiaID          = acceso.Empresa.ToString();
-                ucListaProveedor.SucursalContable = Convert.ToInt32( acceso.SucursalMatriz );
+                ucListaProveedor.SucursalContable = acceso.SucursalMatriz;
                 // "000101" matches the first radio item (Brokers), which is the designer's
                 // EditValue. Keep the two in step, or the list will not match the selected type on
                 // first load.
@@ -234,7 +234,7 @@ namespace MdlCajaBanco.Reportes
             // form's company and branch.
             ucListaProveedor.Leer = _leer;
             ucListaProveedor.CiaID = _acceso.Empresa.ToString();
-            ucListaProveedor.SucursalContable = Convert.ToInt32(_acceso.SucursalMatriz);
+            ucListaProveedor.SucursalContable = _acceso.SucursalMatriz;
             ucListaProveedor.TipoEntidad = tipo ;
             ucListaProveedor.CargarListaProveedores();
 

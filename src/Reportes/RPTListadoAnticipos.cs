@@ -36,7 +36,7 @@ namespace MdlCajaBanco.Reportes
                 this._leer = leer;
                 this.ucListaProveedor.Leer = leer;
                 this.ucListaProveedor.CiaID = acceso.Empresa.ToString();
-                this.ucListaProveedor.SucursalContable = Convert.ToInt32(acceso.SucursalMatriz);
+                this.ucListaProveedor.SucursalContable = acceso.SucursalMatriz;
                 // Runs after Leer, CiaID and SucursalContable are set, so the first list load
                 // already has the reader and company values.
                 this.ValueChange();
@@ -121,8 +121,8 @@ namespace MdlCajaBanco.Reportes
                 reporte.lblFechaCorte.Text = string.Format("Fecha de Corte --> Desde : {0:dd/MM/yyyy} Hasta : {1:dd/MM/yyyy}", UCC_DESDE.DateTime, UCC_HASTA.DateTime);
                 reporte.lblUsuario.Text = this._acceso.Usuario.ToString();
                 reporte.CreateDocument();
-                var report = new ReportPrintTool(reporte) { AutoShowParametersPanel = false };
-                report.ShowPreview();
+                var printTool = new ReportPrintTool(reporte) { AutoShowParametersPanel = false };
+                printTool.ShowPreview();
                 OcultarSplash();
                 mensaje("Reporte procesado");
             }
