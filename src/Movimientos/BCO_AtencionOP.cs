@@ -390,24 +390,24 @@ namespace MdlCajaBanco.Movimientos
                     dsGrabar.Tables.Add(DS_BCO_AME.dt_cxp_mov());
                     dsGrabar.Tables.Add(DS_BCO_AME.dt_cxp_dno());
 
-                    bool beneficiar = false;
+                    bool tieneCuenta = false;
 
                     // Lines with no bank account are skipped. A line with an account but no cheque
                     // number throws with a 1-based line number before Grabar runs, so nothing from
                     // any line is saved.
                     for (int i = 0; i < uwg_CXP.DisplayLayout.Bands[0].Layout.Rows.Count; i++)
                     {
-                        beneficiar = false;
+                        tieneCuenta = false;
                         if (uwg_CXP.DisplayLayout.Bands[0].Layout.Rows[i].Cells["Cta Bancaria"].Text.Trim() != "") {
                             if (uwg_CXP.DisplayLayout.Bands[0].Layout.Rows[i].Cells["No Cheque"].Text.Trim() == "")
                                 throw new Exception("por favor ingrese el número de cheque en la linea " + (i + 1));
-                            beneficiar = true;
+                            tieneCuenta = true;
                         }
                         // A new row is built on every pass but added only for lines that have an
                         // account.
                         DataRow dr = dsGrabar.Tables[0].NewRow();
 
-                        if (beneficiar)
+                        if (tieneCuenta)
                         { 
                             dr["CIA"] = acceso.Empresa;
                             dr["SUC"] = acceso.Metodo;

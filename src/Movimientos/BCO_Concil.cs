@@ -219,9 +219,9 @@ namespace MdlCajaBanco.Movimientos
                 txt_cobrador.ReadOnly = false;
                 txt_obs.ReadOnly = false; 
             }
-            catch (Exception fg)
+            catch (Exception ex)
             {
-                mensaje(fg.Message);
+                mensaje(ex.Message);
             }
         }
 
@@ -426,9 +426,9 @@ namespace MdlCajaBanco.Movimientos
                 dr["DESCBANC"] = txt_descbanco.Text;
                 // TOTAL1 is the system balance, and both SALACTBANC and TOTAL2 carry the bank
                 // balance.
-                dr["SALACTBANC"] = Convert.ToDouble(Convert.ToDouble(txt_montobco.Text));
-                dr["TOTAL1"] = Convert.ToDouble(Convert.ToDouble(txt_montocia.Text));
-                dr["TOTAL2"] = Convert.ToDouble(Convert.ToDouble(txt_montobco.Text));
+                dr["SALACTBANC"] = Convert.ToDouble(txt_montobco.Text);
+                dr["TOTAL1"] = Convert.ToDouble(txt_montocia.Text);
+                dr["TOTAL2"] = Convert.ToDouble(txt_montobco.Text);
                 dr["FEC"] = Convert.ToDateTime(dtp_fecreg.Value);
                 cabecera.Rows.Add(dr);
 
@@ -500,9 +500,9 @@ namespace MdlCajaBanco.Movimientos
             DataRow dr = cabecera.NewRow();
             dr["CTA"] = txt_codcta.Text;
             dr["DESCBANC"] = txt_descbanco.Text;           
-            dr["SALACTBANC"] = Convert.ToDouble(Convert.ToDouble(txt_montobco.Text));
-            dr["TOTAL1"] = Convert.ToDouble(Convert.ToDouble(txt_montocia.Text));
-            dr["TOTAL2"] = Convert.ToDouble(Convert.ToDouble(txt_montobco.Text));
+            dr["SALACTBANC"] = Convert.ToDouble(txt_montobco.Text);
+            dr["TOTAL1"] = Convert.ToDouble(txt_montocia.Text);
+            dr["TOTAL2"] = Convert.ToDouble(txt_montobco.Text);
             dr["FEC"] = Convert.ToDateTime(dtp_fecreg.Value);
             cabecera.Rows.Add(dr);
 
@@ -1961,63 +1961,63 @@ namespace MdlCajaBanco.Movimientos
         /// </summary>
         private void bton_conciliacion_Click(object sender, EventArgs e)
         {
-            int inicio = 0, contdiez = 0;
+            int marcadosCia = 0, marcadosBco = 0;
             string montoacum = "0";
             if (uwgGenMovInt.DisplayLayout.Bands[0].Layout.Rows.Count > 0 && uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows.Count > 0)
             {
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow grid1 in uwgGenMovInt.DisplayLayout.Bands[0].Layout.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow filaCia in uwgGenMovInt.DisplayLayout.Bands[0].Layout.Rows)
                 {
                     double sumMonto = 0;
                     // The key is document type, then number, then amount, joined as text. "1" +
                     // "25" + "100" gives "125100", so type "12" with number "5" and the same
                     // amount builds the same key.
-                    string codigomonto = grid1.Cells[1].Value + grid1.Cells[2].Text + grid1.Cells[4].Value;
-                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow grid2 in uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows)
+                    string codigomonto = filaCia.Cells[1].Value + filaCia.Cells[2].Text + filaCia.Cells[4].Value;
+                    foreach (Infragistics.Win.UltraWinGrid.UltraGridRow filaBco in uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows)
                     {
-                        if (grid1.Cells[1].Value + grid1.Cells[2].Text == grid2.Cells[1].Value + grid2.Cells[2].Text)
+                        if (filaCia.Cells[1].Value + filaCia.Cells[2].Text == filaBco.Cells[1].Value + filaBco.Cells[2].Text)
                         {
-                            sumMonto = Convert.ToDouble(grid2.Cells[4].Value) + sumMonto;
+                            sumMonto = Convert.ToDouble(filaBco.Cells[4].Value) + sumMonto;
                             // This is not reset between company rows. A bank row whose key differs
                             // from the current company row is still compared against the total
                             // built for an earlier company row.
                             montoacum = Convert.ToString(sumMonto);
                         }
-                        // This uses grid2's own key with the running total. When grid2's key
-                        // differs from grid1's, the strings can only be equal through the
+                        // This uses filaBco's own key with the running total. When filaBco's key
+                        // differs from filaCia's, the strings can only be equal through the
                         // text-joining collision described above.
-                        string codigomonto1 = grid2.Cells[1].Value + grid2.Cells[2].Text + montoacum;
+                        string codigomonto1 = filaBco.Cells[1].Value + filaBco.Cells[2].Text + montoacum;
                         if (codigomonto == codigomonto1)
                         {
-                            grid1.Cells[0].Value = true;
-                            grid1.Cells[5].Value = "AUTOMATICO";
-                            grid1.Cells[0].Activation = Activation.AllowEdit;
+                            filaCia.Cells[0].Value = true;
+                            filaCia.Cells[5].Value = "AUTOMATICO";
+                            filaCia.Cells[0].Activation = Activation.AllowEdit;
                             // Every bank row sharing the company row's key is marked, not only the
-                            // rows that made up the sum. contdiez therefore counts each such bank
+                            // rows that made up the sum. marcadosBco therefore counts each such bank
                             // row once for every time a match is found.
-                            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow grid22 in uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows)
+                            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow filaBcoMarca in uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows)
                             {
-                                if (grid1.Cells[1].Value + grid1.Cells[2].Text == grid22.Cells[1].Value + grid22.Cells[2].Text)
+                                if (filaCia.Cells[1].Value + filaCia.Cells[2].Text == filaBcoMarca.Cells[1].Value + filaBcoMarca.Cells[2].Text)
                                 {
-                                    grid22.Cells[0].Value = true;
-                                    grid22.Cells[5].Value = "AUTOMATICO";
-                                    grid22.Cells[0].Activation = Activation.AllowEdit;
-                                    contdiez++;
+                                    filaBcoMarca.Cells[0].Value = true;
+                                    filaBcoMarca.Cells[5].Value = "AUTOMATICO";
+                                    filaBcoMarca.Cells[0].Activation = Activation.AllowEdit;
+                                    marcadosBco++;
                                 }
                             }
-                            // inicio can rise more than once for the same company row when several
+                            // marcadosCia can rise more than once for the same company row when several
                             // bank rows hit the key. The pending count in label7 can then go below
                             // the real number, or even below zero.
-                            inicio++;
+                            marcadosCia++;
                         }
-                        grid2.Cells[0].Activation = Activation.AllowEdit;
+                        filaBco.Cells[0].Activation = Activation.AllowEdit;
                     }
 
-                    grid1.Cells[0].Activation = Activation.AllowEdit;
+                    filaCia.Cells[0].Activation = Activation.AllowEdit;
                 }
                 // The pending counts are the total rows minus the marks made in this run. Marks
                 // set by hand or by an earlier run are not included.
-                label7.Text = Convert.ToString(uwgGenMovInt.DisplayLayout.Bands[0].Layout.Rows.Count - inicio);
-                label8.Text = Convert.ToString(uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows.Count - contdiez);
+                label7.Text = Convert.ToString(uwgGenMovInt.DisplayLayout.Bands[0].Layout.Rows.Count - marcadosCia);
+                label8.Text = Convert.ToString(uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows.Count - marcadosBco);
             }
             else MessageBox.Show("Debe seleccionar un informe bancario", "Mensaje del sistema", MessageBoxButtons.OK, MessageBoxIcon.Warning);
         }
@@ -2026,15 +2026,15 @@ namespace MdlCajaBanco.Movimientos
         {
             if (uwgGenMovInt.DisplayLayout.Bands[0].Layout.Rows.Count > 0 && uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows.Count > 0)
             {
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow grid1 in uwgGenMovInt.DisplayLayout.Bands[0].Layout.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow filaCia in uwgGenMovInt.DisplayLayout.Bands[0].Layout.Rows)
                 {
-                    grid1.Cells[0].Value = false;
-                    grid1.Cells[5].Value = "";
+                    filaCia.Cells[0].Value = false;
+                    filaCia.Cells[5].Value = "";
                 }
-                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow grid2 in uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows)
+                foreach (Infragistics.Win.UltraWinGrid.UltraGridRow filaBco in uwgGenInfBco.DisplayLayout.Bands[0].Layout.Rows)
                 {
-                    grid2.Cells[0].Value = false;
-                    grid2.Cells[5].Value = "";
+                    filaBco.Cells[0].Value = false;
+                    filaBco.Cells[5].Value = "";
                 }
                 label7.Text = Convert.ToString(0);
                 label8.Text = Convert.ToString(0);
@@ -2102,9 +2102,9 @@ namespace MdlCajaBanco.Movimientos
                     }
                 }
             }
-            catch (Exception rr)
+            catch (Exception ex)
             {
-                MessageBox.Show(rr.Message);
+                MessageBox.Show(ex.Message);
             }
         }
 
@@ -2118,15 +2118,15 @@ namespace MdlCajaBanco.Movimientos
             cargar_combo(cbo_banc, "BCO_INFCONCIL_T", obj, "CODIGO", "CODIGO");
         }
 
-        public void cargar_combo(UltraCombo cbo, string procedimiento, object[] obj, string label1, string label2)
+        public void cargar_combo(UltraCombo cbo, string procedimiento, object[] obj, string displayMember, string valueMember)
         {
             try
             {
                 _ds = new DataSet();
                 _ds = _traerFiltrado(
                 procedimiento, obj);
-                cbo.DisplayMember = label1;
-                cbo.ValueMember = label2;
+                cbo.DisplayMember = displayMember;
+                cbo.ValueMember = valueMember;
                 cbo.DataSource = _ds.Tables[0];
             }
             catch (Exception ex)
@@ -2197,9 +2197,9 @@ namespace MdlCajaBanco.Movimientos
                 // after every statement change.
                 txt_montobco.Value = cbo_banc.SelectedRow.Cells[2].Value;
             }
-            catch (Exception re)
+            catch (Exception ex)
             {
-                MessageBox.Show(re.Message);
+                MessageBox.Show(ex.Message);
             }
         }
        

@@ -83,8 +83,7 @@ namespace MdlCajaBanco.Movimientos
                 this._grabar = grabar;
                 this.VerBtonImprimir = false;
 
-                DataSet dsAux = new DataSet();
-                dsAux = _traerFiltrado("BCO_CTAS_T", new object[] { this.acceso.Empresa, acceso.Metodo, "", "INICIO" });
+                DataSet dsAux = _traerFiltrado("BCO_CTAS_T", new object[] { this.acceso.Empresa, acceso.Metodo, "", "INICIO" });
 
                 if (dsAux != null)
                 {
@@ -154,10 +153,9 @@ namespace MdlCajaBanco.Movimientos
                     throw new Exception("NO SE REALIZAR CONSULTA, INTENTE NUEVAMENTE");
 
                 object[] adicionalCatGen = new object[] { cia, acceso.Metodo, "CTA_DDET" };
-                var dsCBO = new DataSet();
                 // The ledger-account combo is reloaded for the selected row's company before
                 // cbo_cta.Value is set below. Otherwise that value might not match any list item.
-                dsCBO = _traerFiltrado("BCO_CATCTAYMASK", adicionalCatGen);
+                var dsCBO = _traerFiltrado("BCO_CATCTAYMASK", adicionalCatGen);
                 if (dsCBO != null)
                 {
                     cbo_cta.DataSource = dsCBO.Tables[0];
@@ -361,8 +359,7 @@ namespace MdlCajaBanco.Movimientos
 
                 // The bank list and the ledger-account catalogue both use the company just chosen.
                 object[] adicionalCatGen = new object[] { cboCia.Value, acceso.Metodo, "CTA_DDET" };
-                var dsCBO = new DataSet();
-                dsCBO = _traerFiltrado("BCO_CATCTAYMASK", adicionalCatGen);
+                var dsCBO = _traerFiltrado("BCO_CATCTAYMASK", adicionalCatGen);
                 if (dsCBO != null)
                 {
                     cbo_cta.DataSource = dsCBO.Tables[0];
@@ -1619,8 +1616,7 @@ namespace MdlCajaBanco.Movimientos
             Datos.InsertarDataRow(dsMemoria, 0, new object[] { 3, "FECHA", 0, 0 });
             Datos.InsertarDataRow(dsMemoria, 0, new object[] { 4, "MONTO", 0, 0 });
             object[] adicional = new object[] { "",10, "TODOS"};
-            DataSet dsTipDoc = new DataSet();
-            dsTipDoc = _traerFiltrado("BCO_DOC_T", adicional); //combo doc
+            DataSet dsTipDoc = _traerFiltrado("BCO_DOC_T", adicional); //combo doc
             // If the document query returns null, the dataset has only one table. In that case
             // metLimpiarFormaBase's use of Tables[1] fails.
             if (dsTipDoc != null)

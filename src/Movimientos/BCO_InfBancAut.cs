@@ -1662,8 +1662,8 @@ namespace MdlCajaBanco.Movimientos
         {
             try
             {
-                int txt = validar_archivo(_txtDirecctorio.Text);
-                switch (txt)
+                int resultado = validar_archivo(_txtDirecctorio.Text);
+                switch (resultado)
                 {
                     case 1:
                         mensaje("Formato No Permitido");
@@ -1711,8 +1711,7 @@ namespace MdlCajaBanco.Movimientos
                             switch (_uwgLabel.DisplayLayout.Bands[0].Layout.Rows[_j].Cells[1].Text)
                             {
                                 case "DOCUMENTO":
-                                    auxillegible = auxilegible;
-                                    auxillegible = Equivalencia(auxillegible);
+                                    auxillegible = Equivalencia(auxilegible);
                                     cargar_archivo(c, i, auxillegible);
                                     break;
                                 case "FECHA":
@@ -1720,7 +1719,7 @@ namespace MdlCajaBanco.Movimientos
                                     // InputMask was set from the date-format combo, so day/month
                                     // order follows the user's choice.
                                     _txtFecha.Text = auxilegible;
-                                    auxillegible = Convert.ToString(_txtFecha.Value.ToString());
+                                    auxillegible = _txtFecha.Value.ToString();
                                     cargar_archivo(c, i, auxillegible);
                                     break;
                                 default:
@@ -1767,17 +1766,17 @@ namespace MdlCajaBanco.Movimientos
         private string Equivalencia(string aux)
         {
             string valor = "";
-            for (int tercero2 = 0; tercero2 < _uwgEquiv.DisplayLayout.Bands[0].Layout.Rows.Count; tercero2++)
+            for (int fila = 0; fila < _uwgEquiv.DisplayLayout.Bands[0].Layout.Rows.Count; fila++)
             {
                 // The search starts at cell 2, the FORMATO column filled by buscar_equivalencia,
                 // and returns cell 0, EQUI_COD. Text that matches no row gives an empty string.
                 for (int w = 2; w < _uwgEquiv.DisplayLayout.Bands[0].Columns.Count; w++)
-                    if (_uwgEquiv.DisplayLayout.Bands[0].Layout.Rows[tercero2].Cells[w].Text.Equals(aux))
+                    if (_uwgEquiv.DisplayLayout.Bands[0].Layout.Rows[fila].Cells[w].Text.Equals(aux))
                     {
-                        valor = _uwgEquiv.DisplayLayout.Bands[0].Layout.Rows[tercero2].Cells[0].Value.ToString();
+                        valor = _uwgEquiv.DisplayLayout.Bands[0].Layout.Rows[fila].Cells[0].Value.ToString();
                         // Both loop counters are set to their limits so the two loops end after
                         // the first match; without this a later mismatch would reset valor to "".
-                        tercero2 = _uwgEquiv.DisplayLayout.Bands[0].Layout.Rows.Count;
+                        fila = _uwgEquiv.DisplayLayout.Bands[0].Layout.Rows.Count;
                         w = _uwgEquiv.DisplayLayout.Bands[0].Columns.Count;
                     }
                     else
@@ -1925,51 +1924,51 @@ namespace MdlCajaBanco.Movimientos
                 dt.Columns.Add("NUMERO", typeof(string)).AllowDBNull = true;
                 dt.Columns.Add("FECHA", typeof(DateTime)).AllowDBNull = true;
                 dt.Columns.Add("MONTO", typeof(double)).AllowDBNull = true;
-                int x = 0;
-                double z = 0;
+                int grupoAbierto = 0;
+                double montoGrupo = 0;
                 for (int dcounter = 0; dcounter < _uwgArcImportado.Rows.Count; dcounter++)
                 {
-                    DataRow newPersonRow = dt.NewRow();
+                    DataRow nuevaFila = dt.NewRow();
                     // The look-ahead at dcounter + 1 is only valid while a next row exists; the
                     // last row is handled in the else branch.
                     if (dcounter + 1 < _uwgArcImportado.Rows.Count)
                     {
                         // Rows were sorted by NUMERO, so repeated movements sit next to each
                         // other; a row whose NUMERO and DOCUMENTO both match the next row is added
-                        // to the running total z and x marks an open group. Example: three rows
-                        // with the same NUMERO and DOCUMENTO and amounts 10, 20 and 5 give z = 10
+                        // to the running total montoGrupo and grupoAbierto marks an open group. Example: three rows
+                        // with the same NUMERO and DOCUMENTO and amounts 10, 20 and 5 give montoGrupo = 10
                         // and then 30, and the third row closes the group with 35.
                         if (Convert.ToString(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value) == Convert.ToString(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter + 1].Cells["NUMERO"].Value) && Convert.ToString(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value) == Convert.ToString(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter + 1].Cells["DOCUMENTO"].Value))
                         {
-                            z = z + Convert.ToDouble(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value);
-                            x = 1;
+                            montoGrupo = montoGrupo + Convert.ToDouble(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value);
+                            grupoAbierto = 1;
                         }
                         else
                         {
-                            // x == 1 means this row ends a group of repeated movements: its amount
+                            // grupoAbierto == 1 means this row ends a group of repeated movements: its amount
                             // is added and one row is written with the summed total. Document,
                             // number and date come from this last row of the group.
-                            if (x == 1)
+                            if (grupoAbierto == 1)
                             {
-                                z = z + Convert.ToDouble(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value);
-                                newPersonRow["DOCUMENTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value;
-                                newPersonRow["NUMERO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value;
-                                newPersonRow["FECHA"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["FECHA"].Value;
-                                newPersonRow["MONTO"] = z;
-                                // z and x must be reset here, or the next group would start from
+                                montoGrupo = montoGrupo + Convert.ToDouble(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value);
+                                nuevaFila["DOCUMENTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value;
+                                nuevaFila["NUMERO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value;
+                                nuevaFila["FECHA"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["FECHA"].Value;
+                                nuevaFila["MONTO"] = montoGrupo;
+                                // montoGrupo and grupoAbierto must be reset here, or the next group would start from
                                 // the previous total.
-                                z = 0;
-                                x = 0;
-                                dt.Rows.Add(newPersonRow);
+                                montoGrupo = 0;
+                                grupoAbierto = 0;
+                                dt.Rows.Add(nuevaFila);
                             }
                             else
                             {
                                 // A row with no repeated neighbour is copied unchanged.
-                                newPersonRow["DOCUMENTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value;
-                                newPersonRow["NUMERO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value;
-                                newPersonRow["FECHA"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["FECHA"].Value;
-                                newPersonRow["MONTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value;
-                                dt.Rows.Add(newPersonRow);
+                                nuevaFila["DOCUMENTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value;
+                                nuevaFila["NUMERO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value;
+                                nuevaFila["FECHA"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["FECHA"].Value;
+                                nuevaFila["MONTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value;
+                                dt.Rows.Add(nuevaFila);
                             }
                         }
                     }
@@ -1980,22 +1979,22 @@ namespace MdlCajaBanco.Movimientos
                         // row from reading index -1.
                         if (dcounter > 0 && Convert.ToString(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value) == Convert.ToString(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter - 1].Cells["NUMERO"].Value) && Convert.ToString(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value) == Convert.ToString(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter - 1].Cells["DOCUMENTO"].Value))
                         {
-                            z = z + Convert.ToDouble(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value);
-                            newPersonRow["DOCUMENTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value;
-                            newPersonRow["NUMERO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value;
-                            newPersonRow["FECHA"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["FECHA"].Value;
-                            newPersonRow["MONTO"] = z;
-                            z = 0;
-                            x = 0;
-                            dt.Rows.Add(newPersonRow);
+                            montoGrupo = montoGrupo + Convert.ToDouble(_uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value);
+                            nuevaFila["DOCUMENTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value;
+                            nuevaFila["NUMERO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value;
+                            nuevaFila["FECHA"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["FECHA"].Value;
+                            nuevaFila["MONTO"] = montoGrupo;
+                            montoGrupo = 0;
+                            grupoAbierto = 0;
+                            dt.Rows.Add(nuevaFila);
                         }
                         else
                         {
-                            newPersonRow["DOCUMENTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value;
-                            newPersonRow["NUMERO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value;
-                            newPersonRow["FECHA"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["FECHA"].Value;
-                            newPersonRow["MONTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value;
-                            dt.Rows.Add(newPersonRow);
+                            nuevaFila["DOCUMENTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["DOCUMENTO"].Value;
+                            nuevaFila["NUMERO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["NUMERO"].Value;
+                            nuevaFila["FECHA"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["FECHA"].Value;
+                            nuevaFila["MONTO"] = _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows[dcounter].Cells["MONTO"].Value;
+                            dt.Rows.Add(nuevaFila);
                         }
                     }
                 }
@@ -2169,15 +2168,15 @@ namespace MdlCajaBanco.Movimientos
         public void Recogerdatosdet(string estado, int tabla)
         {
             // The detail is taken from the imported grid.
-            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow UltraGri in _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows)
+            foreach (Infragistics.Win.UltraWinGrid.UltraGridRow fila in _uwgArcImportado.DisplayLayout.Bands[0].Layout.Rows)
             {
                 // The ten values fill the ten columns of table 1 created by crear_dataset(9, 10,
                 // 8). Index 6 is the date (DateTime) and index 7 the amount (double), so the order
                 // must stay as it is.
                 InsertarDataRow(tabla, new object[] { _acceso.Empresa, _acceso.Metodo, _txtCodcta.Text, _txtCod.Text,
-                                                      retornar_documento(UltraGri.Cells[0].Value.ToString()), UltraGri.Cells[1].Value.ToString(), 
-                                                      UltraGri.Cells[2].Value,
-                                                      UltraGri.Cells[3].Value, "1", estado});
+                                                      retornar_documento(fila.Cells[0].Value.ToString()), fila.Cells[1].Value.ToString(), 
+                                                      fila.Cells[2].Value,
+                                                      fila.Cells[3].Value, "1", estado});
             }
         }
         /// <summary>

@@ -211,10 +211,10 @@ namespace MdlCajaBanco.Movimientos
                 //mostrar las formular facturas disponibles 
                 string buttonKey = e.Button.Key;
                 const string key1 = "BCO_ENTIDADES_TMOV";
-                string var = null;
+                string tipo = null;
                 // For the "BCO_ENTIDADES_TMOV" button the filter is "%". Otherwise it stays null.
                 if (buttonKey == key1)
-                    var = "%";
+                    tipo = "%";
 
                 if (cbo_mov.Text.Trim().Equals(""))
                 {
@@ -240,7 +240,7 @@ namespace MdlCajaBanco.Movimientos
                 b.NumeroColumnaRegistrosPedidos = 6;
                 string doc = "000203";
 
-                object[] myPar = { _acceso.Empresa, _acceso.Metodo, doc, "3", var, "True", 20 };
+                object[] myPar = { _acceso.Empresa, _acceso.Metodo, doc, "3", tipo, "True", 20 };
                 b.DatosBusqueda = myPar;
                 b.Show();
             }
@@ -755,8 +755,8 @@ namespace MdlCajaBanco.Movimientos
                 b.NumeroColumnaValorConsulta = 5;
                 b.NumeroColumnaRegistrosPedidos = 7;
 
-                // The "110003" and "000003" here equal Coddocumento and Mov.
-                object[] myPar = { _acceso.Empresa, _acceso.Metodo, "110003", "000003", "0", null, "True", 999 };
+                // The document and movement type of this screen, Coddocumento and Mov.
+                object[] myPar = { _acceso.Empresa, _acceso.Metodo, Coddocumento, Mov, "0", null, "True", 999 };
                 b.DatosBusqueda = myPar;
                 b.Show();
             }
@@ -1114,9 +1114,9 @@ namespace MdlCajaBanco.Movimientos
             dsAgregar.Tables["BANCO"].Columns.Add("Suma", typeof(bool)).DefaultValue = true;
             dsAgregar.Tables["BANCO"].Columns.Add("Monto", typeof(double)).DefaultValue = Convert.ToDouble(txt_total.Value);
             dsAgregar.Tables["BANCO"].Columns.Add("TIPOMOVIMIENTO", typeof(string)).DefaultValue = cbo_mov.Value.ToString();
-            dsAgregar.Tables["BANCO"].Columns.Add("Aplicado", typeof(bool)).DefaultValue = Convert.ToBoolean(chk_afectsald.Checked);
-            dsAgregar.Tables["BANCO"].Columns.Add("Contabilizado", typeof(bool)).DefaultValue = Convert.ToBoolean(uckeContabilizado.Checked);
-            dsAgregar.Tables["BANCO"].Columns.Add("Anulado", typeof(bool)).DefaultValue = Convert.ToBoolean(chk_anul.Checked);
+            dsAgregar.Tables["BANCO"].Columns.Add("Aplicado", typeof(bool)).DefaultValue = chk_afectsald.Checked;
+            dsAgregar.Tables["BANCO"].Columns.Add("Contabilizado", typeof(bool)).DefaultValue = uckeContabilizado.Checked;
+            dsAgregar.Tables["BANCO"].Columns.Add("Anulado", typeof(bool)).DefaultValue = chk_anul.Checked;
             dsAgregar.Tables["BANCO"].Columns.Add("Accion", typeof(string)).DefaultValue = AccionVar.ToString().ToUpper();
             dsAgregar.Tables["BANCO"].Rows.Add(dsAgregar.Tables["BANCO"].NewRow());
             //encabezado

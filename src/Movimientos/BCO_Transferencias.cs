@@ -319,8 +319,8 @@ namespace MdlCajaBanco.Movimientos
             // Validar later rejects it.
             dsbanco.Tables[0].DefaultView.RowFilter = "cod_banco > 0";
             var filtrado = dsbanco.Tables[0].DefaultView.ToTable().Copy();
-            string number = "tabla" + ugTrans.Rows.Count;
-            filtrado.TableName = number;
+            string nombreTabla = "tabla" + ugTrans.Rows.Count;
+            filtrado.TableName = nombreTabla;
             DsCombos.Tables.Add(filtrado);
             if (filtrado.Rows.Count <= 0) return newRow;
             newRow["ctaB"] = filtrado.Rows[0]["Numero Cta"];
@@ -361,9 +361,9 @@ namespace MdlCajaBanco.Movimientos
             var columnsCollection1 = ucbCtaDebe.DisplayLayout.Bands[0].Columns;
             if (columnsCollection1.Count > 0)
             {
-                foreach (var ucGrid in columnsCollection1)
+                foreach (var columna in columnsCollection1)
                 {
-                    ucGrid.Hidden = true;
+                    columna.Hidden = true;
                 }
                 columnsCollection1["CUENTA"].Hidden = false;
 
@@ -531,7 +531,7 @@ namespace MdlCajaBanco.Movimientos
                     }
                     txt_Asiento.Visible = true;
                     txt_Asiento.ReadOnly = true;
-                    txt_Asiento.Text = Convert.ToString(ds.Tables[0].Rows[0]["MOV_CODASI"].ToString());
+                    txt_Asiento.Text = ds.Tables[0].Rows[0]["MOV_CODASI"].ToString();
                 }
                 if (ds.Tables[2] != null) if (ds.Tables[2].Rows.Count > 0) foreach (DataRow itemAst in ds.Tables[2].Rows) ucbancosAsientos.DetContAgregar(itemAst);
                 if (ds.Tables[3] != null)

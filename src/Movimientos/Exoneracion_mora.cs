@@ -46,7 +46,7 @@ namespace MdlCajaBanco.Movimientos {
         public override void metGuardarFormaBase() {
          
            
-                string CODIGO= Convert.ToString(txtoperacion.Text);
+                string CODIGO= txtoperacion.Text;
                 // Splitting on each of 'O', 'P' and 'E' yields empty strings between adjacent
                 // letters, so index 3 is the first piece after a leading "OPE". A code such as
                 // "OPE125" gives { "", "", "", "125" } and 125 is sent. Text without three of
@@ -66,24 +66,24 @@ namespace MdlCajaBanco.Movimientos {
         }
         
         public override void metBuscarFormaBase() {
-            Common_UI.Busqueda.SegurosBusqueda tabla_general_tabla = new Common_UI.Busqueda.SegurosBusqueda(this);
+            Common_UI.Busqueda.SegurosBusqueda busqueda = new Common_UI.Busqueda.SegurosBusqueda(this);
             if (WindowState == FormWindowState.Maximized) {
                 WindowState = FormWindowState.Normal;
             }
-            tabla_general_tabla.MdiParent = MdiParent;
-            tabla_general_tabla.Dock = DockStyle.Bottom;
-            tabla_general_tabla.Buscar += Transaccion;
+            busqueda.MdiParent = MdiParent;
+            busqueda.Dock = DockStyle.Bottom;
+            busqueda.Buscar += Transaccion;
             // Choosing a client opens the second lookup through cargarEntidad, which in turn hands
             // the chosen operation to cargarCXC, so the form is filled in two steps.
-            tabla_general_tabla.Exportar += cargarEntidad;
-            tabla_general_tabla.sp_bus.InitializeLayout += sp_busEntidad_InitializeLayout;
-           tabla_general_tabla.Procedimiento = "SP_FACTORING_CXC_EXONERACION_MORA";
-            tabla_general_tabla.NumeroColumnaCampoConsulta = 0;
-            tabla_general_tabla.NumeroColumnaValorConsulta = 1;
+            busqueda.Exportar += cargarEntidad;
+            busqueda.sp_bus.InitializeLayout += sp_busEntidad_InitializeLayout;
+           busqueda.Procedimiento = "SP_FACTORING_CXC_EXONERACION_MORA";
+            busqueda.NumeroColumnaCampoConsulta = 0;
+            busqueda.NumeroColumnaValorConsulta = 1;
             // The first lookup is restricted to the current company, passed as a string. The 9999
             // row limit and the other values are passed on to the procedure unchanged.
-            tabla_general_tabla.DatosBusqueda = new object[] { "2", null, "True", 9999, "" + Acceso.Empresa, " " };
-            tabla_general_tabla.Show();
+            busqueda.DatosBusqueda = new object[] { "2", null, "True", 9999, "" + Acceso.Empresa, " " };
+            busqueda.Show();
         }
    
         public override void metModificarFormaBase() {
@@ -98,7 +98,7 @@ namespace MdlCajaBanco.Movimientos {
         {
             // Only the first row of the first table is read: column 0 is the operation code that
             // metGuardarFormaBase later splits, and column 5 is the current arrears amount.
-            txtoperacion.Text = Convert.ToString(DATOS.Tables[0].Rows[0][0].ToString());
+            txtoperacion.Text = DATOS.Tables[0].Rows[0][0].ToString();
             // Parsing through a string makes Convert.ToDecimal depend on the current culture's
             // decimal separator.
             ultra_mora.Value = Convert.ToDecimal(DATOS.Tables[0].Rows[0][5].ToString());
@@ -110,22 +110,22 @@ namespace MdlCajaBanco.Movimientos {
             // The client name from column 2 is kept here because the operation row loaded later in
             // cargarCXC does not carry it; cargarCXC copies it into txtdeudor.
             nombre = datos.Tables[0].Rows[0][2].ToString();
-            Common_UI.Busqueda.SegurosBusqueda tabla_general_tabla = new Common_UI.Busqueda.SegurosBusqueda(this);
+            Common_UI.Busqueda.SegurosBusqueda busqueda = new Common_UI.Busqueda.SegurosBusqueda(this);
             if (WindowState == FormWindowState.Maximized) {
                 WindowState = FormWindowState.Normal;
             }
-            tabla_general_tabla.MdiParent = MdiParent;
-            tabla_general_tabla.Dock = DockStyle.Bottom;
-            tabla_general_tabla.Buscar += Transaccion;
-            tabla_general_tabla.Exportar += cargarCXC;
-            tabla_general_tabla.sp_bus.InitializeLayout += sp_busOperaciones_InitializeLayout;
-            tabla_general_tabla.Procedimiento = "SOL_FACTORING_CONSULTA_OPERACI_EXONERACION_MORA";
-            tabla_general_tabla.NumeroColumnaCampoConsulta = 0;
-            tabla_general_tabla.NumeroColumnaValorConsulta = 1;
+            busqueda.MdiParent = MdiParent;
+            busqueda.Dock = DockStyle.Bottom;
+            busqueda.Buscar += Transaccion;
+            busqueda.Exportar += cargarCXC;
+            busqueda.sp_bus.InitializeLayout += sp_busOperaciones_InitializeLayout;
+            busqueda.Procedimiento = "SOL_FACTORING_CONSULTA_OPERACI_EXONERACION_MORA";
+            busqueda.NumeroColumnaCampoConsulta = 0;
+            busqueda.NumeroColumnaValorConsulta = 1;
             // The second lookup is filtered by the client code from column 0 of the chosen client
             // row, so it only lists that client's operations.
-            tabla_general_tabla.DatosBusqueda = new object[] { "10", null, "True", 9999, "" + Acceso.Empresa, Convert.ToInt32(datos.Tables[0].Rows[0][0].ToString()) };
-            tabla_general_tabla.Show();
+            busqueda.DatosBusqueda = new object[] { "10", null, "True", 9999, "" + Acceso.Empresa, Convert.ToInt32(datos.Tables[0].Rows[0][0].ToString()) };
+            busqueda.Show();
         }
 
         #endregion

@@ -77,12 +77,12 @@ namespace MdlCajaBanco.Movimientos.CAJAS {
         /// Load failures are shown in a message box and not rethrown. On failure the combo keeps
         /// whatever binding it had before.
         /// </summary>
-        public void cargar_combo(Infragistics.Win.UltraWinGrid.UltraCombo cbo, string procedimiento, object[] obj, string label1, string label2) {
+        public void cargar_combo(Infragistics.Win.UltraWinGrid.UltraCombo cbo, string procedimiento, object[] obj, string displayMember, string valueMember) {
             try {
                 ds = new DataSet();
                 ds = Traer_Filtrado(procedimiento, obj);
-                cbo.DisplayMember = label1;
-                cbo.ValueMember = label2;
+                cbo.DisplayMember = displayMember;
+                cbo.ValueMember = valueMember;
                 cbo.DataSource = ds.Tables[0];
             } catch (Exception ex) {
                 MessageBox.Show(ex.Message);
@@ -551,12 +551,12 @@ namespace MdlCajaBanco.Movimientos.CAJAS {
                 // that both chosen days are covered in full.
                 string fechaFin = string.Format("{0:yyyy-MM-dd 23:59:59}", Convert.ToDateTime(dtp_hasta.Value));
                 string fechaInicio = string.Format("{0:yyyy-MM-dd 00:00:00}", Convert.ToDateTime(dtp_desde.Value));
-                DateTime HastaDia = (Convert.ToDateTime(dtp_desde.Value));
-                DateTime DiasHasta = (Convert.ToDateTime(dtp_hasta.Value));
+                DateTime desde = (Convert.ToDateTime(dtp_desde.Value));
+                DateTime hasta = (Convert.ToDateTime(dtp_hasta.Value));
                 // The span counts whole days from the two picked dates, so a range of 1 to 10 July
                 // gives 9. That range passes when diasPermitidos is 9, so the report can cover one
                 // day more than the allowed number.
-                int dias = (DiasHasta - HastaDia).Days;
+                int dias = (hasta - desde).Days;
                 if (dias > diasPermitidos) {
                     MessageBox.Show("Rangos de Fechas no permitidos para el reporte", "Mensaje del Sistema", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
                     // On rejection the button and cursor are restored here, because the early
@@ -572,7 +572,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS {
                 ds.Tables[0].TableName = "MOV_CAJA";
                 ds.Tables[1].TableName = "IMAGEN";
                 var rpt = new UserControls.Reportes.Rpt.CajaBanco.rptListadoMovCaja { DataSource = ds };
-                rpt.lblRango.Text = string.Format("Desde: {0:dd/MM/yyyy}   Hasta: {1:dd/MM/yyyy}", HastaDia, DiasHasta);
+                rpt.lblRango.Text = string.Format("Desde: {0:dd/MM/yyyy}   Hasta: {1:dd/MM/yyyy}", desde, hasta);
                 rpt.lblFiltro.Text = "Documento: " + (cbo_doc.Text == "" ? "TODOS" : cbo_doc.Text) + "   Tipo: "
                     + (cbo_tmov.Text == "" ? "TODOS" : cbo_tmov.Text) + "   Estado: " + (cbo_estado.Text == "" ? "TODOS" : cbo_estado.Text);
                 new DevExpress.XtraReports.UI.ReportPrintTool(rpt).ShowPreview();
@@ -584,8 +584,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS {
         }
 
         private string BuscarCaja() {
-            var ds = new DataSet();
-            ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(4) });
+            var ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(4) });
             if (ds.Tables.Count > 0 && ds.Tables[0].Rows.Count > 0)
                 return ds.Tables[0].Rows[0]["CAJA"].ToString();
             else

@@ -131,11 +131,10 @@ namespace MdlCajaBanco.Movimientos.CAJAS
         {
             try
             {
-                DataSet result = new DataSet();
                 // OPCION 1 with an empty code lists the registers of the current company and
                 // branch. The returned table becomes the grid source that the XML builders later
                 // walk.
-                result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(1, "") });
+                DataSet result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(1, "") });
                 gridCajas.DataSource = result.Tables[0];
                 if (result.Tables[0].Rows.Count > 0)
                     mensaje("Datos cargados...");
@@ -150,10 +149,9 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         public override void metNuevoFormaBase()
         {
-            DataSet result = new DataSet();
             // When OPCION 0 with code "2" returns "L" as the first CODIGO, the new row is refused
             // before it is added.
-            result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(0, "2") });
+            DataSet result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(0, "2") });
             if (result.Tables.Count > 0 && result.Tables[0].Rows.Count > 0)
                 if ((result.Tables[0].Rows[0]["CODIGO"]).ToString().Equals("L"))
                 {
@@ -248,7 +246,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             }
             catch (Exception r)
             {
-                mensaje(r.Message.ToString());
+                mensaje(r.Message);
             }
        }
         #endregion
@@ -367,9 +365,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         public string GetHostName()
         {
-            string hostname;
-            hostname = Dns.GetHostName();
-            return hostname;
+            return Dns.GetHostName();
 
         }
 
@@ -394,8 +390,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                     // COD_MOD holds the code as loaded from the database. It is empty for rows
                     // that have not been saved.
                     var codigo1 = gridCajas.DisplayLayout.Bands[0].Layout.Rows[index].Cells["COD_MOD"].Value.ToString();
-                    DataSet result = new DataSet();
-                    result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(6, codigo1) });
+                    DataSet result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(6, codigo1) });
 
                     // OPCION 6 returns how many records depend on the register. A count above zero
                     // throws, and the catch reports that the register is in use. An empty result
@@ -416,8 +411,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
                         string codigo = Convert.ToString(gridCajas.DisplayLayout.Bands[0].Layout.Rows[index].Cells["CODIGO"].Value);
 
-                        DataSet result1 = new DataSet();
-                        result1 = Traer_Filtrado("SOL_RETAIL_CAJAMOV_AME", new object[] { XmlEliminar(8, codigo) });
+                        DataSet result1 = Traer_Filtrado("SOL_RETAIL_CAJAMOV_AME", new object[] { XmlEliminar(8, codigo) });
                         gridCajas.UpdateData();
                     }
                     else
@@ -529,10 +523,9 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             // and SePMod turns "NO", while edits to other columns are still marked.
             if (AccionVar == AccionEnum.Editar)
             {
-                DataSet result = new DataSet();
                 int index = e.Cell.Row.Index;
                 var codigo1 = gridCajas.Rows[index].Cells["COD_MOD"].Value.ToString();
-                result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(6, codigo1) });
+                DataSet result = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { XmlConsulta(6, codigo1) });
                 if (result.Tables.Count > 0 && result.Tables[0].Rows.Count > 0)
                 {
                     if (result.Tables[0].Rows[0]["RESP"].Equals(0))
@@ -626,7 +619,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             }
             catch (Exception r)
             {
-                mensaje(r.Message.ToString());
+                mensaje(r.Message);
             }
         }
 

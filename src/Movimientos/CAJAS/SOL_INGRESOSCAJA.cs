@@ -268,11 +268,10 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         private string NomUsu(string USUARIO)
         {
-            var ds = new DataSet();
             // Option 7 returns the user's display name. Option 4 returns the till row that the
             // BuscarCaja family reads CAJA, ESTADO_CAJA, DESCRIPCION and CUENTA from. Each call
             // queries again, and an empty string means no row.
-            ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(7, USUARIO)});
+            var ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(7, USUARIO)});
             if (ds.Tables.Count > 0)
                 if (ds.Tables[0].Rows.Count > 0) return ds.Tables[0].Rows[0]["NOMBRE_USU"].ToString();
             return "";
@@ -280,8 +279,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         private string BuscarCaja(string USUARIO)
         {
-            var ds = new DataSet();
-            ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(4, USUARIO)});
+            var ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(4, USUARIO)});
             if (ds.Tables.Count > 0)
                 if (ds.Tables[0].Rows.Count > 0) return ds.Tables[0].Rows[0]["CAJA"].ToString();
             return "";
@@ -289,8 +287,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         private string BuscarEstadoCaja(string USUARIO)
         {
-            var ds = new DataSet();
-            ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(4, USUARIO)});
+            var ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(4, USUARIO)});
             if (ds.Tables.Count > 0)
                 if (ds.Tables[0].Rows.Count > 0) return ds.Tables[0].Rows[0]["ESTADO_CAJA"].ToString();
             return "";
@@ -298,8 +295,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         private string BuscarDescCaja(string USUARIO)
         {
-            var ds = new DataSet();
-            ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(4, USUARIO)});
+            var ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(4, USUARIO)});
             if (ds.Tables.Count > 0)
                 if (ds.Tables[0].Rows.Count > 0) return ds.Tables[0].Rows[0]["DESCRIPCION"].ToString();
             return "";
@@ -307,8 +303,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         private string BuscarCajaCuetaCont(string USUARIO)
         {
-            var ds = new DataSet();
-            ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(4, USUARIO)});
+            var ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsulta(4, USUARIO)});
             if (ds.Tables.Count > 0)
                 if (ds.Tables[0].Rows.Count > 0) return ds.Tables[0].Rows[0]["CUENTA"].ToString();
             return "";
@@ -458,9 +453,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         public string GetHostName()
         {
-            var hostName = System.Net.Dns.GetHostName();
-
-            return hostName;
+            return System.Net.Dns.GetHostName();
         }
 
         /// <summary>
@@ -472,13 +465,13 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             {
                 // Combo procedures take company, branch, document 350004 and the fixed option 7 as
                 // positional arguments.
-                var strArray = new object[4];
-                strArray[0] = acceso.Empresa.ToString();
-                strArray[1] = acceso.Metodo;
-                strArray[2] = "350004";
-                strArray[3] = 7;
+                var parametros = new object[4];
+                parametros[0] = acceso.Empresa.ToString();
+                parametros[1] = acceso.Metodo;
+                parametros[2] = "350004";
+                parametros[3] = 7;
                 dsc = new DataSet();
-                dsc = Traer_Filtrado(procedimiento, strArray);
+                dsc = Traer_Filtrado(procedimiento, parametros);
                 // Only the result table named "Table" is used, which is the default name of the
                 // first table in a filled DataSet.
                 CargarCombox(dsc.Tables["Table"], "", cbo, "DESCRIPCION", "CODIGO", cbo_TipoMov.Width);
@@ -489,16 +482,16 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             }
         }
 
-        private void CargarCombox(DataTable ds, string Filtrado, UltraCombo cbo, string displayMember, string valueMember,
-            int with)
+        private void CargarCombox(DataTable dt, string Filtrado, UltraCombo cbo, string displayMember, string valueMember,
+            int width)
         {
             try
             {
-                if (ds.Rows.Count > 0)
+                if (dt.Rows.Count > 0)
                 {
                     // Select("") returns every row. CopyToDataTable throws on an empty array, so
                     // the row count check must stay ahead of it.
-                    cbo.DataSource = ds.Select(Filtrado).CopyToDataTable().DefaultView.ToTable();
+                    cbo.DataSource = dt.Select(Filtrado).CopyToDataTable().DefaultView.ToTable();
                     cbo.DisplayMember = displayMember;
                     cbo.ValueMember = valueMember;
                     // All columns are hidden and the display column is then shown again, so the
@@ -507,7 +500,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                         col.Hidden = true;
                     cbo.DisplayLayout.Bands[0].Columns[displayMember].Hidden = false;
                     cbo.DisplayLayout.Bands[0].ColHeadersVisible = false;
-                    cbo.DisplayLayout.Bands[0].Columns[displayMember].Width = with;
+                    cbo.DisplayLayout.Bands[0].Columns[displayMember].Width = width;
                 }
             }
             catch (Exception p)
@@ -588,12 +581,12 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                     TraerParametrosContables();
                     InicializaAsientos();
                     dsCCCXC = new DataSet();
-                    var strArray = new[]
+                    var parametros = new[]
                     {
                         acceso.Empresa, acceso.Metodo, cbo_TipoMov.ActiveRow.Cells["CTA_CONTABLE"].Value, CuentaCaja, 0,
                         ""
                     };
-                    dsCCCXC = Traer_Filtrado("SOL_CAJ_ASI_INGRESO", strArray);
+                    dsCCCXC = Traer_Filtrado("SOL_CAJ_ASI_INGRESO", parametros);
                     // The debit is posted before the credit. Both use the amount rounded to two
                     // decimals, for example 125.456 becomes 125.46 on each side. The debit comes
                     // from result table 2 and the credit from table 3 of SOL_CAJ_ASI_INGRESO.
@@ -992,8 +985,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
         private int fechAnter()
         {
-            var parametro = new DataSet();
-            parametro = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsultaParametros(0, "4")});
+            var parametro = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] {XmlConsultaParametros(0, "4")});
             if (parametro.Tables.Count > 0)
                 if (parametro.Tables[0].Rows.Count > 0)
                     return Convert.ToInt32(parametro.Tables[0].Rows[0]["CODIGO"].ToString());

@@ -72,16 +72,16 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             }
         }
 
-        private void CargarCombox(DataTable ds, string Filtrado, UltraCombo cbo, string displayMember, string valueMember, int with)
+        private void CargarCombox(DataTable dt, string Filtrado, UltraCombo cbo, string displayMember, string valueMember, int width)
         {
             try
             {
-                if (ds.Rows.Count > 0)
+                if (dt.Rows.Count > 0)
                 {
 
                     // Select with an empty filter returns every row; the row-count guard above
                     // matters because CopyToDataTable throws on an empty result.
-                    cbo.DataSource = ds.Select(Filtrado).CopyToDataTable().DefaultView.ToTable();
+                    cbo.DataSource = dt.Select(Filtrado).CopyToDataTable().DefaultView.ToTable();
                     cbo.DisplayMember = displayMember;
                     cbo.ValueMember = valueMember;
 
@@ -91,7 +91,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
                     cbo.DisplayLayout.Bands[0].Columns[displayMember].Hidden = false;
                     cbo.DisplayLayout.Bands[0].ColHeadersVisible = false;
-                    cbo.DisplayLayout.Bands[0].Columns[displayMember].Width = with;
+                    cbo.DisplayLayout.Bands[0].Columns[displayMember].Width = width;
                 }
             }
             catch (Exception ex)
@@ -104,10 +104,9 @@ namespace MdlCajaBanco.Movimientos.CAJAS
         {
             try
             {
-               DataSet ds = new DataSet();
                // Option 2 loads the current assignments; cargar_combo1 uses option 3 on the same
                // procedure for the register list.
-               ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { this.XmlConsulta(2)});
+               DataSet ds = Traer_Filtrado("SOL_RETAIL_CAJA_T", new object[] { this.XmlConsulta(2)});
                 // The grid is rebound to a fresh table, so any unsaved rows and ACCION marks are
                 // dropped.
                 this.gridRelacion.DataSource = ds.Tables[0];
@@ -156,8 +155,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                 }
                 else
                 {
-                    DataSet ds = new DataSet();
-                    ds = Traer_Filtrado("SOL_RETAIL_CAJAMOV_AME", new object[] { this.XmlGuardar() });
+                    DataSet ds = Traer_Filtrado("SOL_RETAIL_CAJAMOV_AME", new object[] { this.XmlGuardar() });
                     MessageBox.Show("Datos guardados con exito", "Mensaje del sistema", MessageBoxButtons.OK, MessageBoxIcon.Information);
                     // Clears every row's pending action so the next save sends nothing for rows
                     // that have just been stored.
@@ -248,7 +246,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
             XElement root = tramaXML.Element("INSTRUCCION");
             // Counts the rows written so far; OPCION is added only while it is still zero.
-            int a = 0;
+            int cont = 0;
             for (int i = 0; i < (this.gridRelacion.DataSource as DataTable).Rows.Count; i++)
             {
                 if (((this.gridRelacion.DataSource as DataTable).Rows[i]["ACCION"].ToString().Equals("NUEVO")))
@@ -256,7 +254,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                     // OPCION is written once, from the first marked row: 4 when that row is NUEVO,
                     // 5 when it is MODIFICAR. Later rows of either kind are added under that same
                     // single OPCION.
-                    if (a == 0)
+                    if (cont == 0)
                         root.Element("FILTROS").Add(new XElement("OPCION",4));
 
                     // COD_CAJA is taken from the hidden C_CAJA column, which cbo_Cajas_RowSelected
@@ -270,11 +268,11 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                    new XElement("HOST_INSERTA", this.GetHostName())      
                    );
                     root.Add(child);
-                    a++;
+                    cont++;
                 }
                 else if ((this.gridRelacion.DataSource as DataTable).Rows[i]["ACCION"].ToString().Equals("MODIFICAR"))
                 {
-                    if (a == 0)
+                    if (cont == 0)
                         root.Element("FILTROS").Add(new XElement("OPCION", 5));
 
                     XElement child =
@@ -287,7 +285,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                    new XElement("HOST_MODIFICA", this.GetHostName())
                    );
                     root.Add(child);
-                    a++;
+                    cont++;
                 }
             }
 
@@ -295,8 +293,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
         }
         public string GetHostName()
         {
-            string nombreHost = Dns.GetHostName();
-            return nombreHost;
+            return Dns.GetHostName();
         }
 
         public string XmlEliminar(int opcion, int registro)
@@ -477,8 +474,8 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                 s.Procedimiento = "SEGURI_USUARIO_CS";
                 s.NumeroColumnaCampoConsulta = 0;
                 s.NumeroColumnaValorConsulta = 1;
-                object[] a = { "0", "%" };
-                s.DatosBusqueda = a;
+                object[] datosBusqueda = { "0", "%" };
+                s.DatosBusqueda = datosBusqueda;
                 s.Show();
 
             }

@@ -147,8 +147,7 @@ namespace MdlCajaBanco.Movimientos.CobrosPagos
             uwg_deco.DataSource = dtSOL_CON_MOV;
 
             //CARGAR CONTABILIDAD PARAMETROS
-            DataSet dstemp = null;
-            dstemp = Traer_Filtrado("CON_PAR_T", new object[] { ciaId, sucursal });
+            DataSet dstemp = Traer_Filtrado("CON_PAR_T", new object[] { ciaId, sucursal });
             // Only the first parameter row is read. An empty result throws here and the screen
             // never finishes loading. The fiscal year kept here is later used to filter cost
             // centres.
@@ -743,7 +742,7 @@ namespace MdlCajaBanco.Movimientos.CobrosPagos
             summaries["Suma Este Pago Resto"].Formula = txt_valor.Tag?.ToString() + " - sum([Este Pago])";
 
 
-            // Must come after the loop at 598 that disables every column. Otherwise "Este Pago"
+            // Must come after the loop above that disables every column. Otherwise "Este Pago"
             // would stay locked.
             columns["Este Pago"].CellClickAction = CellClickAction.EditAndSelectText;
             columns["Este Pago"].CellActivation = Activation.AllowEdit;
@@ -773,8 +772,7 @@ namespace MdlCajaBanco.Movimientos.CobrosPagos
         {
             try
             {
-                double Saldo = 0;
-                Saldo = Convert.ToDouble(txt_valor.Tag);
+                double Saldo = Convert.ToDouble(txt_valor.Tag);
                 double SaldoLocal = 0;
                 double ValorTotal = 0;
                 mensaje("");

@@ -356,22 +356,22 @@ namespace MdlCajaBanco.Movimientos.Cruces
 
         private void txt_desEntidad_EditorButtonClick(object sender, EditorButtonEventArgs e)
         {
-            SegurosBusqueda mdiFrm_Buscar_planCodigo = new SegurosBusqueda(this);
+            SegurosBusqueda busqueda = new SegurosBusqueda(this);
             if (WindowState == FormWindowState.Maximized)
             {
                 WindowState = FormWindowState.Normal;
             }
 
-            mdiFrm_Buscar_planCodigo.MdiParent = MdiParent;
-            mdiFrm_Buscar_planCodigo.Dock = DockStyle.Bottom;
+            busqueda.MdiParent = MdiParent;
+            busqueda.Dock = DockStyle.Bottom;
             // Search runs through the read handler. The chosen row comes back through
             // CargarEntidad.
-            mdiFrm_Buscar_planCodigo.Buscar += _leer;
-            mdiFrm_Buscar_planCodigo.Exportar += CargarEntidad;
-            mdiFrm_Buscar_planCodigo.sp_bus.InitializeLayout += sp_bus_InitializeLayout;
-            mdiFrm_Buscar_planCodigo.Procedimiento = "SOL_SEGURO_ENTIDAD_C";
-            mdiFrm_Buscar_planCodigo.NumeroColumnaCampoConsulta = 0;
-            mdiFrm_Buscar_planCodigo.NumeroColumnaValorConsulta = 1;
+            busqueda.Buscar += _leer;
+            busqueda.Exportar += CargarEntidad;
+            busqueda.sp_bus.InitializeLayout += sp_bus_InitializeLayout;
+            busqueda.Procedimiento = "SOL_SEGURO_ENTIDAD_C";
+            busqueda.NumeroColumnaCampoConsulta = 0;
+            busqueda.NumeroColumnaValorConsulta = 1;
             // Positional parameters for SOL_SEGURO_ENTIDAD_C; their order must match the
             // procedure.
             object[] datosBusqueda = {
@@ -380,26 +380,26 @@ namespace MdlCajaBanco.Movimientos.Cruces
                 "True",
                 25
             };
-            mdiFrm_Buscar_planCodigo.DatosBusqueda = datosBusqueda;
-            mdiFrm_Buscar_planCodigo.Show();
+            busqueda.DatosBusqueda = datosBusqueda;
+            busqueda.Show();
         }
 
         /// <summary>
         /// Takes the first selected row. An empty result leaves the current entity unchanged.
         /// </summary>
-        public void CargarEntidad(DataSet message)
+        public void CargarEntidad(DataSet ds)
         {
-            // message itself is not checked, so a null DataSet throws here.
-            if (message.Tables.Count == 0)
+            // ds itself is not checked, so a null DataSet throws here.
+            if (ds.Tables.Count == 0)
             {
                 return;
             }
-            if (message.Tables[0].Rows.Count == 0)
+            if (ds.Tables[0].Rows.Count == 0)
             {
                 return;
             }
 
-            DataRow fila = message.Tables[0].Rows[0];
+            DataRow fila = ds.Tables[0].Rows[0];
             txt_desEntidad.Tag = fila["CODIGO"].ToString();
             txt_desEntidad.Text = fila["RAZON SOCIAL"].ToString();
             // Setting EntidadId after Todas = false limits the crossing control to this entity.
@@ -809,21 +809,21 @@ namespace MdlCajaBanco.Movimientos.Cruces
         {
             try
             {
-                SegurosBusqueda mdiFrm_Buscar_planCodigo = new SegurosBusqueda(this);
+                SegurosBusqueda busqueda = new SegurosBusqueda(this);
                 if (WindowState == FormWindowState.Maximized)
                 {
                     WindowState = FormWindowState.Normal;
                 }
 
-                mdiFrm_Buscar_planCodigo.MdiParent = MdiParent;
-                mdiFrm_Buscar_planCodigo.Dock = DockStyle.Bottom;
-                mdiFrm_Buscar_planCodigo.Buscar += _leer;
+                busqueda.MdiParent = MdiParent;
+                busqueda.Dock = DockStyle.Bottom;
+                busqueda.Buscar += _leer;
                 // The selected row's first column is taken as the cruce code in CargarRecibo.
-                mdiFrm_Buscar_planCodigo.Exportar += CargarRecibo;
-                mdiFrm_Buscar_planCodigo.sp_bus.InitializeLayout += sp_busRecibos_InitializeLayout;
-                mdiFrm_Buscar_planCodigo.Procedimiento = "BCOCAJ_CRUCES_CS";
-                mdiFrm_Buscar_planCodigo.NumeroColumnaCampoConsulta = 3;
-                mdiFrm_Buscar_planCodigo.NumeroColumnaValorConsulta = 4;
+                busqueda.Exportar += CargarRecibo;
+                busqueda.sp_bus.InitializeLayout += sp_busRecibos_InitializeLayout;
+                busqueda.Procedimiento = "BCOCAJ_CRUCES_CS";
+                busqueda.NumeroColumnaCampoConsulta = 3;
+                busqueda.NumeroColumnaValorConsulta = 4;
                 // Positional parameters for BCOCAJ_CRUCES_CS; their order must match the
                 // procedure.
                 object[] datosBusqueda =
@@ -835,8 +835,8 @@ namespace MdlCajaBanco.Movimientos.Cruces
                     DBNull.Value,
                     false
                 };
-                mdiFrm_Buscar_planCodigo.DatosBusqueda = datosBusqueda;
-                mdiFrm_Buscar_planCodigo.Show();
+                busqueda.DatosBusqueda = datosBusqueda;
+                busqueda.Show();
             }
             catch (Exception ex)
             {

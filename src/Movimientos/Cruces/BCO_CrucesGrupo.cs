@@ -170,17 +170,17 @@ namespace MdlCajaBanco.Movimientos.Cruces
                 if (ds.Tables[5] != null)
                     if (ds.Tables[5].Rows.Count > 0)
                     {
-                        var CxcD = new DataSet();
-                        CxcD.Tables.Add(ds.Tables[5].Copy());
-                        UCCruce.CargarCxcPolizas(CxcD);
+                        var dsCxcPolizas = new DataSet();
+                        dsCxcPolizas.Tables.Add(ds.Tables[5].Copy());
+                        UCCruce.CargarCxcPolizas(dsCxcPolizas);
                     }
 
                 if (ds.Tables[6] != null)
                     if (ds.Tables[6].Rows.Count > 0)
                     {
-                        var CxcP = new DataSet();
-                        CxcP.Tables.Add(ds.Tables[6].Copy());
-                        UCCruce.CargarCxcAnticipos(CxcP);
+                        var dsCxcAnticipos = new DataSet();
+                        dsCxcAnticipos.Tables.Add(ds.Tables[6].Copy());
+                        UCCruce.CargarCxcAnticipos(dsCxcAnticipos);
                     }
 
                 foreach (DataRow dr in ds.Tables[0].Rows)
@@ -271,11 +271,11 @@ namespace MdlCajaBanco.Movimientos.Cruces
             busqueda.Show();
         }
 
-        public void CargarEntidad(DataSet message)
+        public void CargarEntidad(DataSet ds)
         {
-            if (message.Tables.Count == 0) return;
-            if (message.Tables[0].Rows.Count == 0) return;
-            var dr = message.Tables[0].Rows[0];
+            if (ds.Tables.Count == 0) return;
+            if (ds.Tables[0].Rows.Count == 0) return;
+            var dr = ds.Tables[0].Rows[0];
             txt_desEntidad.Tag = dr["CODIGO"].ToString();
             txt_desEntidad.Text = dr["NOMBRE"].ToString();
             // Picking an entity turns off Todas and sets EntidadId, which restricts the control to
@@ -519,7 +519,7 @@ namespace MdlCajaBanco.Movimientos.Cruces
                 // The cruce note is copied into the description of every entry-detail line. This
                 // step expects a DETALLEASIENTO table to be among the detail tables added above.
                 for (int i = 0; i < ds.Tables["DETALLEASIENTO"].Rows.Count; i++)
-                    ds.Tables["DETALLEASIENTO"].Rows[i]["MOV_DES"] = txtNota.Text.ToString();
+                    ds.Tables["DETALLEASIENTO"].Rows[i]["MOV_DES"] = txtNota.Text;
 
                 if (ucArchivos.Dt != null && ucArchivos.Dt.Rows.Count > 0)
                 {
@@ -727,10 +727,10 @@ namespace MdlCajaBanco.Movimientos.Cruces
                         ds.Tables["BCOCAJ_CRUCES_IMPRIMIR"].Columns["MOV_COD"],
                         ds.Tables["CHEQCOMP_DETASI"].Columns["MOV_COD"]);
 
-                var frm = new rptReciboCruce{ DataSource = ds };
-                frm.lblUsuario.Text = _acceso.Usuario.ToString();
-                frm.CreateDocument();
-                var printTool = new DevExpress.XtraReports.UI.ReportPrintTool(frm) { AutoShowParametersPanel = false };
+                var rpt = new rptReciboCruce{ DataSource = ds };
+                rpt.lblUsuario.Text = _acceso.Usuario.ToString();
+                rpt.CreateDocument();
+                var printTool = new DevExpress.XtraReports.UI.ReportPrintTool(rpt) { AutoShowParametersPanel = false };
                 printTool.ShowPreview();
             }
             catch (Exception exception)

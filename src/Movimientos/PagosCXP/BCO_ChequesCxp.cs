@@ -108,7 +108,7 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
             Datos.CargarCombo(cbo_mov, dsCuentasSob, 2, "DESCRIPCION", "CODIGO");
             cbo_mov.DisplayLayout.Bands[0].Columns["CODIGO"].Hidden = true;
             cbo_mov.DisplayLayout.AutoFitStyle = AutoFitStyle.ExtendLastColumn;
-            //---------------------- Datatble de valores a cargar en el grid de C./P ---------------------
+            //---------------------- DataTable de valores a cargar en el grid de C./P ---------------------
             FormatoUwGdetalleAsiento();
             // This screen only pays, so the receivable panels of the shared banking control start
             // hidden. Loading a cheque with advances turns two of them back on.
@@ -941,7 +941,7 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
         {
             try
             {
-                var tieneExceso = false;
+                var inversionSinLiquidar = false;
                 if (ucbancosCheque.ExisteCxpAdministrativas)
                 {
                     // For type 000601, every administrative row of document "IVSP" is checked with
@@ -960,13 +960,13 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                                         "\n Por favor liquide la inversión y se procederá la cancelación de la inversión ",
                                         "Mensaje del sistema", MessageBoxButtons.OK,
                                         MessageBoxIcon.Warning);
-                            tieneExceso = true;
+                            inversionSinLiquidar = true;
                             break;
                         }
                     }
 
                 }
-                if (tieneExceso)
+                if (inversionSinLiquidar)
                     return;
 
 
@@ -1034,9 +1034,9 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                 ds.Tables["BANCO"].Columns.Add("CuentaBco", typeof(string)).DefaultValue = CboCtaBanc.Value.ToString();
                 ds.Tables["BANCO"].Columns.Add("Monto", typeof(double)).DefaultValue = Convert.ToDouble(unePNeto.Value);
                 ds.Tables["BANCO"].Columns.Add("TIPOMOVIMIENTO", typeof(string)).DefaultValue = cbo_mov.Value.ToString();
-                ds.Tables["BANCO"].Columns.Add("Aplicado", typeof(bool)).DefaultValue = Convert.ToBoolean(uckeAplicado.Checked);
-                ds.Tables["BANCO"].Columns.Add("Contabilizado", typeof(bool)).DefaultValue = Convert.ToBoolean(uckeContabilizado.Checked);
-                ds.Tables["BANCO"].Columns.Add("Anulado", typeof(bool)).DefaultValue = Convert.ToBoolean(uckeReverzado.Checked);
+                ds.Tables["BANCO"].Columns.Add("Aplicado", typeof(bool)).DefaultValue = uckeAplicado.Checked;
+                ds.Tables["BANCO"].Columns.Add("Contabilizado", typeof(bool)).DefaultValue = uckeContabilizado.Checked;
+                ds.Tables["BANCO"].Columns.Add("Anulado", typeof(bool)).DefaultValue = uckeReverzado.Checked;
                 ds.Tables["BANCO"].Columns.Add("Accion", typeof(string)).DefaultValue = AccionVar.ToString().ToUpper();
                 ds.Tables["BANCO"].Columns.Add("usuario", typeof(string)).DefaultValue = _acceso.Usuario.ToString();
                 ds.Tables["BANCO"].Columns.Add("ip", typeof(string)).DefaultValue = Datos.HostIp();
@@ -1087,8 +1087,7 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                 // Rows are accepted before sending, so the transaction receives them as unchanged
                 // rows.
                 ds.AcceptChanges();
-                TransactionHandler trans = _grabar;
-                ds = trans(ds);
+                ds = _grabar(ds);
                 // The server returns the final cheque number, which replaces "AUTOMATICO" before
                 // the print prompt uses it.
                 txt_codigo.Text = ds.Tables["BANCO"].Rows[0]["Codigo"].ToString();
@@ -1148,7 +1147,7 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                 if (!uckeReverzado.Checked)
                 {
                     if (!validar_desicion(this, "Desea Reversar el Recibo")) return;
-                    bool ma = false;
+                    bool existeCabecera = false;
                     object[] obj = { _acceso.Empresa, _acceso.Metodo, _acceso.SucursalMatriz, Coddocumento, txt_codigo.Text, CboCtaBanc.Value.ToString() };
                     DataSet ds = _traerFiltrado("BCO_MOV_VALIDA", obj);
                     if (ds.Tables.Contains("Table") | ds.Tables.Contains("Table1"))
@@ -1163,9 +1162,9 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                                 return;
                             }
 
-                            ma = true;
+                            existeCabecera = true;
                         }
-                        if (ma)
+                        if (existeCabecera)
                             if (ds.Tables.Contains("Table1"))//Detalle Pendiente
                                 if (ds.Tables["Table1"].Rows.Count > 0)//conteo de Registros
                                 {
@@ -1174,7 +1173,7 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                                 }
                     }
                     // Without a header row nothing is sent.
-                    if (!ma)
+                    if (!existeCabecera)
                         return;
                     //ANULACIÓN DE ASIENTOS POR BACK END
 
@@ -1285,14 +1284,14 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                                       : "Desea Imprimir el Cheque y Comprobante de Egreso ";
                     if (!validar_desicion(this, mens)) return;
                     object[] obj = { _acceso.Empresa, _acceso.Metodo, CboCtaBanc.Value.ToString(), Coddocumento, txt_codigo.Text, _acceso.Nombresuc };
-                    InvokeChkAsi citecho = new InvokeChkAsi(obj, _traerFiltrado, "Comprobante de Egreso", _acceso.Usuario.ToString());
+                    InvokeChkAsi comprobante = new InvokeChkAsi(obj, _traerFiltrado, "Comprobante de Egreso", _acceso.Usuario.ToString());
 
                     XtraReport Recibo = new XtraReport();
 
-                    Recibo.Pages.AddRange(citecho.GetComprobante().Pages);
+                    Recibo.Pages.AddRange(comprobante.GetComprobante().Pages);
                     if (!uckeChImpreso.Checked)
                     {
-                        Recibo.Pages.AddRange(citecho.GetDocumento().Pages);
+                        Recibo.Pages.AddRange(comprobante.GetDocumento().Pages);
                     }
                     ReportPrintTool imprimir = new ReportPrintTool(Recibo) { AutoShowParametersPanel = false };
                     imprimir.ShowPreview();
@@ -1364,11 +1363,11 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
             try
             {
                 object[] obj = { _acceso.Empresa, _acceso.Metodo, CboCtaBanc.Value, Coddocumento, txt_codigo.Text, _acceso.Nombresuc };
-                InvokeChkAsi citecho = new InvokeChkAsi(obj, _traerFiltrado, "Comprobante de Egreso", _acceso.Usuario.ToString());
+                InvokeChkAsi comprobante = new InvokeChkAsi(obj, _traerFiltrado, "Comprobante de Egreso", _acceso.Usuario.ToString());
 
                 XtraReport Recibo = new XtraReport();
-                Recibo.Pages.AddRange(citecho.GetComprobante().Pages);
-                Recibo.Pages.AddRange(citecho.GetDocumento().Pages);
+                Recibo.Pages.AddRange(comprobante.GetComprobante().Pages);
+                Recibo.Pages.AddRange(comprobante.GetDocumento().Pages);
                 ReportPrintTool imprimir = new ReportPrintTool(Recibo) { AutoShowParametersPanel = false };
                 imprimir.ShowPreview();
 

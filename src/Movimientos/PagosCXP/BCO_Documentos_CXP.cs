@@ -373,10 +373,9 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
 
         private void btn_AceptarPagos_Click(object sender, EventArgs e)
         {
-            DataSet ds = new DataSet();
             // Clone copies the schema of the loaded data set with no rows, so the exported set has
             // the same columns as the query result and holds only imported rows.
-            ds = this.ds.Clone();
+            DataSet ds = this.ds.Clone();
 
             if (chkDistribuir.Checked)
             {
@@ -403,11 +402,9 @@ namespace MdlCajaBanco.Movimientos.PagosCXP
                 }
             }
 
-            DataTable dtbl = new DataTable();
-
             // DefaultView.ToTable copies only the rows the view exposes, so the export follows the
             // view's filter and sort rather than the raw table.
-            dtbl = (ugDocumentos.DataSource as DataTable).DefaultView.ToTable();
+            DataTable dtbl = (ugDocumentos.DataSource as DataTable).DefaultView.ToTable();
 
             foreach (DataRow dr in dtbl.Rows)
             {
