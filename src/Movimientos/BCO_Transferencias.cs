@@ -463,7 +463,6 @@ namespace MdlCajaBanco.Movimientos
             _cancelarEliminar = false;
             var dtOp = ugTrans.DataSource as DataTable;
             var dsOp = DsAsiCalculo;
-            bool modify = false;
             // Both tables are sorted by provider, and each source row with no grid row of the same
             // cod, doc and suc is deleted.
             dtOp.DefaultView.Sort = "codBeneficiario asc";
@@ -474,23 +473,11 @@ namespace MdlCajaBanco.Movimientos
             {
                 var drG = dtOp.Select(string.Format("cod ='{0} ' and doc ='{1}' and suc ={2}", dsOp.Rows[i]["MOV_Cod"], dsOp.Rows[i]["MOV_Doc"], dsOp.Rows[i]["MOV_Suc"]));
                 if (drG.Length > 0) continue;
-                modify = true;
                 dsOp.Rows[i].Delete();
             }
             DsAsiCalculo = dsOp.Copy();
             var ds1 = new DataSet();
             ds1.Tables.Add(dsOp.Copy());
-            if (ds1.Tables[0].Rows.Count > 0)
-            {
-                var dtOp1 = (DataTable)ugTrans.DataSource;
-                foreach (DataRow dr in ds1.Tables[0].Rows)
-                {
-                    // Source rows that are still present but missing from the grid are added back,
-                    // matched by cod, doc and suc.
-                    var drR = dtOp1.Select(string.Format("cod ='{0} ' and doc ='{1}' and suc ={2}", dr["MOV_Cod"], dr["MOV_Doc"], dr["MOV_Suc"]));
-                    if (drR.Length == 0) dtOp1.Rows.Add(CreaRegistroOp(dtOp1, dr));
-                }
-            }
 
             // Only in add mode are the remaining payments summed for the chosen movement type and
             // reduced to a single row.
