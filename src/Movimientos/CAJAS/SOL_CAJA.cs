@@ -29,12 +29,6 @@ namespace MdlCajaBanco.Movimientos.CAJAS
         private Infragistics.Win.UltraWinTabControl.UltraTabSharedControlsPage ultraTabSharedControlsPage2;
         private Infragistics.Win.Misc.UltraGroupBox ultraGroupBox1;
         /// <summary>
-        /// This flag is static and shared by every instance. It is set to "NO" when a code change
-        /// on a register with dependents is undone; a save in MODIFICAR mode still sends the rows
-        /// marked for update.
-        /// </summary>
-        private static string SePMod = "SI";
-        /// <summary>
         /// This flag is static and shared by every instance. Saving in NUEVO mode runs only while
         /// it is "SI".
         /// </summary>
@@ -520,7 +514,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
 
             // In edit mode, OPCION 6 decides what may change. With no dependents, any edit marks
             // the row for update. With dependents, a changed CODIGO is put back to the loaded code
-            // and SePMod turns "NO", while edits to other columns are still marked.
+            // and the row is not marked for it, while edits to other columns are still marked.
             if (AccionVar == AccionEnum.Editar)
             {
                 int index = e.Cell.Row.Index;
@@ -531,7 +525,6 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                     if (result.Tables[0].Rows[0]["RESP"].Equals(0))
                     {
                         gridCajas.Rows[index].Cells["ACCION"].Value = "MODIFICAR";
-                        SePMod = "SI";
                         gridCajas.UpdateData();
                     }
                     else
@@ -544,14 +537,12 @@ namespace MdlCajaBanco.Movimientos.CAJAS
                                            MessageBoxButtons.OK, MessageBoxIcon.Information);
                                 // Restoring the value raises this event again.
                                 gridCajas.Rows[index].Cells["CODIGO"].Value = codigo1;
-                                SePMod = "NO";
                                 gridCajas.UpdateData();
                             }
                         }
                         else
                         {
                             gridCajas.Rows[index].Cells["ACCION"].Value = "MODIFICAR";
-                            SePMod = "SI";
                         }
                     }
                 }
