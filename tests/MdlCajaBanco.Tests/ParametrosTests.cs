@@ -36,7 +36,7 @@ namespace MdlCajaBanco.Tests
         }
 
         /// <summary>Presses a key in the grid as the user does.</summary>
-        private static void Tecla(UltraGrid grid, Keys tecla)
+        internal static void Tecla(UltraGrid grid, Keys tecla)
         {
             typeof(Control).GetMethod("OnKeyDown", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Entorno.Vista(grid), new object[] { new KeyEventArgs(tecla) });
             Application.DoEvents();

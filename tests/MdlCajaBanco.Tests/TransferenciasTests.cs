@@ -220,8 +220,7 @@ namespace MdlCajaBanco.Tests
                 // Both payees taken out with the Delete key stay out; they are chosen again.
                 foreach (UltraGridRow pagada in grid.Rows) pagada.Selected = true;
                 var quitarTodas = Entorno.Responder("Yes");
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(Entorno.Vista(grid), new object[] { new KeyEventArgs(Keys.Delete) });
+                ParametrosTests.Tecla(grid, Keys.Delete);
                 Assert.NotNull(quitarTodas());
                 Assert.Equal(0, grid.Rows.Count);
                 ElegirDocumentos(principal, pantalla, "9301", "9303");
@@ -235,8 +234,7 @@ namespace MdlCajaBanco.Tests
                 var fila = grid.Rows.Cast<UltraGridRow>().Single(r => Convert.ToString(r.Cells["codBeneficiario"].Value) == "9303");
                 fila.Selected = true;
                 var quitar = Entorno.Responder("Yes");
-                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic)
-                    .Invoke(Entorno.Vista(grid), new object[] { new KeyEventArgs(Keys.Delete) });
+                ParametrosTests.Tecla(grid, Keys.Delete);
                 Assert.Equal("Desea Eliminar el(los) detalle(s) seleccionados", quitar());
                 Assert.Equal(1, grid.Rows.Count);
                 Assert.Equal(300.0, Convert.ToDouble(Control<UltraNumericEditor>(pantalla, "txt_monto").Value));
