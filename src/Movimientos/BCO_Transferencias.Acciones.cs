@@ -368,7 +368,7 @@ namespace MdlCajaBanco.Movimientos
 
             var dtAsiento = DsAsiCalculo;
 
-            var dvTrans = dtFacturas.DefaultView;
+            var dvTrans = new DataView(dtFacturas);
 
             // ToTable builds a sorted copy, so the grid's own DataSource keeps its order. Only the
             // local copy is used for the pairing below.
@@ -531,8 +531,7 @@ namespace MdlCajaBanco.Movimientos
                 dtSaldo.Columns.Add("MONT", typeof(double)).DefaultValue = _acceso.Metodo;
                 dtSaldo.Columns.Add("EST", typeof(bool)).DefaultValue = _acceso.Metodo;
 
-                var monto = Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2) +
-                            Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2);
+                var monto = Math.Round(Convert.ToDouble(dsTransferencia.Tables[1].Rows[0]["TOTDEBE"]), 2);
 
                 var filaSaldo = dtSaldo.NewRow();
                 filaSaldo["CIA"] = _acceso.Empresa;

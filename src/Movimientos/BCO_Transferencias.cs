@@ -465,8 +465,7 @@ namespace MdlCajaBanco.Movimientos
             var dsOp = DsAsiCalculo;
             // Both tables are sorted by provider, and each source row with no grid row of the same
             // cod, doc and suc is deleted.
-            dtOp.DefaultView.Sort = "codBeneficiario asc";
-            dtOp = dtOp.DefaultView.ToTable();
+            dtOp = new DataView(dtOp) { Sort = "codBeneficiario asc" }.ToTable();
             dsOp.DefaultView.Sort = "MOV_Prov asc";
             dsOp = dsOp.DefaultView.ToTable();
             for (int i = dsOp.Rows.Count - 1; i >= 0; i--)
