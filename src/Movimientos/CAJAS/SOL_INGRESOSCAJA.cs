@@ -765,7 +765,7 @@ namespace MdlCajaBanco.Movimientos.CAJAS
             // An existing debit line is updated in place. A zero amount removes it, except during
             // a void. A new line is added only when the amount is positive, so a zero amount never
             // creates a line.
-            if (VerificarFila("", "0", Orden, dtContabilidad))
+            if (VerificarFila("0", "", Orden, dtContabilidad))
             {
                 if (Valor.Equals(0))
                 {
