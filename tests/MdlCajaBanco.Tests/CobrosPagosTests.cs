@@ -113,7 +113,8 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal("PROVEEDORES", asiento.Rows[1].Cells["MOV_NOMBRE"].Value);
                 Assert.True(Entorno.Escribir(asiento, 1, "MOV_DEBITO", "640"));
                 Assert.True(Entorno.Escribir(asiento, 2, "MOV_CTA", "1.1.02.001"));
-                Assert.True(Entorno.Escribir(asiento, 2, "MOV_CREDITO", "650"));
+                // The last amount is still being typed when Guardar is pressed.
+                Entorno.Teclear(asiento, 2, "MOV_CREDITO", "650");
                 Entorno.Boton(pantalla, "Guardar");
 
                 Assert.Equal(50m, Saldo("CXP_MOV", "OP-9001"));

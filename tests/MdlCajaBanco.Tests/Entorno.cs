@@ -83,15 +83,22 @@ namespace MdlCajaBanco.Tests
         /// <summary>Types a value into a cell as the user does: activate it, edit, leave it. Returns false if leaving was refused.</summary>
         public static bool Escribir(Control grid, int fila, string columna, string texto)
         {
+            DataGridView vista = Teclear(grid, fila, columna, texto);
+            bool salio = vista.EndEdit();
+            Application.DoEvents();
+            return salio;
+        }
+
+        /// <summary>Types into a cell and stays in it, as a user who goes to the toolbar next.</summary>
+        public static DataGridView Teclear(Control grid, int fila, string columna, string texto)
+        {
             DataGridView vista = Vista(grid);
             vista.CurrentCell = vista[columna, fila];
             vista.BeginEdit(true);
             Assert.True(vista.IsCurrentCellInEditMode, "the cell " + columna + " can't be edited");
             vista.EditingControl.Text = texto;
             vista.NotifyCurrentCellDirty(true);
-            bool salio = vista.EndEdit();
-            Application.DoEvents();
-            return salio;
+            return vista;
         }
 
         /// <summary>Clicks a cell's button.</summary>

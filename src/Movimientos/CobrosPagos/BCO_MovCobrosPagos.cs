@@ -176,6 +176,9 @@ namespace MdlCajaBanco.Movimientos.CobrosPagos
 
             mensaje("");
             if (!Validar()) {return; }
+            // The grids (UpdateMode OnUpdate) commit the value still being typed before it is read.
+            uwgCXC.UpdateData();
+            uwg_deco.UpdateData();
 
             DataSet dsLocal = new DataSet("Empresa Demo");
             DataTable dtLocal = new DataTable("DatosComunes");
