@@ -134,8 +134,8 @@ END //
 -- ---------------------------------------------------------------------------------------------------
 -- Documentos frmCruces (210005) y frmCrucesGrupo (210007)
 -- ---------------------------------------------------------------------------------------------------
--- Empresa, sucursal y documento del cruce para las tablas siguientes. La pantalla manda su sucursal
--- también como Documento: el documento lo da el nombre del DataSet.
+-- Empresa, sucursal y documento del cruce para las tablas siguientes. La pantalla manda también su
+-- documento; el de cada DataSet es fijo (frmCruces 210005, frmCrucesGrupo 210007).
 CREATE OR REPLACE PROCEDURE BCOCAJ_CRUCE_INICIO(IN p_empresa VARCHAR(10), IN p_sucursal INT, IN p_doc VARCHAR(10))
 BEGIN
   IF TRIM(IFNULL(p_empresa, '')) = '' OR p_sucursal IS NULL THEN

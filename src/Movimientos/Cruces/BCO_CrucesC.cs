@@ -231,7 +231,7 @@ namespace MdlCajaBanco.Movimientos.Cruces
                 ds.Tables.Add("Sucursal");
                 ds.Tables["Sucursal"].Columns.Add("Empresa", typeof(string)).DefaultValue = this._acceso.Empresa;
                 ds.Tables["Sucursal"].Columns.Add("Sucursal", typeof(int)).DefaultValue = this._acceso.Metodo;
-                ds.Tables["Sucursal"].Columns.Add("Documento", typeof(int)).DefaultValue = this._acceso.Metodo;
+                ds.Tables["Sucursal"].Columns.Add("Documento", typeof(int)).DefaultValue = Convert.ToInt32(Coddocumentocruce);
                 ds.Tables["Sucursal"].Rows.Add(ds.Tables["Sucursal"].NewRow());
 
                 ds.Tables.Add("Cruces");

@@ -573,8 +573,8 @@ namespace MdlCajaBanco.Movimientos.Cruces
                 ds.Tables.Add("Sucursal");
                 ds.Tables["Sucursal"].Columns.Add("Empresa", typeof(string)).DefaultValue = _acceso.Empresa;
                 ds.Tables["Sucursal"].Columns.Add("Sucursal", typeof(int)).DefaultValue = _acceso.Metodo;
-                // Documento is filled from _acceso.Metodo, the same value used for Sucursal.
-                ds.Tables["Sucursal"].Columns.Add("Documento", typeof(int)).DefaultValue = _acceso.Metodo;
+                // Documento is the cruce document, the one the attachments and the search use.
+                ds.Tables["Sucursal"].Columns.Add("Documento", typeof(int)).DefaultValue = Convert.ToInt32(Coddocumentocruce);
                 ds.Tables["Sucursal"].Rows.Add(ds.Tables["Sucursal"].NewRow());
 
                 ds.Tables.Add("Cruces");

@@ -466,7 +466,7 @@ namespace MdlCajaBanco.Movimientos.Cruces
                 ds.Tables.Add("Sucursal");
                 ds.Tables["Sucursal"].Columns.Add("Empresa", typeof(string)).DefaultValue = _acceso.Empresa;
                 ds.Tables["Sucursal"].Columns.Add("Sucursal", typeof(int)).DefaultValue = _acceso.Metodo;
-                ds.Tables["Sucursal"].Columns.Add("Documento", typeof(int)).DefaultValue = _acceso.Metodo;
+                ds.Tables["Sucursal"].Columns.Add("Documento", typeof(int)).DefaultValue = Convert.ToInt32(Coddocumentocruce);
                 // Rows are created empty with NewRow, so every value comes from the column
                 // DefaultValue set just above. Each column's default must be set before its row is
                 // added.
