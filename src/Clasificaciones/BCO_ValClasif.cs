@@ -578,6 +578,8 @@ namespace MdlCajaBanco.Clasificaciones
             catch (Exception es)
             {
                 mensaje(es.Message);
+                // Passed on, so the caller does not report the rows as deleted.
+                throw;
             }
         }
         private void guardar()

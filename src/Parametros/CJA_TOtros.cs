@@ -158,6 +158,8 @@ namespace MdlCajaBanco.Parametros
             catch (Exception Error)
             {
                 mensaje(Error.Message);
+                // Passed on, so the caller does not report the rows as deleted.
+                throw;
             }
 
         }
