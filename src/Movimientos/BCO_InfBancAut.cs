@@ -2273,8 +2273,9 @@ namespace MdlCajaBanco.Movimientos
                             Inicializar();
                             break;
                     }
-                // Runs whether or not validation passed, so the header controls and buttons are
-                // disabled either way.
+                // A failed validation leaves the fields and buttons as they are, for the user to
+                // fix; after a save they are disabled.
+                else return;
                 Enable_Controles(false, false);
             }
             catch (Exception Error)

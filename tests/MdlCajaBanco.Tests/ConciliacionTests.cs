@@ -227,6 +227,10 @@ namespace MdlCajaBanco.Tests
                 Assert.Equal("BANCO TINF-01", Campo<UltraTextEditor>(pantalla, "_txtDescbanco").Text);
 
                 Campo<UltraTextEditor>(pantalla, "_txtCod").Text = "EC-NOV";
+                // A remark left empty is asked for, and its field stays open to write it.
+                Entorno.Boton(pantalla, "Guardar");
+                Assert.Equal("Ingrese una Observación", Estado(pantalla));
+                Assert.True(Campo<UltraTextEditor>(pantalla, "_txtObs").Enabled);
                 Campo<UltraTextEditor>(pantalla, "_txtObs").Text = "ESTADO DE NOVIEMBRE";
                 Campo<UltraNumericEditor>(pantalla, "_txtSaldoactual").Value = 1234.5;
                 Campo<Infragistics.Win.UltraWinSchedule.UltraCalendarCombo>(pantalla, "_dtpFecreg").Value = new DateTime(2026, 11, 30);
