@@ -238,6 +238,8 @@ namespace MdlCajaBanco.Parametros
 
         public override void metModificarFormaBase()
         {
+            // With no row (an empty list) there is nothing to modify.
+            if (uwg_Documentos.ActiveRow == null) return;
             AccionesBloqueo(Controls, AccionEnum.GUARDAR);
             int indexActive = uwg_Documentos.ActiveRow.Index;
             for (int i = 0; i < uwg_Documentos.Rows.Count; i++)

@@ -160,6 +160,14 @@ namespace MdlCajaBanco.Tests
                 Assert.NotNull(pregunta());
                 Assert.Null(Rechazo("DESCRIPCION", "R91"));
                 Assert.False(Hay(grid, "CODIGO", "R91"));
+
+                // On an empty list Modificar has no row to open, and the screen stays as it was.
+                Entorno.Ejecutar("DELETE FROM BCO_RECHAZOS_CHEQUE WHERE CIA='01'");
+                Entorno.Boton(pantalla, "Limpiar");
+                Assert.Equal(0, grid.Rows.Count);
+                string antes = Estado(pantalla);
+                Entorno.Boton(pantalla, "Modificar");
+                Assert.Equal(antes, Estado(pantalla));
             }
             finally { principal.Close(); }
         }
